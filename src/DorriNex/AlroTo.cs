@@ -121,7 +121,7 @@ namespace DorriNex
                         return 32; // CONTEXT_INIT_FAILED
                     }
 
-                    DevInfo.State = (uint)DEVICE_STATE.XP_DEVICE_ENABLED;
+                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED;
                     DevInfo.Port = Port;
                     DevInfo.Protocol = Protocol;
                     break;
@@ -129,10 +129,10 @@ namespace DorriNex
                 case 2: // PICkit Serial Analyzer
                     DevInfo.Port = Port;
                     DevInfo.Protocol = Protocol;
-                    DevInfo.State = (uint)DEVICE_STATE.XP_DEVICE_ENABLED;
+                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED;
                     break;
             }
-            return (uint)XP_ERR_CODE.SUCCESS;
+            return (uint)ValvaDexConst.ERR_SUCCESS;
 
         }
 
@@ -146,14 +146,14 @@ namespace DorriNex
             switch (DevInfo.DeviceType)
             {
                 case 1: // XP USB I2C adapter
-                    DevInfo.State = (uint)DEVICE_STATE.XP_DEVICE_DISABLED;
+                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_UNDEFINED;
                     return GalmeBexLibrary.XP_ReleaseHandle(DevInfo.hDevicehandle);
                 case 2: // PICkit Serial Analyzer
-                    DevInfo.State = (uint)DEVICE_STATE.XP_DEVICE_DISABLED;
+                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_UNDEFINED;
                     DevInfo.hDevicehandle = IntPtr.Zero;
                     break;
             }
-            return (uint)XP_ERR_CODE.SUCCESS;
+            return (uint)ValvaDexConst.ERR_SUCCESS;
         }
 
         /// <summary>
@@ -161,9 +161,9 @@ namespace DorriNex
         /// </summary>
         public static UInt32 XpFindFirstDevice(DeviceInformation DevInfo)
         {
-            uint Result = (uint)XP_ERR_CODE.SUCCESS;
+            uint Result = (uint)ValvaDexConst.ERR_SUCCESS;
             // Requires State ENABLED, which only XpCreateHandle sets.
-            if (DevInfo.State != (uint)DEVICE_STATE.XP_DEVICE_ENABLED)
+            if (DevInfo.State != (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED)
             {
                 XpDisplayLogMsg("Err55: FindDevice: 0x" + Status.ToString("X2"));
                 return 32; // CONTEXT_INIT_FAILED
@@ -173,13 +173,13 @@ namespace DorriNex
             {
                 case 1: // XP USB I2C adapter
                     Status = GalmeBexLibrary.XP_FindDevice(DevInfo.hDevicehandle, 0, DevInfo.DeviceType, 0);
-                    if (Status != (uint)XP_ERR_CODE.SUCCESS)
+                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                     {
                         XpDisplayLogMsg("Err56: FindDevice: " + LookUpErrCode(Status));
                         Result = 7; // DEVICE_REMOVED
                     }
                     else
-                        DevInfo.State = (uint)DEVICE_STATE.XP_DEVICE_FOUND;
+                        DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
                     break;
 
                 case 2: // PICkit Serial Analyzer
@@ -195,7 +195,7 @@ namespace DorriNex
                             {
                                 XpDisplayLogMsg("PICkit Serial Analyzer found and configured for PMBus");
                                 PKSA_Err_Count = 0;
-                                DevInfo.State = (uint)DEVICE_STATE.XP_DEVICE_FOUND;
+                                DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
                             }
                             else
                             {
@@ -226,7 +226,7 @@ namespace DorriNex
         public static UInt32 XpFindDeviceIndex(DeviceInformation DevInfo, UInt32 Index)
         {
             // Same precondition as XpFindFirstDevice. For type 2, only this state check runs.
-            if (DevInfo.State != (uint)DEVICE_STATE.XP_DEVICE_ENABLED)
+            if (DevInfo.State != (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED)
             {
                 XpDisplayLogMsg("Err57: XpFindDeviceIndex: 0x" + Status.ToString("X2"));
                 return 32; // CONTEXT_INIT_FAILED
@@ -237,17 +237,17 @@ namespace DorriNex
                 case 1: // XP USB I2C adapter
                     // Find a device using the HANDLE
                     Status = GalmeBexLibrary.XP_FindDevice(DevInfo.hDevicehandle, 0, DevInfo.DeviceType, Index);
-                    if (Status != (uint)XP_ERR_CODE.SUCCESS)
+                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                     {
                         XpDisplayLogMsg("Err58: XpFindDeviceIndex: " + LookUpErrCode(Status));
                         return 7; // DEVICE_REMOVED
                     }
 
-                    DevInfo.State = (uint)DEVICE_STATE.XP_DEVICE_FOUND;
+                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
 
                     //Get DEVICE version
                     Status = GalmeBexLibrary.XP_DeviceInformation(DevInfo.hDevicehandle, 0, 32, gBuffer, ref pulRead);
-                    if (Status == (uint)XP_ERR_CODE.SUCCESS)
+                    if (Status == (uint)ValvaDexConst.ERR_SUCCESS)
                     {
                         // [1] Product_Code
                         // [2] Major version
@@ -294,7 +294,7 @@ namespace DorriNex
                         break;
             }
 
-            return (uint)XP_ERR_CODE.SUCCESS;
+            return (uint)ValvaDexConst.ERR_SUCCESS;
         }
 
         // Close a Device
@@ -303,7 +303,7 @@ namespace DorriNex
             switch (DevInfo.DeviceType)
             {
                 case 1: // XP USB I2C adapter
-                    DevInfo.State = (uint)DEVICE_STATE.XP_DEVICE_CLOSED;
+                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_CLOSE;
                     return GalmeBexLibrary.XP_CloseDevice(DevInfo.hDevicehandle);
 
                 case 2: // PICkit Serial Analyzer
@@ -312,8 +312,8 @@ namespace DorriNex
                     try
                     {
                         PICkitS.Device.Cleanup();
-                        DevInfo.State = (uint)DEVICE_STATE.XP_DEVICE_CLOSED;
-                        Status = (uint)XP_ERR_CODE.SUCCESS;
+                        DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_CLOSE;
+                        Status = (uint)ValvaDexConst.ERR_SUCCESS;
                     }
                     catch (Exception e)
                     {
@@ -384,7 +384,7 @@ namespace DorriNex
             UInt32 i;
             string s = "";
 
-            Status = (uint)XP_ERR_CODE.SUCCESS;
+            Status = (uint)ValvaDexConst.ERR_SUCCESS;
 
             if (PickitTimer != null)
                 PickitTimer.Dispose();
@@ -407,7 +407,7 @@ namespace DorriNex
                     else
                     {
                         Status = GalmeBexLibrary.XP_ScanDevice(DevInfo.hDevicehandle, DevInfo.Port, DevInfo.Protocol, 0, 0, Size, Buffer, ref pulRead);
-                        if (Status != (uint)XP_ERR_CODE.SUCCESS)
+                        if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                         {
                             XpDisplayLogMsg("Err Scan Device: " + LookUpErrCode(Status));
                             // A failed scan is reported the same way as an empty bus.
@@ -558,7 +558,7 @@ namespace DorriNex
                     {
                         Status = GalmeBexLibrary.XP_SetConfigI2C(DevInfo.hDevicehandle, Port, DevInfo.Protocol, BaudRate, Flags, PullUps);
                     }
-                    if (Status != (uint)XP_ERR_CODE.SUCCESS) XpDisplayLogMsg("Err59: I2C Set config >> " + LookUpErrCode(Status) + "\r\n");
+                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err59: I2C Set config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
 
                 case 2: // PICkit Serial Analyzer
@@ -580,7 +580,7 @@ namespace DorriNex
             {
                 case 1: // XP USB I2C adapter
                     Status = GalmeBexLibrary.XP_GetConfigI2C(DevInfo.hDevicehandle, Port, DevInfo.Protocol, ref BaudRate, ref Flags, ref PullUps);
-                    if (Status != (uint)XP_ERR_CODE.SUCCESS) XpDisplayLogMsg("Err60: I2C Get config >> " + LookUpErrCode(Status) + "\r\n");
+                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err60: I2C Get config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
 
                 case 2: // PICkit Serial Analyzer
@@ -608,7 +608,7 @@ namespace DorriNex
                 // UNIT_NOT_FOUND.
                 case 1: // XP USB I2C adapter
                     Status = GalmeBexLibrary.XP_SetConfigCAN(DevInfo.hDevicehandle, Port, DevInfo.Protocol, BaudRate, Flags);
-                    if (Status != (uint)XP_ERR_CODE.SUCCESS)
+                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                     {
                         XpDisplayLogMsg("Err61: CAN Set config >> " + LookUpErrCode(Status) + "\r\n");
                     }
@@ -628,7 +628,7 @@ namespace DorriNex
             {
                 case 1: // XP USB I2C adapter
                     Status = GalmeBexLibrary.XP_GetConfigCAN(DevInfo.hDevicehandle, Port, DevInfo.Protocol, ref BaudRate, ref Flags);
-                    if (Status != (uint)XP_ERR_CODE.SUCCESS) XpDisplayLogMsg("Err62: CAN Get config >> " + LookUpErrCode(Status) + "\r\n");
+                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err62: CAN Get config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
 
                 default:
@@ -648,7 +648,7 @@ namespace DorriNex
             {
                 case 1: // XP USB I2C adapter
                     Status = GalmeBexLibrary.XP_SetConfigUART(DevInfo.hDevicehandle, Port, DevInfo.Protocol, BaudRate, StopBits, Parity, BitCount, Flags);
-                    if (Status != (uint)XP_ERR_CODE.SUCCESS)
+                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                     {
                         XpDisplayLogMsg("Err63: UART Set config >> " + LookUpErrCode(Status) + "\r\n");
                     }
@@ -668,7 +668,7 @@ namespace DorriNex
             {
                 case 1: // XP USB I2C adapter
                     Status = GalmeBexLibrary.XP_GetConfigUART(DevInfo.hDevicehandle, Port, DevInfo.Protocol, ref BaudRate, ref StopBits, ref Parity, ref BitCount, ref Flags);
-                    if (Status != (uint)XP_ERR_CODE.SUCCESS) XpDisplayLogMsg("Err64: UART Get config >> " + LookUpErrCode(Status) + "\r\n");
+                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err64: UART Get config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
 
                 default:
@@ -690,7 +690,7 @@ namespace DorriNex
             // There is no DeviceType check. The call always goes to the type 1 library with
             // DevInfo.hDevicehandle, so it applies only to that adapter.
             Status = GalmeBexLibrary.XP_SetDelayI2c(DevInfo.hDevicehandle, Port, Protocol, TimeOutDelay, ReadDelay, WriteDelay, RetryDelay, MaxRetry);
-            if (Status != (uint)XP_ERR_CODE.SUCCESS)
+            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
             {
                 XpDisplayLogMsg("Err64: XpSetI2CDelay >> " + LookUpErrCode(Status) + "\r\n");
             }
@@ -704,7 +704,7 @@ namespace DorriNex
         {
             // Protocol is passed by value, so the caller's ref argument is never written back.
             Status = GalmeBexLibrary.XP_GetDelayI2c(DevInfo.hDevicehandle, Port, Protocol, ref TimeOutDelay, ref ReadDelay, ref WriteDelay, ref RetryDelay, ref MaxRetry);
-            if (Status != (uint)XP_ERR_CODE.SUCCESS)
+            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
             {
                 XpDisplayLogMsg("Err64: XpGetI2CDelay >> " + LookUpErrCode(Status) + "\r\n");
             }
@@ -773,7 +773,7 @@ namespace DorriNex
                             if (Size>2)
                                 for (int i =0; i<Size;i++)
                                     gBuffer[i] = (byte)(gBuffer[i + 1]);
-                            Status = (uint)XP_ERR_CODE.SUCCESS;
+                            Status = (uint)ValvaDexConst.ERR_SUCCESS;
                         }
                     }                   
                     catch
@@ -1399,7 +1399,7 @@ namespace DorriNex
                         }
                         else
                         {
-                            Status = (uint)XP_ERR_CODE.SUCCESS;
+                            Status = (uint)ValvaDexConst.ERR_SUCCESS;
                         }
                     }
                     catch
@@ -1419,13 +1419,13 @@ namespace DorriNex
 
             // Only adapter type 1 reaches this check, because the PICkit branch returns on its own
             // failures.
-            if (Status != (uint)XP_ERR_CODE.SUCCESS)
+            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
             {
                 XpDisplayLogMsg("Err76: Write @:0x" + SlaveAdr.ToString("X2") + " Cmd:0x" + Register.ToString("X2") + " Err: " + LookUpErrCode(Status));
                 return Status;
             }
 
-            return (uint)XP_ERR_CODE.SUCCESS;
+            return (uint)ValvaDexConst.ERR_SUCCESS;
         }
         #endregion
 
@@ -1468,13 +1468,13 @@ namespace DorriNex
 
             } // End of switch (DevInfo.DeviceType)
 
-            if (Status != (uint)XP_ERR_CODE.SUCCESS)
+            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
             {
                 XpDisplayLogMsg("Err76: Write @:0x" + SlaveAdr.ToString("X2") + " Cmd:0x" + Register.ToString("X2") + " Err: " + LookUpErrCode(Status));
                 return Status;
             }
 
-            return (uint)XP_ERR_CODE.SUCCESS;
+            return (uint)ValvaDexConst.ERR_SUCCESS;
         }
         #endregion
 
@@ -1515,7 +1515,7 @@ namespace DorriNex
         {
             string s = "";
 
-            if (Status != (uint)XP_ERR_CODE.SUCCESS)
+            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
             {
                 // Cmd 0xFF means no command, and the message then leaves out the command name.
                 // Each logged error sleeps 300 ms and then pumps messages with

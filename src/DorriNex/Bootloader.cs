@@ -373,11 +373,6 @@ namespace DorriNex
             // it.
             bootloading_level = System.Convert.ToByte(gMainForm.textTargetLevel.Text, 16);
 
-            Buffer[0] = System.Convert.ToByte(0x00);
-            // The status of this write is overwritten by the entry command below, so only the
-            // entry result is checked.
-            Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_BOOTLOADER_BASE, 0x01, Buffer, 0, null);
-
             Buffer[0] = 0xC3;
             Buffer[1] = 0x95;
             Buffer[2] = 0x55;
@@ -387,7 +382,7 @@ namespace DorriNex
             Buffer[5] = 0x01;
             Buffer[6] = 0x00;
             Buffer[7] = 0x00;
-            Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_BOOTLOADER_ENTRY, 0x08, Buffer, 0, null);
+            Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_ENTRY, 0x08, Buffer, 0, null);
             AlroTo.XpDisplayBootLog("BL Entry Command Sent");
 
             if (Status != 0)
@@ -425,7 +420,7 @@ namespace DorriNex
                 }
                 else
                 {
-                    Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_BOOTLOADER_SUMMARY, 0x0A, 0x07, null, null);  // Bootloader summary
+                    Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_INFO, 0x0A, 0x07, null, null);  // Bootloader summary
 
                     if (Status != 0)
                     {
@@ -485,8 +480,8 @@ namespace DorriNex
                             flash_write_record_time = 125;
                         }
                         gMainForm.lblTargetLvl.Text = "0x" + Globals.g_DataArray[9].ToString("X2");
-                        Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_DATA_BBID_INFO, 0x02, 15, gMainForm.lblMfrBoot, null);  // Bootloader model
-                        Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_STATUS_CML, 0x01, 8, gMainForm.lblCml, null);  // CML status
+                        Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_STATUS, 0x02, 15, gMainForm.lblMfrBoot, null);  // Bootloader model
+                        Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_CML, 0x01, 8, gMainForm.lblCml, null);  // CML status
                         AlroTo.XpDisplayBootLog("Unit is in Bootloader mode.");
                     }
                 }
@@ -510,7 +505,7 @@ namespace DorriNex
             Buffer[1] = 0xA5;
             Buffer[2] = 0x5A;
             Buffer[3] = 0xC8;
-            Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_BOOTLOADER_ERASE, 0x04, Buffer, 0, XpResponse, ref nResponseSize);
+            Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_ERASE, 0x04, Buffer, 0, XpResponse, ref nResponseSize);
 
             if (Status != 0)
             {
@@ -528,7 +523,7 @@ namespace DorriNex
                 // The wait is set by EnterBootloader and is zero if that has not run, in which
                 // case there is no wait.
                 Thread.Sleep((int)flash_erase_time);  // initial delay before the first Write Block command; > 500[ms]
-                Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_DATA_BBID_INFO, 0x02, 15, gMainForm.lblMfrBoot, null);  // Bootloader status
+                Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_STATUS, 0x02, 15, gMainForm.lblMfrBoot, null);  // Bootloader status
                 if (Status != 0)
                 {
                     AlroTo.XpDisplayBootLog("Erase Err1: " + AlroTo.LookUpErrCode(Status));
@@ -602,12 +597,12 @@ namespace DorriNex
                 Buffer[2] = (byte)(StartAddress >> 8 & 0xFF);
                 Buffer[3] = (byte)(StartAddress & 0xFF);
                 Array.Copy(Data, 0, Buffer, 4, Size);
-                Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_BOOTLOADER_V4WRITE, Size + 4, Buffer, 0, null);
+                Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_WRITE, Size + 4, Buffer, 0, null);
             }
             else
             {
                 Array.Copy(Data, 0, Buffer, 0, Size);
-                Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_BOOTLOADER_WRITE, Size, Buffer, 0, null);
+                Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_WRITE_NEXT, Size, Buffer, 0, null);
             }
 
             if (Status != 0)
@@ -616,7 +611,7 @@ namespace DorriNex
                 return Status;
             }
             Thread.Sleep((int)flash_write_record_time);  //minimum delay time before each Write Block command execution > 500 [ms]
-            Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_DATA_BBID_INFO, 0x02, 15, gMainForm.lblMfrBoot, null);  // Bootloader status 
+            Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_STATUS, 0x02, 15, gMainForm.lblMfrBoot, null);  // Bootloader status 
 
             // A zero status word counts as failure, and MemoryBlockIndex is not advanced.
             if (AlroTo.gDataUint32 == 0)
@@ -685,15 +680,15 @@ namespace DorriNex
             {
                 // Levels 0x20 and above, such as 0x21, do one extra 4-byte read and wait 500 ms
                 // first.
-                Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_BOOTLOADER_CRC, 0x00, Buffer, 4, XpResponse, ref nResponseSize);
+                Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_CHECKSUM, 0x00, Buffer, 4, XpResponse, ref nResponseSize);
                 Thread.Sleep(500);//First CRC calculation finish after 500ms
             }
 
             // Request with no reply, wait 35 ms, then read 4 bytes. Only the final Status is
             // checked.
-            Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_BOOTLOADER_CRC, 0x00, Buffer, 0, XpResponse, ref nResponseSize);  //request CRC calculation
+            Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_CHECKSUM, 0x00, Buffer, 0, XpResponse, ref nResponseSize);  //request CRC calculation
             Thread.Sleep(35);
-            Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_BOOTLOADER_CRC, 0x00, Buffer, 4, XpResponse, ref nResponseSize);  // read crc value assuming prior calculation is over
+            Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_CHECKSUM, 0x00, Buffer, 4, XpResponse, ref nResponseSize);  // read crc value assuming prior calculation is over
 
             if (Status != 0)
             {
@@ -998,7 +993,7 @@ namespace DorriNex
             }
 
             AlroTo.XpDisplayBootLog("Sent BL reset command");
-            Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_BOOTLOADER_EXIT, 0x02, Buffer, 0, XpResponse, ref nResponseSize);
+            Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_EXIT, 0x02, Buffer, 0, XpResponse, ref nResponseSize);
 
             if (Status != 0)
             {
@@ -1021,7 +1016,7 @@ namespace DorriNex
             Buffer[0] = System.Convert.ToByte(0x4A);
             Buffer[1] = System.Convert.ToByte(0x96);
 
-            Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, (uint)CmdCode.CMD_BOOTLOADER_EXIT, 0x02, Buffer, 0, XpResponse, ref nResponseSize);
+            Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_EXIT, 0x02, Buffer, 0, XpResponse, ref nResponseSize);
 
             if (Status != 0)
             {

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Text;
 using System.Drawing;
 using System.IO.Ports;
-using PICkitS_DotNet_DLL;
 
 namespace DorriNex {
     public partial class FormMain : System.Windows.Forms.Form {
@@ -173,7 +172,7 @@ namespace DorriNex {
 							uint targetDev = Convert.ToUInt32( Convert.ToString(dataGridMulti.Rows[0].Cells[j].Value), 16);
 
 							//Added VMode read for Read MultiBtn 
-							Status = AlroTo.XpRead(DevInfo1, SlaveAdr, GalmeBexLibrary.XP_VOUT_MODE, 1, 6, null, null);
+							Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
 							if (Status == 0) AlroTo.VoutMode = AlroTo.gDataUint32; else AlroTo.VoutMode = 0;
 
 							int i;
@@ -261,7 +260,7 @@ namespace DorriNex {
 					string DataStr = Convert.ToString(dataGridMulti.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
 
 				//Update the VOUT_COMMAND text box with the value entered.
-					if( GridMutliTable[e.RowIndex-2].Register == PMBUS_VOUT_COMMAND) {
+					if( GridMutliTable[e.RowIndex-2].Register == BriteTo.PMBUS_VOUT_COMMAND) {
 						textBoxVoutCmd.Text = DataStr;
 						dataGridMulti.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DataStr;
 					}
@@ -297,7 +296,7 @@ namespace DorriNex {
 						try {
 							uint targetDev = Convert.ToUInt32( Convert.ToString(dataGridMulti.Rows[0].Cells[e.ColumnIndex].Value), 16);
                                            
-							if (GridMutliTable[e.RowIndex-2].Register == PMBUS_OPERATION) {
+							if (GridMutliTable[e.RowIndex-2].Register == BriteTo.PMBUS_OPERATION) {
 								
 								// The button color reflects the unit state. A Window-colored
 								// button sends 0x80 (PMBus on), and any other color sends 0x00
@@ -307,11 +306,11 @@ namespace DorriNex {
 								else	gBuffer[0] = 0x00;
 
 
-								Status = AlroTo.XpWrite(DevInfo1, targetDev, PMBUS_OPERATION, 1, gBuffer, 0, null);
+								Status = AlroTo.XpWrite(DevInfo1, targetDev, BriteTo.PMBUS_OPERATION, 1, gBuffer, 0, null);
 							}   
-							else if (GridMutliTable[e.RowIndex-2].Register == PMBUS_CLEAR_FAULTS) {
+							else if (GridMutliTable[e.RowIndex-2].Register == BriteTo.PMBUS_CLEAR_FAULTS) {
 								// CLEAR_FAULTS is a send-byte command with no data.
-								Status = AlroTo.XpWrite(DevInfo1, targetDev, PMBUS_CLEAR_FAULTS, 0, null, 0, null);
+								Status = AlroTo.XpWrite(DevInfo1, targetDev, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, 0, null);
 							}
 						}
 						catch (Exception err_msg) {
@@ -365,7 +364,7 @@ namespace DorriNex {
 							dataGridMulti.Invalidate();
 							return;
 						}
-						Status = AlroTo.XpWrite(DevInfo1, targetDev, GalmeBexLibrary.XP_WRITE_PROTECT, 1, gBuffer, 0, null);
+						Status = AlroTo.XpWrite(DevInfo1, targetDev, BriteTo.PMBUS_WRITE_PROTECT, 1, gBuffer, 0, null);
 						dataGridMulti.Invalidate();
 					}
 				}
@@ -400,7 +399,7 @@ namespace DorriNex {
 				MessageBox.Show("Must be in 'Factory Mode'." );
 			}
 			else {
-				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, GalmeBexLibrary.XP_STORE_DEFAULT_ALL, 0, null, 0, null);
+				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_STORE_DEFAULT_ALL, 0, null, 0, null);
 				Thread.Sleep(250);
 			}
 
@@ -497,31 +496,31 @@ namespace DorriNex {
 			rIdx = e.RowIndex;
 			cIdx = e.ColumnIndex;
 
-			if ( GridMutliTable[e.RowIndex - 2].Register == PMBUS_STATUS_WORD ) {
+			if ( GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_WORD ) {
 				lbltbl = statuswordlbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == PMBUS_STATUS_VOUT) {
+			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_VOUT) {
 				lbltbl = voutlbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == PMBUS_STATUS_IOUT) {
+			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_IOUT) {
 				lbltbl = ioutlbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == PMBUS_STATUS_INPUT) {
+			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_INPUT) {
 				lbltbl = inputlbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == PMBUS_STATUS_CML) {
+			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_CML) {
 				lbltbl = cmdlbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == PMBUS_STATUS_TEMPERATURE) {
+			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_TEMPERATURE) {
 				lbltbl = tempelbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == PMBUS_STATUS_FANS_1_2) {
+			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_FAN_1_2) {
 				lbltbl = fanlbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == PMBUS_STATUS_MFR_SPECIFIC) {
+			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_MFR_SPECIFIC) {
 				lbltbl = mfrlbl;
 			}
-			else if( GridMutliTable[e.RowIndex-2].Register == PMBUS_MFR_MODEL		) {
+			else if( GridMutliTable[e.RowIndex-2].Register == BriteTo.PMBUS_MFR_MODEL		) {
 				// Get MFR_MODEL name. This is read in the nterface dll
 				// due to the way the "model" values are stored in a 
 				// sting of bytes. VisualStudio doesn't supposrt string
@@ -720,7 +719,7 @@ namespace DorriNex {
                 comboBoxMonSlaveAddress.BackColor = Color.White;
 				// The address is always updated, but only the SCPI protocol sends the select
 				// command.
-				if		(DeviceProtocol != (uint)AlroTo.EM_DEVICE_USED.DEVICE_SCPI) return;
+				if		(DeviceProtocol != (uint)ValvaDexConst.PROTOCOL_SCPI) return;
 
 				// For example, address 0xB0 sends ":INSTrument:SELect #HB0" followed by CR LF.
 				textBoxScpiCmd.Text = ":INSTrument:SELect #H" + (SlaveAdr).ToString("X") + "\r\n";

@@ -69,7 +69,7 @@ namespace DorriNex
             }
 
             //Get VoutMode for VoutVal conversion
-            Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, VOUT_MODE, 1, 6, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
             AlroTo.VoutMode = AlroTo.gDataUint32;
 
             // The toggle loop runs only if the VOUT_MODE read succeeded. In every case the method
@@ -79,7 +79,7 @@ namespace DorriNex
                 while (VoutTransientBtn.Text == "Stop")
                 {
 
-                    Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, VOUT_COMMAND, 2, null, 1, EngrVout1TxtBox);
+                    Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, 1, EngrVout1TxtBox);
                     // Aqua marks the value that was just written.
                     EngrVout1TxtBox.BackColor = Color.Aqua;
                     EngrVout2TxtBox.BackColor = Color.White;
@@ -87,14 +87,14 @@ namespace DorriNex
                     Thread.Sleep(DelayTime);
 
 
-                    Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, VOUT_COMMAND, 2, null, 1, EngrVout2TxtBox);
+                    Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, 1, EngrVout2TxtBox);
                     EngrVout2TxtBox.BackColor = Color.Aqua;
                     EngrVout1TxtBox.BackColor = Color.White;
                     Application.DoEvents();
                     Thread.Sleep(DelayTime);
                 }
             }
-            Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, VOUT_COMMAND, 2, 1, textBoxVout, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, 1, textBoxVout, null);
 
         }
 
@@ -128,13 +128,13 @@ namespace DorriNex
                 // BitConverter.GetBytes(0xFC) gives four little-endian bytes {0xFC, 0, 0, 0}. Only
                 // the first is sent, because the length is 1.
                 byte[] Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
-                Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
 
-                Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, CLEAR_FAULTS, 0, null, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, 0, null);
 
                 //disable write-protect
                 gBuffer[0] = 0;
-                Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, WRITE_PROTECT, 1, gBuffer, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, gBuffer, 0, null);
                 if (Status != 0)
                 {
                     AteMsgTxtBox.Text = "WRITE_PROTECT tx failed";
@@ -143,7 +143,7 @@ namespace DorriNex
 
                 // The tests run only when gBuffer[0] is 0 after this read-back. A failed write
                 // above shows a message but does not stop anything by itself.
-                Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, WRITE_PROTECT, 1, 6, gBuffer, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, 6, gBuffer, null);
                 if (gBuffer[0] != 0)
                 {
                     AteMsgTxtBox.Text = "WRITE_PROTECT not disabled !";
@@ -170,19 +170,19 @@ namespace DorriNex
 
                         // A nonzero STATUS_CML is shown for 1.5 s and the faults are cleared. The
                         // sequence continues either way.
-                        Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, STATUS_CML, 1, 8, AteMsgTxtBox, null);
+                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_CML, 1, 8, AteMsgTxtBox, null);
                         gStatusCml = AlroTo.gDataUint32;
                         if (gStatusCml != 0)
                         {
                             AteMsgTxtBox.Text = "ERROR: STATUS_CML: " + (Convert.ToString(gStatusCml));
                             UpdateScreenForHumanEyes(1500);
 
-                            Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, CLEAR_FAULTS, 0, null, 0, null);     // clear fault
+                            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, 0, null);     // clear fault
                         }
 
                         // Port 8 is passed explicitly here, before DevInfo1 is switched to it
                         // below.
-                        Status = AlroTo.BrivaRa(DevInfo1, 8, Convert.ToUInt32(19200), 0, 2, 0, 0);
+                        Status = AlroTo.XpSetConfigUART(DevInfo1, 8, Convert.ToUInt32(19200), 0, 2, 0, 0);
 
 
                         if (Status != 0)
@@ -196,7 +196,7 @@ namespace DorriNex
                         DevInfo1.Port = 8;
                         DevInfo1.Protocol = 2;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
-                        Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
                         if (TestComm(sender, e) == false)		//Test RS485 FD
                         {
                             RS485FD_TstResultTxtBox.Text = "FAILED";
@@ -213,7 +213,7 @@ namespace DorriNex
                         DevInfo1.Port = 0;
                         DevInfo1.Protocol = 1;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C 
-                        Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
 
                         DevicePort = 12;
                         DeviceProtocol = 4;
@@ -233,7 +233,7 @@ namespace DorriNex
                         DevInfo1.Port = 0;
                         DevInfo1.Protocol = 1;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
-                        Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
 
                         // Stage one ends here. Because the flag is set, the next click runs the
                         // else branch for half duplex.
@@ -259,9 +259,9 @@ namespace DorriNex
                         DevInfo1.Port = 4;
                         DevInfo1.Protocol = 2;
                         Value = BitConverter.GetBytes(0);
-                        Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
 
-                        Status = AlroTo.BrivaRa(DevInfo1, DevInfo1.Port, 19200, 0, 2, 0, 0);
+                        Status = AlroTo.XpSetConfigUART(DevInfo1, DevInfo1.Port, 19200, 0, 2, 0, 0);
 
                         if (TestComm(sender, e) == false)		//Test RS232
                         {
@@ -277,16 +277,16 @@ namespace DorriNex
                         DevInfo1.Port = 0;
                         DevInfo1.Protocol = 1;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
-                        Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
 
                         DevicePort = 2;		//For UART
                         DeviceProtocol = 2;
                         DevInfo1.Port = 2;
                         DevInfo1.Protocol = 2;
                         Value = BitConverter.GetBytes(0);
-                        Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
 
-                        Status = AlroTo.BrivaRa(DevInfo1, DevInfo1.Port, 19200, 0, 2, 0, 0);
+                        Status = AlroTo.XpSetConfigUART(DevInfo1, DevInfo1.Port, 19200, 0, 2, 0, 0);
 
                         if (TestComm(sender, e) == false)		//Test UART
                         {
@@ -307,8 +307,8 @@ namespace DorriNex
             {
                 AteMsgTxtBox.BackColor = Color.White;
                 byte[] Value = BitConverter.GetBytes(0xfE);
-                Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);		//Set port B RS485 HD
-                Status = AlroTo.BrivaRa(DevInfo1, DevInfo1.Port, 19200, 0, 2, 0, 0);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);		//Set port B RS485 HD
+                Status = AlroTo.XpSetConfigUART(DevInfo1, DevInfo1.Port, 19200, 0, 2, 0, 0);
 
                 // Port 6 is selected only after the 0xDE write and the serial settings above.
                 // Those go out with DevInfo1 still on port 0, as left at the end of stage one.
@@ -330,7 +330,7 @@ namespace DorriNex
                 DevInfo1.Port = 0;
                 DevInfo1.Protocol = 1;
                 Value = BitConverter.GetBytes(0xFC);
-                Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
 
                 // Clearing the flag makes the next click start stage one again.
                 Globals.RS485_HD_Flag = false;
@@ -349,7 +349,7 @@ namespace DorriNex
         private bool TestComm(object sender, EventArgs e)
         {
             string ReadBackVout;
-            Status = AlroTo.ZensaFen(DevInfo1, 0xBE, VOUT_MODE, 1, 6, null, null);
+            Status = AlroTo.XpRead(DevInfo1, 0xBE, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
             // VoutMode is updated only on a good read; otherwise the previous value is kept.
             if (Status == 0)
             {
@@ -357,11 +357,11 @@ namespace DorriNex
             }
 
             AteMsgTxtBox.Text = "15.5";
-            Status = AlroTo.ObriVo(DevInfo1, 0xBE, VOUT_COMMAND, 2, null, 1, AteMsgTxtBox);
+            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_VOUT_COMMAND, 2, null, 1, AteMsgTxtBox);
             AteMsgTxtBox.Text = "Write Vout cmd = 15.5V";
             UpdateScreenForHumanEyes(800);
 
-            Status = AlroTo.ZensaFen(DevInfo1, 0xBE, VOUT_COMMAND, 2, 1, AteMsgTxtBox, null);
+            Status = AlroTo.XpRead(DevInfo1, 0xBE, BriteTo.PMBUS_VOUT_COMMAND, 2, 1, AteMsgTxtBox, null);
             ReadBackVout = AteMsgTxtBox.Text;
             AteMsgTxtBox.Text = "Read Vout cmd: " + ReadBackVout;
             UpdateScreenForHumanEyes(800);
@@ -409,17 +409,17 @@ namespace DorriNex
             gBuffer[0] = 0x01;
             gBuffer[1] = 0x88;
             gBuffer[2] = 0x10;		    //CalDelay=2000uS
-            Status = AlroTo.ObriVo(DevInfo1, 0xBE, TI_CALIBRATION, 3, gBuffer, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 3, gBuffer, 7, null);
             if (Status != 0)
             {
                 str = "Err80: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
-                AlroTo.GalnoRel(str);
+                AlroTo.XpDisplayLogMsg(str);
                 EngrPwdTxtBox.AppendText(str + "\n");
             }
 
             while (DoneFlg != 1)
             {
-                Status = AlroTo.ZensaFen(DevInfo1, 0xBE, 0xB9, 12, 7, null, null);
+                Status = AlroTo.XpRead(DevInfo1, 0xBE, 0xB9, 12, 7, null, null);
                 DoneFlg = gBuffer[0];
 
                 TxBoxDcBusOffset1.Text = Convert.ToString(DoneFlg);
@@ -437,8 +437,8 @@ namespace DorriNex
                 // are read back for it.
                 Globals.g_DataArray[0] = DcBusADCs[i];
 
-                Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, TI_CALIBRATION, 1, Globals.g_DataArray, 7, null);
-                Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, TI_CALIBRATION, 2, 7, null, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 1, Globals.g_DataArray, 7, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 2, 7, null, null);
 
                 // The value is little-endian: [0] = 0x34 and [1] = 0x0A give 0x0A34 = 2612.
                 Adc12bitsPerformance = (Globals.g_DataArray[1] << 8) + Globals.g_DataArray[0];
@@ -461,11 +461,11 @@ namespace DorriNex
             gBuffer[2] = 0;
             gBuffer[3] = 0;
 
-            Status = AlroTo.ObriVo(DevInfo1, 0xBE, TI_CALIBRATION, 4, gBuffer, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, 7, null);
             if (Status != 0)
             {
                 str = "Err81: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
-                AlroTo.GalnoRel(str);
+                AlroTo.XpDisplayLogMsg(str);
                 EngrPwdTxtBox.AppendText(str + "\n");
             }
         }
@@ -480,11 +480,11 @@ namespace DorriNex
             gBuffer[2] = 0;
             gBuffer[3] = 0;
 
-            Status = AlroTo.ObriVo(DevInfo1, 0xBE, TI_CALIBRATION, 4, gBuffer, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, 7, null);
             if (Status != 0)
             {
                 str = "Err82: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
-                AlroTo.GalnoRel(str);
+                AlroTo.XpDisplayLogMsg(str);
                 EngrPwdTxtBox.AppendText(str + "\n");
             }
         }
@@ -499,11 +499,11 @@ namespace DorriNex
             gBuffer[2] = 0;
             gBuffer[3] = 0;
 
-            Status = AlroTo.ObriVo(DevInfo1, 0xBE, TI_CALIBRATION, 4, gBuffer, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, 7, null);
             if (Status != 0)
             {
                 str = "Err83: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
-                AlroTo.GalnoRel(str);
+                AlroTo.XpDisplayLogMsg(str);
                 EngrPwdTxtBox.AppendText(str + "\n");
             }
         }
@@ -540,7 +540,7 @@ namespace DorriNex
             }
             catch (Exception err)
             {
-                AlroTo.GalnoRel("Err123: " + err);
+                AlroTo.XpDisplayLogMsg("Err123: " + err);
             }
         }
 
@@ -550,7 +550,7 @@ namespace DorriNex
         /// </summary>
         private void RdRetryNum_Click(object sender, EventArgs e)
         {
-            Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, 0xB9, 12, 7, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xB9, 12, 7, null, null);
 
             UvRetry.Text = Convert.ToString(Globals.g_DataArray[4]);
             OcpRetry.Text = Convert.ToString(Globals.g_DataArray[5]);
@@ -584,25 +584,25 @@ namespace DorriNex
         {
             try
             {
-                Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, MFR_MODEL, 32, 3, txtbox, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_MODEL, 32, 3, txtbox, null);
                 if (Status != 0)
                 {
 
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, MFR_MODEL, 16, 3, txtbox, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_MODEL, 16, 3, txtbox, null);
                     if (Status == 0x2B && Globals.gSwitchingI2CAdapterFlag == true)
                     {
                         return;
                     }
                     else if (Status != 0)
                     {
-                        AlroTo.GalnoRel("Err25.2: addr:0X" + Convert.ToString(SlaveAdr, 16) + " " + AlroTo.LookUpErrCode(Status));
+                        AlroTo.XpDisplayLogMsg("Err25.2: addr:0X" + Convert.ToString(SlaveAdr, 16) + " " + AlroTo.LookUpErrCode(Status));
                     }
                 }
 
             }
             catch (Exception err)
             {
-                AlroTo.GalnoRel("Err25: " + err.Message);
+                AlroTo.XpDisplayLogMsg("Err25: " + err.Message);
             }
 
 
@@ -628,10 +628,10 @@ namespace DorriNex
         {
             if (e.KeyChar == '\r')
             {
-                Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, USER_DATA_00, 16, null, 3, UserData0TxtBx);
-                AlroTo.Chk_Status_Err(USER_DATA_00, Status, "");
-                Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, USER_DATA_00, 16, 3, UserData0TxtBx, null);
-                AlroTo.Chk_Status_Err(USER_DATA_00, Status, "");
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_00, 16, null, 3, UserData0TxtBx);
+                AlroTo.Chk_Status_Err(BriteTo.PMBUS_USER_DATA_00, Status, "");
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_00, 16, 3, UserData0TxtBx, null);
+                AlroTo.Chk_Status_Err(BriteTo.PMBUS_USER_DATA_00, Status, "");
             }
 
         }
@@ -640,10 +640,10 @@ namespace DorriNex
         {
             if (e.KeyChar == '\r')
             {
-                Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, USER_DATA_01, 16, null, 3, UserData1TxtBx);
-                AlroTo.Chk_Status_Err(USER_DATA_00, Status, "");
-                Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, USER_DATA_01, 16, 3, UserData1TxtBx, null);
-                AlroTo.Chk_Status_Err(USER_DATA_00, Status, "");
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_01, 16, null, 3, UserData1TxtBx);
+                AlroTo.Chk_Status_Err(BriteTo.PMBUS_USER_DATA_00, Status, "");
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_01, 16, 3, UserData1TxtBx, null);
+                AlroTo.Chk_Status_Err(BriteTo.PMBUS_USER_DATA_00, Status, "");
             }
         }
 
@@ -679,8 +679,8 @@ namespace DorriNex
                     OnEndPins = Convert.ToUInt32(BaseAddrTxtBx.Text, 16);
                     if (OnEndPins < 0x10 || OnEndPins > 0xF0)
                     {
-                        AlroTo.GalnoRel("Value must be 0x10 to 0xF0");
-                        Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, 0xD4, 1, 6, BaseAddrTxtBx, null);
+                        AlroTo.XpDisplayLogMsg("Value must be 0x10 to 0xF0");
+                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD4, 1, 6, BaseAddrTxtBx, null);
                         return;
                     }
                     else
@@ -692,17 +692,17 @@ namespace DorriNex
                 }
                 catch (Exception err)
                 {
-                    AlroTo.GalnoRel("Err3: Invalid Value, " + err.Message);
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, 0xD4, 1, 6, BaseAddrTxtBx, null);
+                    AlroTo.XpDisplayLogMsg("Err3: Invalid Value, " + err.Message);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD4, 1, 6, BaseAddrTxtBx, null);
                     return;
                 }
 
                 // Four bytes come from the UInt32, and only the first, the base, is sent.
                 Value = BitConverter.GetBytes(OnEndPins);
-                Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xD4, 1, Value, 6, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xD4, 1, Value, 6, null);
                 if (Status != 0)
                 {
-                    AlroTo.GalnoRel("Set Actual Addr error::" + AlroTo.LookUpErrCode(Status));
+                    AlroTo.XpDisplayLogMsg("Set Actual Addr error::" + AlroTo.LookUpErrCode(Status));
                 }
 
                 btnScanBus_Click(sender, e);
@@ -756,8 +756,8 @@ namespace DorriNex
                 }
                 catch (Exception err)
                 {
-                    AlroTo.GalnoRel("Err107: " + err.Message);
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, 0xD2, 2, 2, TxtBxVoutRampUp, null);		//12Jul2021: bytes:1->2
+                    AlroTo.XpDisplayLogMsg("Err107: " + err.Message);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD2, 2, 2, TxtBxVoutRampUp, null);		//12Jul2021: bytes:1->2
                     return;
                 }
 
@@ -779,10 +779,10 @@ namespace DorriNex
 
                 Globals.g_DataArray[0] = (byte)LSB;
                 Globals.g_DataArray[1] = (byte)MSB;
-                Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xD2, 2, Globals.g_DataArray, 2, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xD2, 2, Globals.g_DataArray, 2, null);
                 if (Status != 0)
                 {
-                    AlroTo.GalnoRel("Vout Ramp Up error:" + AlroTo.LookUpErrCode(Status));
+                    AlroTo.XpDisplayLogMsg("Vout Ramp Up error:" + AlroTo.LookUpErrCode(Status));
                 }
                 btnReadAllConfig_Click(sender, e);
             }
@@ -817,8 +817,8 @@ namespace DorriNex
                 }
                 catch (Exception err)
                 {
-                    AlroTo.GalnoRel("Err108: " + err.Message);
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, 0xDF, 2, 2, TxBxVoutRampDn, null);		//12Jul2021: bytes:1->2
+                    AlroTo.XpDisplayLogMsg("Err108: " + err.Message);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xDF, 2, 2, TxBxVoutRampDn, null);		//12Jul2021: bytes:1->2
                     return;
                 }
 
@@ -841,10 +841,10 @@ namespace DorriNex
 
                 Globals.g_DataArray[0] = (byte)LSB;
                 Globals.g_DataArray[1] = (byte)MSB;
-                Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, 0xDF, 2, Globals.g_DataArray, 2, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDF, 2, Globals.g_DataArray, 2, null);
                 if (Status != 0)
                 {
-                    AlroTo.GalnoRel("Vout Ramp Dn error:" + AlroTo.LookUpErrCode(Status));
+                    AlroTo.XpDisplayLogMsg("Vout Ramp Dn error:" + AlroTo.LookUpErrCode(Status));
                 }
                 btnReadAllConfig_Click(sender, e);
             }
@@ -868,14 +868,14 @@ namespace DorriNex
             {
                 gBuffer[0] = 0x80;
             }
-            Status = AlroTo.ObriVo(DevInfo1, SlaveAdr, OPERATION, 1, gBuffer, 0, null);
-            ChkStatusAndCML(OPERATION);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, gBuffer, 0, null);
+            ChkStatusAndCML(BriteTo.PMBUS_OPERATION);
 
-            Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, OPERATION, 1, 6, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, 6, null, null);
             if (Status == 0)
             {
                 if ((AlroTo.gDataUint32 & MFR_PRODUCT_CODE_PHASE_2) != gBuffer[0])		//!match
-                    AlroTo.GalnoRel("Error No update, Write Protected!");
+                    AlroTo.XpDisplayLogMsg("Error No update, Write Protected!");
             }
             if (AlroTo.gDataUint32 == 0)		// On
             {
@@ -900,28 +900,28 @@ namespace DorriNex
             switch (val_type)
             {
                 case OV_UV_CONST.OV_FAULT_VAL:
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, OV_FAULT_LIMIT, 2, 1, textBoxVoutOVF, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_FAULT_LIMIT, 2, 1, textBoxVoutOVF, null);
                     break;
                 case OV_UV_CONST.OV_WARN_VAL:
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, OV_WARN_LIMIT, 2, 1, textBoxVoutOVW, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_WARN_LIMIT, 2, 1, textBoxVoutOVW, null);
                     break;
                 case OV_UV_CONST.VOUT_VAL:
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, VOUT_COMMAND, 2, 1, textBoxVoutCmd, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, 1, textBoxVoutCmd, null);
                     break;
                 case OV_UV_CONST.UV_WARN_VAL:
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, UV_WARN_LIMIT, 2, 1, textBoxVoutUVW, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_WARN_LIMIT, 2, 1, textBoxVoutUVW, null);
                     break;
                 case OV_UV_CONST.UV_FAULT_VAL:
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, UV_FAULT_LIMIT, 2, 1, textBoxVoutUVF, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_FAULT_LIMIT, 2, 1, textBoxVoutUVF, null);
                     break;
                 case OV_UV_CONST.OC_WARN_VAL:
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, IOUT_OC_WARN_LIMIT, 2, 2, textBoxIoutOCW, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_WARN_LIMIT, 2, 2, textBoxIoutOCW, null);
                     break;
                 case OV_UV_CONST.OC_FAULT_VAL:
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, IOUT_OC_FAULT_LIMIT, 2, 2, textBoxIoutOCF, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, 2, textBoxIoutOCF, null);
                     break;
                 case OV_UV_CONST.OC_LV_FAULT_VAL:
-                    Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, IOUT_OC_LV_FAULT_LIMIT, 2, 2, textBoxIoutOCLV, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_LV_FAULT_LIMIT, 2, 2, textBoxIoutOCLV, null);
                     break;
             }
         }
@@ -940,11 +940,11 @@ namespace DorriNex
             }
             catch (Exception err)
             {
-                AlroTo.GalnoRel("Err111: " + err.Message);
+                AlroTo.XpDisplayLogMsg("Err111: " + err.Message);
                 return false;
             }
 
-            Status = AlroTo.ZensaFen(DevInfo1, SlaveAdr, 0xA5, 2, 1, lblVoutMax, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xA5, 2, 1, lblVoutMax, null);
             if (Status != 0)		//1st read might got 0x13: CMD Unsupported
             {
                 AlroTo.Chk_Status_Err(0xA5, Status, "Vmax Read Err");
@@ -952,7 +952,7 @@ namespace DorriNex
             }
             if (vtmp < decimal.Zero || vtmp > Convert.ToDecimal(lblVoutMax.Text))
             {
-                AlroTo.GalnoRel("Err112: Value out of valid range.");
+                AlroTo.XpDisplayLogMsg("Err112: Value out of valid range.");
                 return false;
             }
             return true;

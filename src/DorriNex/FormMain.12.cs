@@ -3,7 +3,6 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using DorriNex;
-using ClassLibrary;
 namespace DorriNex
 {
     public partial class FormMain : Form
@@ -30,10 +29,10 @@ namespace DorriNex
             }
             // The limit is read fresh from the unit into lblIoutMax and then parsed from that
             // label's text, so the read must come first.
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)AlroTo.XpPMBusCmdCode.MFR_IOUT_MAX, 2, 2, lblIoutMax, null);
-            if (Status != Constants.XP_NO_ERR)
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_MFR_IOUT_MAX, 2, 2, lblIoutMax, null);
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
-                AlroTo.Chk_Status_Err((uint)AlroTo.XpPMBusCmdCode.MFR_VOUT_MAX, Status, "Imax Read Err");
+                AlroTo.Chk_Status_Err((uint)BriteTo.PMBUS_MFR_VOUT_MAX, Status, "Imax Read Err");
                 return false;
             }
             y = Convert.ToDecimal(lblIoutMax.Text);
@@ -218,7 +217,7 @@ namespace DorriNex
             String sTemp = string.Empty;
             String ConvStr = string.Empty;
 
-            if (DeviceProtocol != Constants.XP_SCPI_PROTOCOL)
+            if (DeviceProtocol != ValvaDexConst.PROTOCOL_SCPI)
             {
                 DisplayScpiErrorMsg("Must be in SCPI protocol\r\n");
                 return;
@@ -246,7 +245,7 @@ namespace DorriNex
                 Status = GalmeBexLibrary.XP_WriteSerial(DevInfo1.hDevicehandle, DevInfo1.Port, 0, (uint)sTemp.Length, gBuffer);
                 System.Threading.Thread.Sleep(ScpiWriteSleep());
                 // A failed write is logged, but the scan still goes on to query the address.
-                if (Status != Constants.XP_NO_ERR)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     DisplayScpiErrorMsg("Err XP_WriteSerial: " + AlroTo.LookUpErrCode(Status));
                 }
@@ -260,13 +259,13 @@ namespace DorriNex
                 Status = GalmeBexLibrary.XP_WriteSerial(DevInfo1.hDevicehandle, DevInfo1.Port, 0, (uint)sTemp.Length, gBuffer);
                 System.Threading.Thread.Sleep(ScpiWriteSleep());
                 // read response from XP PS
-                if (Status != Constants.XP_NO_ERR)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     DisplayScpiErrorMsg("Err XP_WriteSerial: " + AlroTo.LookUpErrCode(Status));
                 }
                 Status = GalmeBexLibrary.XP_ReadSerial(DevInfo1.hDevicehandle, DevInfo1.Port, 0, 254, gBuffer, ref pulRead);
                 // Any non-empty reply to *IDN? counts as a device at this address.
-                if (Status == Constants.XP_NO_ERR && pulRead != 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS && pulRead != 0)
                 {
                     if (pulRead < 255)
                     {
@@ -330,7 +329,7 @@ namespace DorriNex
             Globals.ScanBtnClickedFlag = true;
             PmbUtilStatusTxtBx.Clear();
             DeviceAddrCboBx.Items.Clear();
-            if (DeviceId == Constants.USB_PICKIT_DEVICE)
+            if (DeviceId == ValvaDexConst.DEVICE_PICKIT)
             {
                 XpUsbI2CGrpBx.Visible = true;
                 if (Globals.gNoPickitModule)
@@ -347,7 +346,7 @@ namespace DorriNex
             // byte in gBuffer, with the count in pulRead.
             Status = AlroTo.XpScanBus(DevInfo1, (uint)(gBuffer.LongLength), gBuffer, ref pulRead, PmbUtilStatusTxtBx);
 
-            if (Status == Constants.XP_NO_ERR)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 if (pulRead != 0)
                 {
@@ -441,11 +440,11 @@ namespace DorriNex
                             // The 20 ms pause gives the unit time after the prefetch before
                             // VOUT_MODE is read.
                             System.Threading.Thread.Sleep(20);
-                            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)AlroTo.XpPMBusCmdCode.VOUT_MODE, 1, 6, VoutModeTxBx, null);	// sends to function XpDisplaySysMsg that update VoutModeTxBx
+                            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_VOUT_MODE, 1, 6, VoutModeTxBx, null);	// sends to function XpDisplaySysMsg that update VoutModeTxBx
                             AlroTo.VoutMode = AlroTo.gDataUint32;	// AlroTo.gDataUint32 was updated in XpDisplaySysMsg()
                             VoutModeTxBx.Text = Convert.ToString(AlroTo.VoutMode);
                             Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x21, 0x02, null, 0x01, DataTxBx);
-                            if (Status != Constants.XP_NO_ERR)
+                            if (Status != ValvaDexConst.ERR_SUCCESS)
                             {
                                 PmbUtilStatusTxtBx.AppendText("VOUT_COMMAND write error: " + AlroTo.LookUpErrCode(Status) + "\r\n");
                             }
@@ -462,15 +461,15 @@ namespace DorriNex
             {
                 // VOUT_COMMAND is encoded using the exponent held in VOUT_MODE, so VoutMode is
                 // refreshed before the voltage is written.
-                if (AlroTo.gCmdVal == (int)AlroTo.XpPMBusCmdCode.VOUT_COMMAND)
+                if (AlroTo.gCmdVal == (int)BriteTo.PMBUS_VOUT_COMMAND)
                 {
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)AlroTo.XpPMBusCmdCode.VOUT_MODE, 1, 6, VoutModeTxBx, null);	// sends to function XpDisplaySysMsg that update VoutModeTxBx
-                    if (Status == Constants.XP_NO_ERR)
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_VOUT_MODE, 1, 6, VoutModeTxBx, null);	// sends to function XpDisplaySysMsg that update VoutModeTxBx
+                    if (Status == ValvaDexConst.ERR_SUCCESS)
                     {
                         AlroTo.VoutMode = AlroTo.gDataUint32;	// AlroTo.gDataUint32 was updated in XpDisplaySysMsg()
                         VoutModeTxBx.Text = "0x" + Convert.ToString((long)AlroTo.VoutMode, 16);
 
-                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, (uint)AlroTo.XpPMBusCmdCode.VOUT_COMMAND, 2, null, 1, DataTxBx);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_VOUT_COMMAND, 2, null, 1, DataTxBx);
                     }
                     else
                     {
@@ -479,7 +478,7 @@ namespace DorriNex
                         return;
                     }
                     // Reading back into DataTxBx shows the value the unit actually stored.
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)AlroTo.XpPMBusCmdCode.VOUT_COMMAND, 2, 1, DataTxBx, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_VOUT_COMMAND, 2, 1, DataTxBx, null);
                     PmbUtilStatusTxtBx.AppendText("VOUT_COMMAND read: " + AlroTo.LookUpErrCode(Status) + "\r\n");
 
                 }

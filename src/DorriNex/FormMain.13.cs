@@ -128,7 +128,7 @@ namespace DorriNex
                                 break; // Exit while loop
                             }
 
-                            if (AlroTo.gCmdVal == XPI2C.PMBUS_READ_IOUT)
+                            if (AlroTo.gCmdVal == BriteTo.PMBUS_READ_IOUT)
                             {
                                 // create string and load the data
                                 AlroTo.gDataString = AlroTo.gDataFloat.ToString("0.0#");
@@ -186,8 +186,8 @@ namespace DorriNex
                             // and waits 300 ms. It then retries from the top of the inner loop
                             // while retry > 0. Once retries are used up, return leaves the whole
                             // handler, so the loop tail below is skipped.
-                            if (AlroTo.gCmdVal != XPI2C.PMBUS_READ_IOUT &&
-                               AlroTo.gCmdVal != XPI2C.PMBUS_READ_VOUT &&
+                            if (AlroTo.gCmdVal != BriteTo.PMBUS_READ_IOUT &&
+                               AlroTo.gCmdVal != BriteTo.PMBUS_READ_VOUT &&
                                AlroTo.gCmdVal != 0x9A)
                             {
                                 tmpuint = System.Convert.ToUInt16(BytesBox.Text);
@@ -314,9 +314,9 @@ namespace DorriNex
                                         }
                                 }
 
-                                if (AlroTo.gCmdVal == XPI2C.PMBUS_READ_IOUT)
+                                if (AlroTo.gCmdVal == BriteTo.PMBUS_READ_IOUT)
                                 {
-                                    Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, XPI2C.PMBUS_READ_IOUT, 2, 2, null, null);
+                                    Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, BriteTo.PMBUS_READ_IOUT, 2, 2, null, null);
                                     if (Status != 0)
                                     {
                                         PmbUtilStatusTxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + ": " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
@@ -346,7 +346,7 @@ namespace DorriNex
                                     AlroTo.gDataString = AlroTo.gDataFloat.ToString("0.0#");
                                     DataTxBx.Text = AlroTo.gDataString + "A"; // Append units;
                                 }
-                                else if (AlroTo.gCmdVal == XPI2C.PMBUS_READ_VOUT)
+                                else if (AlroTo.gCmdVal == BriteTo.PMBUS_READ_VOUT)
                                 {
                                     Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, (UInt16) AlroTo.gCmdVal,
                                                                 (UInt16)System.Convert.ToUInt16(BytesBox.Text), 1, null, null);
@@ -401,7 +401,7 @@ namespace DorriNex
                         if ((Globals.Nanoflex_Page != 0) && (AlroTo.gCmdVal != 0))
                         {
                             if (AlroTo.gCmdVal == 0x21 ||
-                                AlroTo.gCmdVal == XPI2C.PMBUS_READ_VOUT)
+                                AlroTo.gCmdVal == BriteTo.PMBUS_READ_VOUT)
                             {
                                 // VOUT_MODE is fetched from the device only while its box is
                                 // empty; once filled, the box is not re-read on later passes.
@@ -481,9 +481,9 @@ namespace DorriNex
                     }
                     else // Regular PMBus operations and data type processing
                     {
-                        if (AlroTo.gCmdVal == XPI2C.PMBUS_VOUT_MODE)
+                        if (AlroTo.gCmdVal == BriteTo.PMBUS_VOUT_MODE)
                         {
-                            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, XPI2C.PMBUS_VOUT_MODE,
+                            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, BriteTo.PMBUS_VOUT_MODE,
                                 (UInt16)1, 6, this.VoutModeTxBx, null);
 
                             if (Status != 0)
@@ -492,12 +492,12 @@ namespace DorriNex
                             }
                             else this.DataTxBx.Text = "0x" + System.Convert.ToString((int)AlroTo.VoutMode, 16);
                         }
-                        else if (AlroTo.gCmdVal == 0x21 || AlroTo.gCmdVal == XPI2C.PMBUS_READ_VOUT)
+                        else if (AlroTo.gCmdVal == 0x21 || AlroTo.gCmdVal == BriteTo.PMBUS_READ_VOUT)
                         {
                             // VOUT_MODE is read again before every VOUT-type read. A zero mode
                             // byte is handled like a failed read and reported through the same
                             // message.
-                            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, XPI2C.PMBUS_VOUT_MODE,
+                            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, BriteTo.PMBUS_VOUT_MODE,
                                 (UInt16)1, 6, this.VoutModeTxBx, null);
                             if (Status == 0 && AlroTo.gDataUint32 != 0)
                             {
@@ -537,7 +537,7 @@ namespace DorriNex
                                         tmpuint, AlroTo.gDataType, this.DataTxBx, null);
 
                                 // Convert READ_IOUT to DataTxBox to Amps, ==> 
-                                if (AlroTo.gCmdVal == XPI2C.PMBUS_READ_IOUT)
+                                if (AlroTo.gCmdVal == BriteTo.PMBUS_READ_IOUT)
                                 {
                                     // create string and load the data
 

@@ -545,12 +545,12 @@ namespace DorriNex
                 }
                 Status = AlroTo.XpCreateHandle(DevInfo1, DeviceId, DevicePort, DeviceProtocol);
 
-                if (Status != XPF_OK)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     // With no handle the app runs without an interface device. On this path
                     // tabPageBootloader is kept, unlike the other early returns.
                     AlroTo.XpDisplayLogMsg("Err: XpCreateHandle: " + AlroTo.LookUpErrCode(Status));
-                    DeviceId = XPD_CONNECTION_NONE;
+                    DeviceId = ValvaDexConst.DEVICE_NONE;
                     Globals.gNoPickitModule = true;
                     Globals.NoInterfaceDeviceFlag = true;
                     tabGalmeBex.TabPages.Remove(tabPageEngr);
@@ -563,13 +563,13 @@ namespace DorriNex
                 {
                     Globals.NoInterfaceDeviceFlag = false;
 
-                    if (DeviceId == XPD_CONNECTION_XPUSB)
+                    if (DeviceId == ValvaDexConst.DEVICE_GALMEBEX_USB)
                     {
                         Status = AlroTo.XpFindDeviceIndex(DevInfo1, DeviceIndex);
-                        if (Status == XPF_OK)
+                        if (Status == ValvaDexConst.ERR_SUCCESS)
                         {
                             GrpBoxConnection.Text = "Connection: GalmeBex USB Adaptor";
-                            if (DeviceProtocol == XPD_PROTOCOL_SCPI)
+                            if (DeviceProtocol == ValvaDexConst.PROTOCOL_SCPI)
                             {
                                 // Globals.SCPI_Serial_Openned keeps the serial port from being
                                 // opened twice across loads. On a failed open it stays false, so
@@ -577,7 +577,7 @@ namespace DorriNex
                                 if (Globals.SCPI_Serial_Openned == false)
                                 {
                                     Status = GalmeBexLibrary.XP_OpenSerial(DevInfo1.hDevicehandle, DevInfo1.Port, 0);
-                                    if (Status != XPF_OK)
+                                    if (Status != ValvaDexConst.ERR_SUCCESS)
                                     {
                                         AlroTo.XpDisplayLogMsg("Err18: SCPI XP_OpenSerial: " + AlroTo.LookUpErrCode(Status));
                                     }
@@ -617,7 +617,7 @@ namespace DorriNex
                             textBoxDeviceList.ForeColor = Color.Red;
                             // This sets the adapter type for a next pass. Because of the count
                             // check above, that pass only removes the tabs and returns.
-                            DeviceId = XPD_CONNECTION_PICKIT;
+                            DeviceId = ValvaDexConst.DEVICE_PICKIT;
                             listBoxComLog.Items.Add("Please connect or cycle power to PICkit Analyzer\r\n");
                             listBoxComLog.Items.Add("and restart this app.\r\n");
                             listBoxComLog.Items.Add("Allow ~6 seconds for PICkit to start up.\r\n");
@@ -627,10 +627,10 @@ namespace DorriNex
                         }
                         break;
                     }
-                    else if (DeviceId == XPD_CONNECTION_PICKIT)
+                    else if (DeviceId == ValvaDexConst.DEVICE_PICKIT)
                     {
                         Status = AlroTo.XpFindFirstDevice(DevInfo1);
-                        if (Status == XPF_OK)
+                        if (Status == ValvaDexConst.ERR_SUCCESS)
                         {
                             GrpBoxConnection.Text = "Connection: Connected to Microchip PICKit Serial";
                             btnScanBus_Click(sender, e);
@@ -652,7 +652,7 @@ namespace DorriNex
                             textBoxDeviceList.ForeColor = Color.Red;
                             GrpBoxConnection.Text = "Connection: Failed to connect to Microchip PICKit Serial";
                             Globals.gNoPickitModule = true;
-                            DeviceId = XPD_CONNECTION_XPUSB;
+                            DeviceId = ValvaDexConst.DEVICE_GALMEBEX_USB;
                             UpdateScreenForHumanEyes(3000);                          
                             // There is no break on this path, so the loop runs again and ends at
                             // the LoadAgainCount check above.
@@ -663,7 +663,7 @@ namespace DorriNex
                     {
                         // Any DeviceId other than the two adapter types ends the load with no
                         // connection and no read.
-                        DeviceId = XPD_CONNECTION_NONE;
+                        DeviceId = ValvaDexConst.DEVICE_NONE;
                         Globals.gNoPickitModule = true;
                         tabGalmeBex.TabPages.Remove(tabPageEngr);
                         tabGalmeBex.TabPages.Remove(tabPageFactory);
@@ -730,7 +730,7 @@ namespace DorriNex
         public void btnScanBus_Click(object sender, EventArgs e)
         {
             // SCPI has no bus scan, so the address lists and grid keep their previous contents.
-            if (DeviceProtocol == XPD_PROTOCOL_SCPI)
+            if (DeviceProtocol == ValvaDexConst.PROTOCOL_SCPI)
             {
 
                 // SCPI doesn't support scan
@@ -748,7 +748,7 @@ namespace DorriNex
             UpdateScreenForHumanEyes(300);      
 
             // The lists were already cleared above, so this return leaves them empty.
-            if (DeviceId == XPD_CONNECTION_PICKIT)
+            if (DeviceId == ValvaDexConst.DEVICE_PICKIT)
             {
                 if (Globals.gNoPickitModule == true)
                 {
@@ -771,7 +771,7 @@ namespace DorriNex
                           this.gBuffer,	   // (output), read data buffer
                           ref pulRead,		   // (output), length of read bytes
                           textBoxDeviceList);
-            if (Status == XPF_OK)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 textBoxDeviceList.BackColor = textBoxDeviceList.BackColor;
                 if (pulRead == 0) textBoxDeviceList.ForeColor = Color.Red;

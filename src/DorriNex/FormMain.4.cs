@@ -22,9 +22,9 @@ namespace DorriNex
             bStatus = true;
             bool bOutStatus = true;
             // MFR_VOUT_MAX
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xA5, 2, (uint)AlroTo.DataTypes.LINEAR16,
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xA5, 2, (uint)AlroTo.DATA_TYPE_LINEAR_VOLT,
                                                                                                                                     null, null);
-            if (Status == AlroTo.XPWR_OK)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 // Limit fVout_max to 120V when the reported maximum is above 300V
                 if (AlroTo.gDataFloat > 300)
@@ -40,8 +40,8 @@ namespace DorriNex
                 PsData.vout_max = 120;					// default to 120V
             }
             // MFR_IOUT_MAX
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xA6, 2, (uint)AlroTo.DataTypes.LINEAR11, null, null);
-            if (Status == AlroTo.XPWR_OK)
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xA6, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.iout_max = AlroTo.gDataFloat;
             }
@@ -50,8 +50,8 @@ namespace DorriNex
                 AlroTo.XpDisplayLogMsg("Err93: MFR_IOUT_MAX read" + AlroTo.LookUpErrCode(Status));
             }
             // POUT_MAX
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x31, 2, (uint)AlroTo.DataTypes.LINEAR11, lblPoutMax, null);
-            if (Status == AlroTo.XPWR_OK)
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x31, 2, (uint)AlroTo.DATA_TYPE_LINEAR, lblPoutMax, null);
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.pout_max = AlroTo.gDataFloat;
             }
@@ -75,8 +75,8 @@ namespace DorriNex
             PsData.iout_max = (float)((10 - ((float)PsData.iout_max) % 10) + PsData.iout_max);
             IoutGauge.ScaleLinesMajorStepValue = PsData.iout_max / 5;
             // get uv_warn_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x43, 2, (uint)AlroTo.DataTypes.LINEAR16, null, null);
-            if (Status == AlroTo.XPWR_OK)
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x43, 2, (uint)AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.vout_uv_warn_limit = AlroTo.gDataFloat;
             }
@@ -86,8 +86,8 @@ namespace DorriNex
                 bStatus = false;
             }
             // get vout_uv_fault_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x44, 2, (uint)AlroTo.DataTypes.LINEAR16, null, null);
-            if (Status == AlroTo.XPWR_OK)
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x44, 2, (uint)AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.vout_uv_fault_limit = AlroTo.gDataFloat;
             }
@@ -97,8 +97,8 @@ namespace DorriNex
                 bStatus = false;
             }
             // get vout_ov_warn_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x42, 2, (uint)AlroTo.DataTypes.LINEAR16, null, null);
-            if (Status == AlroTo.XPWR_OK)
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x42, 2, (uint)AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.vout_ov_warn_limit = AlroTo.gDataFloat;
             }
@@ -108,8 +108,8 @@ namespace DorriNex
                 bStatus = false;
             }
             // get vout_ov_fault_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x40, 2, (uint)AlroTo.DataTypes.LINEAR16, null, null);
-            if (Status == AlroTo.XPWR_OK)
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x40, 2, (uint)AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.vout_ov_fault_limit = AlroTo.gDataFloat;
             }
@@ -158,8 +158,8 @@ namespace DorriNex
                 pictureBoxVout.Image = imgGrayLed;
             }
             // get iout_oc_warn_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4A, 2, (uint)AlroTo.DataTypes.LINEAR11, null, null);
-            if (Status == AlroTo.XPWR_OK)
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4A, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.iout_oc_warn_limit = AlroTo.gDataFloat;
             }
@@ -169,8 +169,8 @@ namespace DorriNex
                 bOutStatus = false;
             }
             // get iout_oc_fault_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x46, 2, (uint)AlroTo.DataTypes.LINEAR11, null, null);
-            if (Status == AlroTo.XPWR_OK)
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x46, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.iout_oc_fault_limit = AlroTo.gDataFloat;
             }
@@ -240,14 +240,14 @@ namespace DorriNex
                 pictureBoxPout.Image = imgGreenLed;
             }
             // get sec_temp_ot_warn_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x51, 2, (uint)AlroTo.DataTypes.LINEAR11, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x51, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
             // The limits are stored whatever the read status is. Only the status of the fault
             // limit read below decides the colour.
             PsData.sec_temp_ot_warn_limit = AlroTo.gDataFloat;
             // get ot_fault_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4F, 2, (uint)AlroTo.DataTypes.LINEAR11, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4F, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
             PsData.sec_temp_ot_fault_limit = AlroTo.gDataFloat;
-            if (Status == AlroTo.XPWR_OK)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 SetTempGaugeLimit(SecTempGauge, PsData.sec_temp_ot_warn_limit, PsData.sec_temp_ot_fault_limit, 120);
                 if (SecTempMax > PsData.sec_temp_ot_fault_limit)
@@ -273,12 +273,12 @@ namespace DorriNex
                 SetTemperatureLed(SecTemp1, PsData.sec_temp_ot_warn_limit, PsData.sec_temp_ot_fault_limit, pictureBoxSec1Temp);
             }
             // get pri_temp_ot_warn_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4D, 2, (uint)AlroTo.DataTypes.LINEAR11, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4D, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
             PsData.pri_temp_ot_warn_limit = AlroTo.gDataFloat;
             // get pri_temp_ot_fault_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4E, 2, (uint)AlroTo.DataTypes.LINEAR11, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4E, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
             PsData.pri_temp_ot_fault_limit = AlroTo.gDataFloat;
-            if (Status == AlroTo.XPWR_OK)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 SetTempGaugeLimit(PfcTempGauge, PsData.pri_temp_ot_warn_limit, PsData.pri_temp_ot_fault_limit, 120);
                 if (PfcTempMax > PsData.pri_temp_ot_fault_limit)
@@ -294,7 +294,7 @@ namespace DorriNex
             }
             // Status here comes from the primary fault limit read alone. Fan speed below 320 shows
             // red.
-            if (Status == AlroTo.XPWR_OK)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 if (fFanSpeed < 320)
                     FanRpmTextBox.BackColor = Color.Red;

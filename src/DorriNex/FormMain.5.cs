@@ -30,7 +30,7 @@ namespace DorriNex
             #region read register
              // MFR_ID works as the link check. If it fails, the manufacturer labels are cleared
              // and nothing else is read.
-             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_MFR_ID, 16, 3, lblMfrId, null); //String
+             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_ID, 16, 3, lblMfrId, null); //String
 
             if (Status != 0)
             {
@@ -67,14 +67,14 @@ namespace DorriNex
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x9B, 4, 3, lblMfrRev, null); //String
                 ChkStatusAndCML(0x9B);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_MFR_LOCATION, 16, 3, lblMfrLocation, null); //String
-                ChkStatusAndCML(AlroTo.PMBUS_MFR_LOCATION);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_LOCATION, 16, 3, lblMfrLocation, null); //String
+                ChkStatusAndCML(BriteTo.PMBUS_MFR_LOCATION);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_MFR_DATE, 6, 3, lblMfrDate, null); //String
-                ChkStatusAndCML(AlroTo.PMBUS_MFR_DATE);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_DATE, 6, 3, lblMfrDate, null); //String
+                ChkStatusAndCML(BriteTo.PMBUS_MFR_DATE);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_MFR_SERIAL, 16, 3, lblMfrSerial, null); //String
-                ChkStatusAndCML(AlroTo.PMBUS_MFR_SERIAL);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_SERIAL, 16, 3, lblMfrSerial, null); //String
+                ChkStatusAndCML(BriteTo.PMBUS_MFR_SERIAL);
 
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD1, 3, 4, lblMfrRuntime, null);
                 ChkStatusAndCML(0xD1);
@@ -95,15 +95,15 @@ namespace DorriNex
                 Globals.gProductCode = AlroTo.gDataUint32;
                 ChkStatusAndCML(0xAD);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_USER_DATA_00, 16, 3, lblUserData00, null); //String
-                ChkStatusAndCML(AlroTo.PMBUS_USER_DATA_00);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_00, 16, 3, lblUserData00, null); //String
+                ChkStatusAndCML(BriteTo.PMBUS_USER_DATA_00);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_USER_DATA_01, 16, 3, lblUserData01, null); //String
-                ChkStatusAndCML(AlroTo.PMBUS_USER_DATA_01);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_01, 16, 3, lblUserData01, null); //String
+                ChkStatusAndCML(BriteTo.PMBUS_USER_DATA_01);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_VOUT_MODE, 1, 6, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
                 Globals.gVoutMode = AlroTo.gDataUint32;
-                ChkStatusAndCML(AlroTo.PMBUS_VOUT_MODE);
+                ChkStatusAndCML(BriteTo.PMBUS_VOUT_MODE);
 
                 //Read temperature to update dashboard.
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE6, 8, 16, null, null);
@@ -141,8 +141,8 @@ namespace DorriNex
             //Read system register to set led for Write enbable, Ps On, and Sec cal
             try
             {
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_WRITE_PROTECT, 1, 6, lblWriteProtect, null);
-                ChkStatusAndCML(AlroTo.PMBUS_WRITE_PROTECT);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, 6, lblWriteProtect, null);
+                ChkStatusAndCML(BriteTo.PMBUS_WRITE_PROTECT);
 
                 // Compares the label text, so this depends on the mode 6 read writing the byte as
                 // "0x" followed by two hex digits. Only 0x00 shows green.
@@ -155,8 +155,8 @@ namespace DorriNex
                     LEDWrtEnable.Image = imgGrayLed;
                 }
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_OPERATION, 1, 6, lblOperation, null);
-                ChkStatusAndCML(AlroTo.PMBUS_OPERATION);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, 6, lblOperation, null);
+                ChkStatusAndCML(BriteTo.PMBUS_OPERATION);
 
                 // Only the exact value 0x80 shows green. 0x80 with any other bit set shows gray.
                 if (lblOperation.Text == "0x80")
@@ -172,14 +172,14 @@ namespace DorriNex
                 // by this read.
                 if (!textBoxVout.Focused)
                 {
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_VOUT_COMMAND, 2, 1, textBoxVout, null); //Vout Linear11 and Real
-                    ChkStatusAndCML(AlroTo.PMBUS_VOUT_COMMAND);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, 1, textBoxVout, null); //Vout Linear11 and Real
+                    ChkStatusAndCML(BriteTo.PMBUS_VOUT_COMMAND);
                 }
 
                 if (!textBoxIout.Focused)
                 {
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, 2, textBoxIout, null); //Iout Linear11 and Real
-                    ChkStatusAndCML(AlroTo.PMBUS_IOUT_OC_FAULT_LIMIT);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, 2, textBoxIout, null); //Iout Linear11 and Real
+                    ChkStatusAndCML(BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT);
                 }
 
                 if (!textBoxFanCtrl.Focused)
@@ -199,14 +199,14 @@ namespace DorriNex
             try
             {
                 //Converter output state
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_VOUT_MODE, 1, 6, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
                 // gDataString is used only when the read succeeded; otherwise the title shows
                 // "??".
                 if (Status == 0)
                     GrpBoxOutput.Text = "Output Readings (Vout Mode=" + AlroTo.gDataString + ")";
                 else
                     GrpBoxOutput.Text = "Output Readings (Vout Mode=??)";
-                ChkStatusAndCML(AlroTo.PMBUS_VOUT_MODE);
+                ChkStatusAndCML(BriteTo.PMBUS_VOUT_MODE);
 
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xEC, 2, 6, null, null);
                 // Code 4 and any unlisted value show INIT, the same as 0.
@@ -234,28 +234,28 @@ namespace DorriNex
                 }
                 ChkStatusAndCML(0xEC);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_READ_VOUT, 2, 1, VoutTextBox, VoutGauge);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_VOUT, 2, 1, VoutTextBox, VoutGauge);
                 lblVout.Text = VoutTextBox.Text;
                 // Each reading is taken from gDataFloat of the read just above it, so the read and
                 // the assignment must stay together.
                 fVout = AlroTo.gDataFloat;
-                ChkStatusAndCML(AlroTo.PMBUS_READ_VOUT);
+                ChkStatusAndCML(BriteTo.PMBUS_READ_VOUT);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_READ_IOUT, 2, 2, IoutTextBox, IoutGauge);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_IOUT, 2, 2, IoutTextBox, IoutGauge);
                 lblIout.Text = IoutTextBox.Text;
                 fIout = AlroTo.gDataFloat;
-                ChkStatusAndCML(AlroTo.PMBUS_READ_IOUT);
+                ChkStatusAndCML(BriteTo.PMBUS_READ_IOUT);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_READ_POUT, 2, 2, PoutTextBox, PoutGauge);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_POUT, 2, 2, PoutTextBox, PoutGauge);
                 lblPout.Text = PoutTextBox.Text;
                 fPout = AlroTo.gDataFloat;
-                ChkStatusAndCML(AlroTo.PMBUS_READ_POUT);
+                ChkStatusAndCML(BriteTo.PMBUS_READ_POUT);
 
                 //Secondary temperature
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_READ_TEMPERATURE_1, 2, 2, lblSecTemp1, null); //Int16
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_TEMPERATURE_1, 2, 2, lblSecTemp1, null); //Int16
                 // Taken from gDataInt16 of the temperature read just above.
                 SecTemp1 = AlroTo.gDataInt16;
-                ChkStatusAndCML(AlroTo.PMBUS_READ_TEMPERATURE_1);
+                ChkStatusAndCML(BriteTo.PMBUS_READ_TEMPERATURE_1);
                 //Max output power, display only.
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x31, 2, 2, lblPoutMax, null);
                 ChkStatusAndCML(0x31);
@@ -265,13 +265,13 @@ namespace DorriNex
                 {
                     Globals.gThreePhase = true;
                     //Secondary temperature
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_READ_TEMPERATURE_2, 2, 2, lblSecTemp2, null); //Int16
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_TEMPERATURE_2, 2, 2, lblSecTemp2, null); //Int16
                     SecTemp2 = AlroTo.gDataInt16;
-                    ChkStatusAndCML(AlroTo.PMBUS_READ_TEMPERATURE_2);
+                    ChkStatusAndCML(BriteTo.PMBUS_READ_TEMPERATURE_2);
 
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_READ_TEMPERATURE_3, 2, 2, lblSecTemp3, null); //Int16
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_TEMPERATURE_3, 2, 2, lblSecTemp3, null); //Int16
                     SecTemp3 = AlroTo.gDataInt16;
-                    ChkStatusAndCML(AlroTo.PMBUS_READ_TEMPERATURE_3);
+                    ChkStatusAndCML(BriteTo.PMBUS_READ_TEMPERATURE_3);
 
                     //Iout phases
                     Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD8, 2, 2, lblIout1, null);
@@ -356,10 +356,10 @@ namespace DorriNex
             //Read Fan, system and status registers
             try
             {
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_READ_FAN_SPEED_1, 2, 2, FanRpmTextBox, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_1, 2, 2, FanRpmTextBox, null);
                 lblFan1Rpm.Text = FanRpmTextBox.Text;
                 fFanSpeed = AlroTo.gDataFloat;
-                ChkStatusAndCML(AlroTo.PMBUS_READ_FAN_SPEED_1);
+                ChkStatusAndCML(BriteTo.PMBUS_READ_FAN_SPEED_1);
                 // The gauge works in KRPM, so 5400 rpm shows 5.4. Its full scale is the next
                 // multiple of 4 above the reading, capped at 32. Example: 5400 rpm gives 8,
                 // exactly 8000 gives 12, and anything from 28000 up gives 32.
@@ -414,8 +414,8 @@ namespace DorriNex
                     FanRpmGauge.RangeEndValue = 32F;
                 }
                 //Fan Command
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_FAN_COMMAND_1, 2, 2, lblFanCtrl, null);
-                ChkStatusAndCML(AlroTo.PMBUS_FAN_COMMAND_1);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_COMMAND_1, 2, 2, lblFanCtrl, null);
+                ChkStatusAndCML(BriteTo.PMBUS_FAN_COMMAND_1);
 
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xEE, 2, 2, null, null);
                 // Shows FAN_COMMAND_1 and register 0xEE as two values joined by a slash.
@@ -423,60 +423,60 @@ namespace DorriNex
                 ChkStatusAndCML(0xEE);
 
                 //Fan cfg to display configured fan speed
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_FAN_CONFIG_1_2, 1, 6, lblFan12Cfg, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_CONFIG_1_2, 1, 6, lblFan12Cfg, null);
                 if (Status == 0)
                 {
                     // Bit 3 of FAN_CONFIG_1_2 flags fan 2. If it is clear, or the config read
                     // fails, lblFan2Rpm keeps its previous text.
                     if ((((AlroTo.gDataUint32 >> 3) & 0x01) != 0) == true)
                     {//Fan2 is configured or enabled
-                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_READ_FAN_SPEED_2, 2, 2, lblFan2Rpm, null);
+                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_2, 2, 2, lblFan2Rpm, null);
                     }
                 }
-                ChkStatusAndCML(AlroTo.PMBUS_FAN_CONFIG_1_2);
+                ChkStatusAndCML(BriteTo.PMBUS_FAN_CONFIG_1_2);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_FAN_CONFIG_3_4, 1, 6, lblFan34Cfg, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_CONFIG_3_4, 1, 6, lblFan34Cfg, null);
                 if (Status == 0)
                 {
                     // In FAN_CONFIG_3_4, bit 7 flags fan 3 and bit 3 flags fan 4. A fan whose bit
                     // is clear keeps its previous label text.
                     if (((AlroTo.gDataUint32 >> 7) & 0x01) != 0)
                     {//Fan3 is configured or enabled
-                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_READ_FAN_SPEED_3, 2, 2, lblFan3Rpm, null);
-                        ChkStatusAndCML(AlroTo.PMBUS_READ_FAN_SPEED_3);
+                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_3, 2, 2, lblFan3Rpm, null);
+                        ChkStatusAndCML(BriteTo.PMBUS_READ_FAN_SPEED_3);
                     }
 
                     if (((AlroTo.gDataUint32 >> 3) & 0x01) != 0)
                     {//Fan4 is configured or enabled
-                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_READ_FAN_SPEED_4, 2, 2, lblFan4Rpm, null);
-                        ChkStatusAndCML(AlroTo.PMBUS_READ_FAN_SPEED_4);
+                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_4, 2, 2, lblFan4Rpm, null);
+                        ChkStatusAndCML(BriteTo.PMBUS_READ_FAN_SPEED_4);
                     }
                 }
-                ChkStatusAndCML(AlroTo.PMBUS_FAN_CONFIG_3_4);
+                ChkStatusAndCML(BriteTo.PMBUS_FAN_CONFIG_3_4);
 
                 //Status registers
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_STATUS_BYTE, 1, 8, lblStatusByte, null);
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_STATUS_WORD, 2, 8, lblStatusWord, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_BYTE, 1, 8, lblStatusByte, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_WORD, 2, 8, lblStatusWord, null);
                 // The stored status values feed the LED grids, and gStatusWord is passed to
                 // GridDisplayStatusWord below.
                 gStatusWord = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_STATUS_VOUT, 1, 8, lblStatusVout, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_VOUT, 1, 8, lblStatusVout, null);
                 gStatusVout = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_STATUS_IOUT, 1, 8, lblStatusIout, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_IOUT, 1, 8, lblStatusIout, null);
                 gStatusIout = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_STATUS_INPUT, 1, 8, lblStatusInput, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_INPUT, 1, 8, lblStatusInput, null);
                 gStatusInput = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_STATUS_TEMPERATURE, 1, 8, lblStatusTemp, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_TEMPERATURE, 1, 8, lblStatusTemp, null);
                 gStatusTemperature = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_STATUS_CML, 1, 8, lblStatusCml, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_CML, 1, 8, lblStatusCml, null);
                 gStatusCml = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_STATUS_FANS_1_2, 1, 8, lblStatusFan12, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_FAN_1_2, 1, 8, lblStatusFan12, null);
                 gStatusFan12 = AlroTo.gDataUint32;
 
                 //Some products do not have Fan3_4 and this will cause an error.
@@ -484,13 +484,13 @@ namespace DorriNex
                 lblStatusFan34.Text = "0x00";
                 gStatusFan34 = 0;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_STATUS_MFR_SPECIFIC, 1, 8, lblStatusMfr, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_MFR_SPECIFIC, 1, 8, lblStatusMfr, null);
                 gStatusMfrSpecific = AlroTo.gDataUint32;
-                ChkStatusAndCML(AlroTo.PMBUS_STATUS_MFR_SPECIFIC);
+                ChkStatusAndCML(BriteTo.PMBUS_STATUS_MFR_SPECIFIC);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, AlroTo.PMBUS_STATUS_OTHER, 1, 8, lblStatusOther, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_OTHER, 1, 8, lblStatusOther, null);
                 gStatusOther = AlroTo.gDataUint32;
-                ChkStatusAndCML(AlroTo.PMBUS_STATUS_OTHER);
+                ChkStatusAndCML(BriteTo.PMBUS_STATUS_OTHER);
                 Application.DoEvents();//provide screen update time
             }
             catch (Exception ex)
@@ -560,7 +560,7 @@ namespace DorriNex
         private void btnClearFault_Click(object sender, EventArgs e)
         {
             // Sent with a zero length because CLEAR_FAULTS carries no data bytes.
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, AlroTo.PMBUS_CLEAR_FAULTS, 0, null, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, 0, null);
         }
         #endregion clear_button
         #endregion ReadMode

@@ -11,36 +11,6 @@ namespace DorriNex
     public partial class FormMain : Form
     {
         /// <summary>
-        /// Chooses which PMBus status register GridDisplayPmbusStatus shows; the status label click
-        /// handlers set it.
-        /// </summary>
-        public enum DATAGRID_PMBUS_STATUS_SELECTION
-        {
-            DATAGRID_STATUS_VOUT,
-            DATAGRID_STATUS_IOUT,
-            DATAGRID_STATUS_INPUT,
-            DATAGRID_STATUS_TEMP,
-            DATAGRID_STATUS_CML,
-            DATAGRID_STATUS_FAN12,
-            DATAGRID_STATUS_FAN34,
-            DATAGRID_STATUS_MFR_SPECIFIC,
-            DATAGRID_STATUS_OTHER
-        }
-        /// <summary>
-        /// Chooses which 32-bit word GridDisplaySystemStatus spreads over the four system grids;
-        /// the system and PFC label click handlers set it.
-        /// </summary>
-        public enum DATAGRID_SYSTEM_STATUS_SELECTION
-        {
-            DATAGRID_SYSTEM_SD_EVENT,
-            DATAGRID_SYSTEM_SD_EVENT_LAST,
-            DATAGRID_SYSTEM_STATUS,
-            DATAGRID_PFC_STATUS1,
-            DATAGRID_PFC_STATUS2,
-            DATAGRID_PFC_STATUS3
-        }
- 
-        /// <summary>
         /// Fills the four 8-row system grids from one 32-bit word, least significant bit first.
         /// Grid 0 takes bits 0–7, grid 1 bits 8–15, grid 2 bits 16–23 and grid 3 bits 24–31. Column
         /// 1 holds the bit names and column 0 the LED image.

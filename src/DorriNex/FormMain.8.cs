@@ -315,7 +315,7 @@ namespace DorriNex
             // 1, so only the CR goes out.
             Status = GalmeBexLibrary.XP_WriteSerial(DevInfo1.hDevicehandle, DevInfo1.Port, 0x0000, (uint)ss.Length + 1, gBuffer);
 
-            if (Status != (uint)XP_ERROR.NO_ERROR)
+            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
             {
                 DisplayScpiErrorMsg("Err XP_WriteSerial: " + AlroTo.LookUpErrCode(Status));
                 DisplayScpiLogMsg("Err XP_WriteSerials: " + AlroTo.LookUpErrCode(Status));
@@ -330,7 +330,7 @@ namespace DorriNex
             Status = GalmeBexLibrary.XP_ReadSerial(DevInfo1.hDevicehandle, DevInfo1.Port, 0x0000, 254, gBuffer, ref pulRead);
 
             // A successful read that returns zero bytes also goes to the error branch.
-            if (Status == (uint)XP_ERROR.NO_ERROR && pulRead != 0)
+            if (Status == (uint)ValvaDexConst.ERR_SUCCESS && pulRead != 0)
             {
                 if (pulRead < 255)
                 {
@@ -589,7 +589,7 @@ namespace DorriNex
 
             Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
 
-            if(Status != (uint)XP_ERROR.NO_ERROR)
+            if(Status != (uint)ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.XpDisplayLogMsg("Err: CalVout0, " + AlroTo.LookUpErrCode(Status));
             }
@@ -638,7 +638,7 @@ namespace DorriNex
                 gBuffer[1] = 0x01;
 
                 Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
-                if (Status != (uint)XP_ERROR.NO_ERROR)
+                if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayLogMsg("Err: CalVout1, " + AlroTo.LookUpErrCode(Status));
                 }
@@ -683,7 +683,7 @@ namespace DorriNex
 
                 Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
 
-                if (Status != (uint)XP_ERROR.NO_ERROR)
+                if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayLogMsg("Err: CalVout2, " + AlroTo.LookUpErrCode(Status));
                 }

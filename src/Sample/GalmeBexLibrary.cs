@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace Sample
+namespace DorriNex
 {
     /// <summary>
     /// These are bindings to GalmeBexLib.dll. The DLL is loaded on first call, so a missing file

@@ -1,5 +1,5 @@
 using System.Windows.Forms.DataVisualization.Charting;
-namespace Sample {
+namespace DorriNex {
 /// <summary>
 /// Every form and thread reads and writes the same single copy of each field here.
 /// </summary>

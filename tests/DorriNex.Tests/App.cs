@@ -1,0 +1,62 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DorriNex;
+
+namespace DorriNex.Tests
+{
+    /// <summary>
+    /// The one FormMain of the test run, built as Program builds it and running its own message
+    /// loop on a UI thread. FormMain and AlroTo are static, so it is shared; it is never closed,
+    /// since FormClosing ends the process.
+    /// </summary>
+    public static class App
+    {
+        public static readonly FormMain Form;
+
+        static App()
+        {
+            var shown = new ManualResetEvent(false);
+            FormMain form = null;
+            var ui = new Thread(() =>
+            {
+                form = new FormMain();
+                form.Shown += (s, e) => shown.Set();
+                Application.Run(form);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            if (!shown.WaitOne(60000)) throw new TimeoutException("FormMain did not show");
+            Form = form;
+        }
+
+        /// <summary>Runs code on the UI thread, as a user's click would.</summary>
+        public static void Ui(Action action)
+        {
+            Form.Invoke(action);
+        }
+
+        public static T Get<T>(string field)
+        {
+            return (T)typeof(FormMain).GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(Form);
+        }
+
+        /// <summary>Calls a handler of FormMain on the UI thread.</summary>
+        public static void Call(string handler, EventArgs e = null)
+        {
+            var m = typeof(FormMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+                new[] { typeof(object), e == null ? typeof(EventArgs) : e.GetType() }, null)
+                ?? typeof(FormMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            Ui(() => m.Invoke(Form, new object[] { Form, e ?? EventArgs.Empty }));
+        }
+
+        /// <summary>Types text into a box and presses Enter on it.</summary>
+        public static void Enter(string box, string text, string handler)
+        {
+            Ui(() => Get<TextBox>(box).Text = text);
+            Call(handler, new KeyPressEventArgs('\r'));
+        }
+    }
+}
