@@ -8,7 +8,7 @@ out=tests/DorriNex.Tests/bin/Debug/net48
 rm -f "$out/result.xml"
 # Fresh user settings for each run, so a saved DeviceID or address does not leak into the tests.
 export XDG_DATA_HOME=$(mktemp -d) XDG_CONFIG_HOME=$(mktemp -d)
-cmd=(mono "$(cat "$out/xunit-runner.path")" DorriNex.Tests.dll -parallel none -noshadow -xml result.xml "$@")
+cmd=(mono "$(cat "$out/xunit-runner.path")" DorriNex.Tests.dll -parallel none -noshadow -noappdomain -xml result.xml "$@")
 [ -n "${DISPLAY:-}" ] || cmd=(xvfb-run -a -s "-screen 0 1400x1000x24" "${cmd[@]}")
 (cd "$out" && "${cmd[@]}") || true
 python3 - "$out/result.xml" <<'PY'

@@ -88,7 +88,7 @@ namespace DorriNex {
 
 
 		private void DCB2Adj_TrkLv(object sender, EventArgs e) {
-            TxSlider(sender, e, DCB3TxtBox.Text, 0xF2);
+            TxSlider(sender, e, DCB2TxtBox.Text, 0xF1);
         }
 
 
