@@ -185,7 +185,7 @@ namespace DorriNex
                 case 2: // PICkit Serial Analyzer
                     // The flag is set as soon as initialization succeeds, before configuration.
                     // Once it is set, this whole block is skipped, and later calls return SUCCESS
-                    // without touching the analyzer.
+                    // without touching the analyzer, until XpCloseDevice clears it.
                     if (Globals.Pickit_Init_Flag == false)
                     {
                         if (PICkitS.Device.Initialize_PICkitSerial() == true)
@@ -312,6 +312,7 @@ namespace DorriNex
                     try
                     {
                         PICkitS.Device.Cleanup();
+                        Globals.Pickit_Init_Flag = false;
                         DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_CLOSE;
                         Status = (uint)ValvaDexConst.ERR_SUCCESS;
                     }
