@@ -172,7 +172,7 @@ namespace DorriNex
         // for engineering
         public const uint NANOFLEX_PREFETCH = 0xD5;
 
-        private TabControl tabGalmeBex;
+        public TabControl tabGalmeBex;
         private TabPage tabPageMonitor;
         private TabPage tabPageConfigure;
         private TextBox FanRpmTextBox;
@@ -493,7 +493,7 @@ namespace DorriNex
         private Label label103;
         private Label label104;
         private Button btnReadAllConfig;
-        private TabPage tabPageScpi;
+        public TabPage tabPageScpi;
         private GroupBox groupBox9;
         private Button btnScpiWrite;
         private Label label106;
