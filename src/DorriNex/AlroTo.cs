@@ -84,8 +84,8 @@ namespace DorriNex
         #endregion
         #region Global Parameters
         /// <summary>
-        /// Byte count of the last transfer. The PICkit read sets it to the requested Size, and
-        /// XpScanBus sets it to the number of units found.
+        /// Byte count of the last transfer. The PICkit read sets it to the block count the unit
+        /// sent (the requested Size for 1 or 2 bytes), and XpScanBus to the number of units found.
         /// </summary>
         private static UInt32 pulRead = 0;
         /// <summary>
@@ -765,12 +765,12 @@ namespace DorriNex
                         }
                         else
                         {
-                            pulRead = Size;
-                            // For sizes above 2, the PICkit reply carries one extra leading byte
-                            // ahead of the data, so the data is moved down one place. For example,
-                            // with Size 3 a reply of xx A1 B2 C3 leaves A1 B2 C3 at offsets 0 to
-                            // 2. The loop reads gBuffer[Size], so Size must stay below 256 on this
-                            // path.
+                            pulRead = Size > 2 ? Math.Min(gBuffer[0], Size) : Size;
+                            // For sizes above 2, the PICkit reply carries the block byte count
+                            // ahead of the data: it gives pulRead, and the data is moved down one
+                            // place. For example, with Size 3 a reply of 03 A1 B2 C3 leaves A1 B2
+                            // C3 at offsets 0 to 2. The loop reads gBuffer[Size], so Size must
+                            // stay below 256 on this path.
                             if (Size>2)
                                 for (int i =0; i<Size;i++)
                                     gBuffer[i] = (byte)(gBuffer[i + 1]);
@@ -859,9 +859,9 @@ namespace DorriNex
                     }
                     else
                     {
-                        // For adapter type 1, pulRead is the count the library reports; the PICkit
-                        // path set it to Size. Every byte becomes one char, so zero padding stays
-                        // in the string as NUL characters, and bytes above 0x7F map to the Latin-1
+                        // pulRead is the count the library or the PICkit block count reports.
+                        // Every byte becomes one char, so zero padding within it stays in the
+                        // string as NUL characters, and bytes above 0x7F map to the Latin-1
                         // code points of the same value.
                         if (pulRead != 0) Size = pulRead;
                         for (int i = 0; i < Size; i++)
