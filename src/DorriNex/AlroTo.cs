@@ -998,7 +998,7 @@ namespace DorriNex
                 case DATA_TYPE_PFC_DATA:
                     // The PfcData to fill arrives through DataDisplay. It is not a control, so the
                     // display step at the end passes over it. Bytes 0-1, 2-3 and 4-5 are Linear11
-                    // words, byte 6 is dc_bus_ref and byte 7 is fault.
+                    // words, byte 6 is dc_bus_ref, byte 7 is fault and byte 8 is status.
                     if (DataDisplay is PfcData)
                     {
                         PfcData tmp = (PfcData)DataDisplay;
@@ -1013,6 +1013,7 @@ namespace DorriNex
 
                         tmp.dc_bus_ref = Convert.ToUInt32(gBuffer[6]);
                         tmp.fault = Convert.ToUInt32(gBuffer[7]);
+                        tmp.status = Convert.ToUInt32(gBuffer[8]);
                     }
                     break;
 
