@@ -706,7 +706,7 @@ namespace DorriNex {
 				scriptFileName = System.IO.Path.GetFileName(openFileDlg.FileName);
 				Properties.Settings.Default.AllScriptPath = System.IO.Path.GetDirectoryName(openFileDlg.FileName);
 				Properties.Settings.Default.ScpiScriptFile = scriptFileName;
-				textBoxScpiScriptFile.Text = Properties.Settings.Default.AllScriptPath + "\\" + Properties.Settings.Default.ScpiScriptFile;
+				textBoxScpiScriptFile.Text = System.IO.Path.Combine(Properties.Settings.Default.AllScriptPath, Properties.Settings.Default.ScpiScriptFile);
 			}
 
 			openFileDlg.Dispose();
