@@ -406,7 +406,7 @@ namespace DorriNex
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 Globals.Fwfilename = Path.GetFileName(openFileDialog1.FileName);
-                FileName = Path.GetDirectoryName(openFileDialog1.FileName) + "\\";
+                FileName = Path.GetDirectoryName(openFileDialog1.FileName) + Path.DirectorySeparatorChar;
 
                 TboxFwFile.Text = FileName + Globals.Fwfilename;
                 tbImageFile.Text = TboxFwFile.Text;
@@ -700,6 +700,7 @@ namespace DorriNex
         {
 			// Changing the target invalidates any earlier file selection.
 			Globals.OK2Update = false;
+			OpSelected = (string)cBoxFirmwareSelect.SelectedItem;
             switch ((string)cBoxFirmwareSelect.SelectedItem)
             {
                 case "Primary":
