@@ -75,7 +75,7 @@ namespace DorriNex
                 PsData.iout_oc_fault_limit = AlroTo.gDataFloat;
                 Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 71, 1, 6, textBoxIoutOCResp, null);
                 DisplayFaultResponse(COMBOBOX_PMBUS_RESPONSE.COMBOX_IOUT_OC_RESP, (byte)AlroTo.gDataUint32);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 72, 2, 2, textBoxIoutOCLV, null);
+                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 72, 2, 1, textBoxIoutOCLV, null);
 
                 Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 81, 2, 2, textBoxOTW, null);
                 PsData.sec_temp_ot_warn_limit = AlroTo.gDataFloat;
