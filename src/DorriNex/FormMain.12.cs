@@ -61,7 +61,7 @@ namespace DorriNex
                 // rebuilt from them.
                 Properties.Settings.Default.AllScriptPath = System.IO.Path.GetDirectoryName(opFileDlg.FileName);
                 Properties.Settings.Default.CfgScriptFile = inpFile;
-                CfgScriptFileTxtBx.Text = Properties.Settings.Default.AllScriptPath + "\\" + Properties.Settings.Default.CfgScriptFile;
+                CfgScriptFileTxtBx.Text = System.IO.Path.Combine(Properties.Settings.Default.AllScriptPath, Properties.Settings.Default.CfgScriptFile);
             }
             else
             {
@@ -310,7 +310,7 @@ namespace DorriNex
                     inpFile = System.IO.Path.GetFileName(opFileDlg.FileName);
                     inpPath = System.IO.Path.GetDirectoryName(opFileDlg.FileName);
                     Properties.Settings.Default.CfgScriptFile = inpFile;
-                    CfgScriptFileTxtBx.Text = inpPath + "\\" + inpFile;
+                    CfgScriptFileTxtBx.Text = System.IO.Path.Combine(inpPath, inpFile);
                 }
                 else
                 {
