@@ -892,7 +892,7 @@ namespace DorriNex {
 			string SetAddrTooltipStr = "0x00 = BaseAddr+A0,A1,A2 pins. Even values (02H-FEH) overides Base Addr & A0,A1,A2 pins.";
             tooltip2.AutomaticDelay = 0;
 			tooltip2.UseFading = false;
-			tooltip2.Show(SetAddrTooltipStr, tabPageConfigure, NewAddrtxtbox.Location.X + 15, NewAddrtxtbox.Location.Y + 460);
+			tooltip2.Show(SetAddrTooltipStr, tabPageConfigure, SwCfgGrpBx.Left + NewAddrtxtbox.Left + 15, SwCfgGrpBx.Top + NewAddrtxtbox.Bottom + 5);
 			
 		}
 #endregion

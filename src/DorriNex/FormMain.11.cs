@@ -22,7 +22,7 @@ namespace DorriNex
         private void SetAddr_MouseLeave(object sender, EventArgs e)
         {
             // Showing a single space for 1 ms at the same spot hides the tooltip.
-            tooltip2.Show(" ", tabPageConfigure, NewAddrtxtbox.Location.X + 15, NewAddrtxtbox.Location.Y + 460, 1);
+            tooltip2.Show(" ", tabPageConfigure, SwCfgGrpBx.Left + NewAddrtxtbox.Left + 15, SwCfgGrpBx.Top + NewAddrtxtbox.Bottom + 5, 1);
         }
 
         /// <summary>
@@ -653,12 +653,12 @@ namespace DorriNex
             String Usage = "'Enter' 0x10, 0x20, 0x30....0xF0\r\n Base Addr + A0,A1,A2 pins = Actual address.";
             tooltip3.AutomaticDelay = 0;
             tooltip3.UseFading = false;
-            tooltip3.Show(Usage, tabPageConfigure, BaseAddrTxtBx.Location.X + 15, BaseAddrTxtBx.Location.Y + 450);
+            tooltip3.Show(Usage, tabPageConfigure, SwCfgGrpBx.Left + BaseAddrTxtBx.Left + 15, SwCfgGrpBx.Top + BaseAddrTxtBx.Bottom + 5);
         }
 
         private void SetBaseAddr_MouseLeave(object sender, EventArgs e)
         {
-            tooltip3.Show(" ", tabPageConfigure, BaseAddrTxtBx.Location.X + 15, BaseAddrTxtBx.Location.Y + 460, 1);
+            tooltip3.Show(" ", tabPageConfigure, SwCfgGrpBx.Left + BaseAddrTxtBx.Left + 15, SwCfgGrpBx.Top + BaseAddrTxtBx.Bottom + 5, 1);
         }
 
         /// <summary>
@@ -730,12 +730,12 @@ namespace DorriNex
         {
             String Usage = "35-5000 mS >> 0-100% Vout ramp up rate.";
             tooltip4.UseFading = false;
-            tooltip4.Show(Usage, tabPageConfigure, TxtBxVoutRampUp.Location.X + 25, TxtBxVoutRampUp.Location.Y + 90);
+            tooltip4.Show(Usage, tabPageConfigure, SwCfgGrpBx.Left + TxtBxVoutRampUp.Left + 25, SwCfgGrpBx.Top + TxtBxVoutRampUp.Bottom + 5);
         }
 
         private void TxBxVoutRampUp_MouseLeave(object sender, EventArgs e)
         {
-            tooltip4.Show(" ", tabPageConfigure, TxtBxVoutRampUp.Location.X + 25, TxtBxVoutRampUp.Location.Y + 90, 1);
+            tooltip4.Show(" ", tabPageConfigure, SwCfgGrpBx.Left + TxtBxVoutRampUp.Left + 25, SwCfgGrpBx.Top + TxtBxVoutRampUp.Bottom + 5, 1);
         }
 
         /// <summary>
@@ -793,12 +793,12 @@ namespace DorriNex
             String Usage = "35-5000 mS >> 100% - 0% Vout ramp down rate.";
             tooltip5.AutomaticDelay = 0;
             tooltip5.UseFading = false;
-            tooltip5.Show(Usage, tabPageConfigure, TxBxVoutRampDn.Location.X + 25, TxBxVoutRampDn.Location.Y + 90);
+            tooltip5.Show(Usage, tabPageConfigure, SwCfgGrpBx.Left + TxBxVoutRampDn.Left + 25, SwCfgGrpBx.Top + TxBxVoutRampDn.Bottom + 5);
         }
 
         private void TxBxVoutRampDn_MouseLeave(object sender, EventArgs e)
         {
-            tooltip5.Show(" ", tabPageConfigure, TxBxVoutRampDn.Location.X + 25, TxBxVoutRampDn.Location.Y + 90, 1);
+            tooltip5.Show(" ", tabPageConfigure, SwCfgGrpBx.Left + TxBxVoutRampDn.Left + 25, SwCfgGrpBx.Top + TxBxVoutRampDn.Bottom + 5, 1);
         }
 
         /// <summary>
