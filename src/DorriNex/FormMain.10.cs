@@ -185,10 +185,11 @@ namespace DorriNex {
 										//be displaying. SlaveAdr is global variable and by passing 
 										//this function will update the label text.
 										//(see XP_STATUS_CMD) 
+										// SlaveAdr is set back to the selected unit.
+										uint selAdr = SlaveAdr;
 										SlaveAdr = targetDev;
-										// After the sweep, SlaveAdr is left at this unit's
-										// address.
 										Read_ModelNum(lblMfrModel);
+										SlaveAdr = selAdr;
 										dataGridMulti.Rows[i+2].Cells[j].Value = lblMfrModel.Text;
 									} else {
 										Status = AlroTo.XpRead(DevInfo1, targetDev, GridMutliTable[i].Register, GridMutliTable[i].Size, GridMutliTable[i].DataType, dataGridMulti[j,i+2], null);
