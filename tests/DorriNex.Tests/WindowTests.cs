@@ -11,7 +11,7 @@ namespace DorriNex.Tests
             string[] logs = { "listBoxComLog", "listBoxConfigureLog", "listBoxCalibration" };
             App.Ui(() => AlroTo.XpDisplayLogMsg("entry"));
             foreach (string log in logs) Assert.NotEmpty(App.Get<ListBox>(log).Items);
-            App.Ui(() => App.Get<Button>("btnClearLog").PerformClick());
+            App.Call("btnClearLog_Click");
             foreach (string log in logs) Assert.Empty(App.Get<ListBox>(log).Items);
         }
     }
