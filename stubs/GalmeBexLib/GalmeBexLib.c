@@ -23,6 +23,7 @@
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
+#include <time.h>
 
 enum {  /* return codes (ValvaDexConst) */
     ERR_SUCCESS = 0, ERR_INVALID_PARAMETER = 12, ERR_TIME_OUT = 42, ERR_DEVICE_NOT_FOUND = 43,
@@ -98,6 +99,7 @@ typedef struct {
     reg_t reg[NREG], user[NREG], dflt[NREG];
     int tripped, cal, bl, level;        /* latched off; factory mode; bootloader mode, target */
     uint32_t tripbits, next;            /* shutdown causes; next WRITE_NEXT address */
+    double dcbus_cal_end;               /* DC-bus auto calibration running until then (s), or 0 */
     uint16_t blstat;
     uint8_t sec[0x40000], pri[0x4000];
 } unit_t;
@@ -273,6 +275,12 @@ static unit_t *find_unit(unsigned addr) {
     return NULL;
 }
 
+static double now(void) {
+    struct timespec t;
+    clock_gettime(CLOCK_MONOTONIC, &t);
+    return t.tv_sec + t.tv_nsec / 1e9;
+}
+
 static void trip(unit_t *u, uint32_t cause) {
     u->tripped = 1;
     u->tripbits |= cause;
@@ -287,6 +295,10 @@ static void refresh(unit_t *u) {
     float vin = l11(u, PMBUS_READ_VIN), v = 0, i = 0, p, tsec, tpri, duty, fan;
     int on = (u->reg[PMBUS_OPERATION].d[0] & 0x80) && !u->bl && !u->tripped, cc = 0, k;
     uint32_t sd, sw;
+    if (u->dcbus_cal_end && now() >= u->dcbus_cal_end) {
+        u->reg[PMBUS_RETRY_COUNT].d[0] = 1;             /* DC-bus auto calibration done */
+        u->dcbus_cal_end = 0;
+    }
     if (on && vset >= lv(u, PMBUS_VOUT_OV_FAULT_LIMIT)) {
         *sv |= 0x80;
         trip(u, SD_USER_OVP);
@@ -572,7 +584,7 @@ static int pm_write(unit_t *u, int c, const uint8_t *d, int n) {
         if (c == PMBUS_CALIBRATION && n == 4 && d[0] == 0x01)
             u->cal = d[1] == 0x3D && d[2] == 0x9A && d[3] == 0x5A;  /* factory mode in / out */
         if (c == PMBUS_CALIBRATION && n == 3 && d[0] == 0x01 && d[1] == 0x88)
-            u->reg[PMBUS_RETRY_COUNT].d[0] = 1;                     /* DC-bus auto cal done */
+            u->reg[PMBUS_RETRY_COUNT].d[0] = 0, u->dcbus_cal_end = now() + 1;  /* takes 1 s */
         put(u, c, d, is_text(c) ? (int)strnlen((const char *)d, n) : n);  /* text up to a NUL */
     }
     refresh(u);
