@@ -397,8 +397,8 @@ namespace DorriNex
 
         /// <summary>
         /// This starts the calibration at fixed address 0xBE, then polls 0xB9 every 400 ms until
-        /// gBuffer[0] reads 1. While it waits, the first two offset boxes show the flag and the
-        /// poll count. They are overwritten by the results below.
+        /// its byte 0 (Globals.g_DataArray[0]) reads 1. While it waits, the first two offset boxes
+        /// show the flag and the poll count. They are overwritten by the results below.
         /// </summary>
         private void BtnDcBusAutoCal_Click(object sender, EventArgs e)
         {
@@ -420,7 +420,7 @@ namespace DorriNex
             while (DoneFlg != 1)
             {
                 Status = AlroTo.XpRead(DevInfo1, 0xBE, 0xB9, 12, 7, null, null);
-                DoneFlg = gBuffer[0];
+                DoneFlg = Globals.g_DataArray[0];
 
                 TxBoxDcBusOffset1.Text = Convert.ToString(DoneFlg);
                 TxBoxDcBusOffset2.Text = Convert.ToString(counter++);
