@@ -798,7 +798,7 @@ namespace DorriNex
         {
             // On error the message is logged, and the lines below still print whatever g_DataArray
             // holds.
-            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, 0x94, 1, 7, null, null);
+            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, 0x94, 2, 7, null, null);
             if (Status != 0)
             {
                 AlroTo.XpDisplayLogMsg("Error:" + AlroTo.LookUpErrCode(FormMain.Status));
