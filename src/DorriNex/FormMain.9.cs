@@ -218,7 +218,7 @@ namespace DorriNex
                 else
                 {
                     DCBusTrkBar.Value = val;
-                    TxSlider(sender, e, DCBTxtBox.Text, 0xf3);
+                    TxSlider(sender, e, DCBTxtBox.Text, 0xf4);
                 }
             }
         }
