@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -57,6 +58,39 @@ namespace DorriNex.Tests
         {
             Ui(() => Get<TextBox>(box).Text = text);
             Call(handler, new KeyPressEventArgs('\r'));
+        }
+
+        /// <summary>Reads a register of a unit as the program decodes it (AlroTo.gDataString).</summary>
+        public static string Text(uint adr, uint reg, uint size, uint type)
+        {
+            string s = null;
+            Ui(() => { AlroTo.XpRead(FormMain.DevInfo1, adr, reg, size, type); s = AlroTo.gDataString; });
+            return s;
+        }
+
+        /// <summary>Reads a register of a unit as raw bytes.</summary>
+        public static byte[] Bytes(uint adr, uint code, uint n)
+        {
+            byte[] r = null;
+            Ui(() => { AlroTo.XpRead(FormMain.DevInfo1, adr, code, n, 7); r = Globals.g_DataArray.Take((int)n).ToArray(); });
+            return r;
+        }
+
+        public static void Put(uint adr, uint code, params byte[] d)
+        {
+            Ui(() => AlroTo.XpWrite(FormMain.DevInfo1, adr, code, (uint)d.Length, d, 0));
+        }
+
+        /// <summary>Both units back to their start values: WRITE_PROTECT off, RESTORE_DEFAULT_ALL and
+        /// CLEAR_FAULTS, sent to the general call address.</summary>
+        public static void ResetUnits()
+        {
+            Ui(() =>
+            {
+                AlroTo.XpWrite(FormMain.DevInfo1, 0, 0x10, 1, new byte[] { 0 }, 0);
+                AlroTo.XpWrite(FormMain.DevInfo1, 0, 0x12, 0, null, 0);
+                AlroTo.XpWrite(FormMain.DevInfo1, 0, 0x03, 0, null, 0);
+            });
         }
     }
 }

@@ -13,34 +13,14 @@ namespace DorriNex.Tests
         const uint B0 = 0xB0, BE = 0xBE;
         private readonly uint selected = FormMain.SlaveAdr;
 
-        public ConfigureTests() { Reset(); }
+        public ConfigureTests() { App.ResetUnits(); }
 
         /// <summary>Units, selected address and tab (Monitor) as they were.</summary>
         public void Dispose()
         {
-            Reset();
+            App.ResetUnits();
             FormMain.SlaveAdr = selected;
             App.Ui(() => App.Get<TabControl>("tabGalmeBex").SelectedTab = App.Get<TabPage>("tabPageMonitor"));
-        }
-
-        /// <summary>Reads a register of a unit as the program decodes it.</summary>
-        private static string Reg(uint adr, uint reg, uint size, uint type)
-        {
-            string s = null;
-            App.Ui(() => { AlroTo.XpRead(FormMain.DevInfo1, adr, reg, size, type); s = AlroTo.gDataString; });
-            return s;
-        }
-
-        /// <summary>Both units back to their start values: WRITE_PROTECT off, RESTORE_DEFAULT_ALL and
-        /// CLEAR_FAULTS, sent to the general call address.</summary>
-        private static void Reset()
-        {
-            App.Ui(() =>
-            {
-                AlroTo.XpWrite(FormMain.DevInfo1, 0, 0x10, 1, new byte[] { 0 }, 0);
-                AlroTo.XpWrite(FormMain.DevInfo1, 0, 0x12, 0, null, 0);
-                AlroTo.XpWrite(FormMain.DevInfo1, 0, 0x03, 0, null, 0);
-            });
         }
 
         /// <summary>Picks a unit and enters the Configure tab (a tab change, as a user's click).</summary>
@@ -85,9 +65,9 @@ namespace DorriNex.Tests
             var boxes = new[] { "textBoxVinOVW", "textBoxVoutCmd", "textBoxIoutOCLV", "textBoxOTW", "UserData0TxtBx", "TxtBxVoutRampUp", "TxBxVoutRampDn", "textBoxIRampDown" };
             var typed = new[] { "285", "12.3", "5.5", "93", "BAY 3", "600", "2000", "300" };
             Assert.Equal(typed, boxes.Select(Text));
-            Assert.Equal(typed, new[] { Reg(B0, 0x57, 2, 2), Reg(B0, 0x21, 2, 1), Reg(B0, 0x48, 2, 1), Reg(B0, 0x51, 2, 2),
-                Reg(B0, 0xB0, 16, 3), Reg(B0, 0xD2, 2, 2), Reg(B0, 0xDF, 2, 2), Reg(B0, 0xDD, 2, 2) });
-            Assert.Equal("12.0", Reg(BE, 0x21, 2, 1));
+            Assert.Equal(typed, new[] { App.Text(B0, 0x57, 2, 2), App.Text(B0, 0x21, 2, 1), App.Text(B0, 0x48, 2, 1), App.Text(B0, 0x51, 2, 2),
+                App.Text(B0, 0xB0, 16, 3), App.Text(B0, 0xD2, 2, 2), App.Text(B0, 0xDF, 2, 2), App.Text(B0, 0xDD, 2, 2) });
+            Assert.Equal("12.0", App.Text(BE, 0x21, 2, 1));
         }
 
         [Theory]
@@ -114,7 +94,7 @@ namespace DorriNex.Tests
                 Configure(BE);
                 App.Enter("NewAddrtxtbox", "0xC4", "SetNewAddr");
                 Assert.Equal("0xB0 0xC4", Text("textBoxDeviceList").Trim());
-                Assert.Equal("BT2406A01734", Reg(0xC4, 0x9E, 16, 3));
+                Assert.Equal("BT2406A01734", App.Text(0xC4, 0x9E, 16, 3));
                 FormMain.SlaveAdr = B0;
                 App.Enter("BaseAddrTxtBx", "0xD7", "SetBaseAddr");
                 Assert.Equal("0xD0", Text("BaseAddrTxtBx"));
@@ -124,7 +104,7 @@ namespace DorriNex.Tests
             }
             finally
             {
-                Reset();
+                App.ResetUnits();
                 App.Call("btnScanBus_Click");
             }
             Assert.Equal("0xB0 0xBE", Text("textBoxDeviceList").Trim());
@@ -160,7 +140,7 @@ namespace DorriNex.Tests
             App.Ui(() => App.Get<ComboBox>("CmbOTRespType").SelectedIndex = 1);
             App.Enter("textBoxVinUVResp", "0x98", "textBoxVinUVResp_KeyPress");
             Assert.Equal(new[] { "0x9D", "0x40", "0x98" }, new[] { Text("textBoxVinOVResp"), Text("textBoxOTResp"), Text("textBoxVinUVResp") });
-            Assert.Equal(new[] { "0x9D", "0x40", "0x98", "0xC0" }, new[] { Reg(B0, 0x56, 1, 6), Reg(B0, 0x50, 1, 6), Reg(B0, 0x5A, 1, 6), Reg(BE, 0x56, 1, 6) });
+            Assert.Equal(new[] { "0x9D", "0x40", "0x98", "0xC0" }, new[] { App.Text(B0, 0x56, 1, 6), App.Text(B0, 0x50, 1, 6), App.Text(B0, 0x5A, 1, 6), App.Text(BE, 0x56, 1, 6) });
             Assert.Equal(3, App.Get<ComboBox>("CmbVinUvRetry").SelectedIndex);
         }
 
@@ -175,11 +155,11 @@ namespace DorriNex.Tests
             tick("ModBusSCPIChkbox", true);
             tick("HwCfg485ChkBox", true);
             Assert.Equal(new[] { "0x0020", "0x0020", "0x03", "0x03", "0x0000" },
-                new[] { Reg(BE, 0xD6, 2, 6), Text("textBoxUserConfig"), Reg(BE, 0xDE, 1, 6), Text("textBoxHwConfig"), Reg(B0, 0xD6, 2, 6) });
+                new[] { App.Text(BE, 0xD6, 2, 6), Text("textBoxUserConfig"), App.Text(BE, 0xDE, 1, 6), Text("textBoxHwConfig"), App.Text(B0, 0xD6, 2, 6) });
             tick("cBoxUser5", false);
             tick("ModBusSCPIChkbox", false);
             tick("HwCfg485ChkBox", false);
-            Assert.Equal(new[] { "0x0000", "0x00" }, new[] { Reg(BE, 0xD6, 2, 6), Reg(BE, 0xDE, 1, 6) });
+            Assert.Equal(new[] { "0x0000", "0x00" }, new[] { App.Text(BE, 0xD6, 2, 6), App.Text(BE, 0xDE, 1, 6) });
         }
 
         [Fact]
@@ -221,17 +201,17 @@ namespace DorriNex.Tests
             var wp = App.Get<ComboBox>("cmbWriteProtect");
             App.Ui(() => wp.SelectedIndex = 2);
             App.Call("VoutCtrl_Clicked");
-            Assert.Equal(new[] { "0x40", "0x00", "Off" }, new[] { Reg(BE, 0x10, 1, 6), Reg(BE, 0x01, 1, 6), Text("btnVoutCtrl") });
+            Assert.Equal(new[] { "0x40", "0x00", "Off" }, new[] { App.Text(BE, 0x10, 1, 6), App.Text(BE, 0x01, 1, 6), Text("btnVoutCtrl") });
             App.Call("VoutCtrl_Clicked");
-            Assert.Equal(new[] { "0x80", "On" }, new[] { Reg(BE, 0x01, 1, 6), Text("btnVoutCtrl") });
+            Assert.Equal(new[] { "0x80", "On" }, new[] { App.Text(BE, 0x01, 1, 6), Text("btnVoutCtrl") });
             App.Ui(() => wp.SelectedIndex = 3);
             App.Enter("textBoxVinOVW", "295", "textBoxVinOVW_KeyPress");
             Assert.Equal("280", Text("textBoxVinOVW"));
             App.Call("VoutCtrl_Clicked");
             Assert.Equal("Error No update, Write Protected!", LastLog());
-            Assert.Equal(new[] { "0x80", "On", "0x00" }, new[] { Reg(BE, 0x01, 1, 6), Text("btnVoutCtrl"), Reg(B0, 0x10, 1, 6) });
+            Assert.Equal(new[] { "0x80", "On", "0x00" }, new[] { App.Text(BE, 0x01, 1, 6), Text("btnVoutCtrl"), App.Text(B0, 0x10, 1, 6) });
             App.Ui(() => wp.SelectedIndex = 0);
-            Assert.Equal("0x00", Reg(BE, 0x10, 1, 6));
+            Assert.Equal("0x00", App.Text(BE, 0x10, 1, 6));
         }
 
         /// <summary>Runs a script file as btnRunCfgScript does once the file dialog has filled the box.</summary>
@@ -255,7 +235,7 @@ namespace DorriNex.Tests
             Assert.Contains("Err: FOO_BAR is not supported.", log);
             Assert.Equal("Script execution completed.", log.Last());
             Assert.Equal(new[] { "12.5", "282", "SCRIPTED", "101", "12.0" },
-                new[] { Reg(B0, 0x21, 2, 1), Reg(B0, 0x57, 2, 2), Reg(B0, 0xB1, 16, 3), Reg(B0, 0x4A, 2, 2), Reg(BE, 0x21, 2, 1) });
+                new[] { App.Text(B0, 0x21, 2, 1), App.Text(B0, 0x57, 2, 2), App.Text(B0, 0xB1, 16, 3), App.Text(B0, 0x4A, 2, 2), App.Text(BE, 0x21, 2, 1) });
             Assert.Equal("282", Text("textBoxVinOVW"));
         }
 
@@ -265,7 +245,7 @@ namespace DorriNex.Tests
             Configure(BE);
             string[] log = RunScript("VOUT_COMMAND 12.2", "MFR_PRODUCT_CODE 0x0002", "VIN_OV_WARN_LIMIT 277", "Exit");
             Assert.Contains("Unit's Product Code not matching with script, exiting...", log);
-            Assert.Equal(new[] { "12.2", "280" }, new[] { Reg(BE, 0x21, 2, 1), Reg(BE, 0x57, 2, 2) });
+            Assert.Equal(new[] { "12.2", "280" }, new[] { App.Text(BE, 0x21, 2, 1), App.Text(BE, 0x57, 2, 2) });
         }
     }
 }

@@ -12,15 +12,6 @@ namespace DorriNex.Tests
     {
         static uint U => App.Get<uint>("SlaveAdr");
 
-        static byte[] Reg(uint adr, uint code, uint n)
-        {
-            byte[] r = null;
-            App.Ui(() => { AlroTo.XpRead(FormMain.DevInfo1, adr, code, n, 7); r = Globals.g_DataArray.Take((int)n).ToArray(); });
-            return r;
-        }
-
-        static void Put(uint adr, uint code, params byte[] d) => App.Ui(() => AlroTo.XpWrite(FormMain.DevInfo1, adr, code, (uint)d.Length, d, 0));
-
         static Color Back(string box) => App.Get<TextBox>(box).BackColor;
 
         static string[] Texts(params string[] boxes) => boxes.Select(b => App.Get<Control>(b).Text).ToArray();
@@ -39,35 +30,35 @@ namespace DorriNex.Tests
         [Fact]
         public void DcBusBoxAndSliderSendTheSameSubcommandAndSlewRateItsReciprocal()
         {
-            byte[] ramp = Reg(U, 0xD2, 2);
+            byte[] ramp = App.Bytes(U, 0xD2, 2);
             App.Enter("DCBTxtBox", "380", "DCBAdj_KeyPress");
             Assert.Equal(380, App.Get<TrackBar>("DCBusTrkBar").Value);
-            Assert.Equal(new byte[] { 0xF4, 0x7C, 0x01 }, Reg(U, 0xF0, 3));
+            Assert.Equal(new byte[] { 0xF4, 0x7C, 0x01 }, App.Bytes(U, 0xF0, 3));
             App.Ui(() => App.Get<TrackBar>("DCBusTrkBar").Value = 390);
             App.Call("DCBusTrkBar_Scroll");
             App.Call("DCBAdj_TrkLvb", Click);
             Assert.Equal("390", App.Get<TextBox>("DCBTxtBox").Text);
-            Assert.Equal(new byte[] { 0xF4, 0x86, 0x01 }, Reg(U, 0xF0, 3));
+            Assert.Equal(new byte[] { 0xF4, 0x86, 0x01 }, App.Bytes(U, 0xF0, 3));
             App.Enter("SlewRateTxtBox", "10", "SlewRateAdj_KeyPress");
-            Assert.Equal(new byte[] { 0x96, 0x02 }, Reg(U, 0xD2, 2));      // 26481 / 40 = 662
-            Put(U, 0xD2, ramp);
+            Assert.Equal(new byte[] { 0x96, 0x02 }, App.Bytes(U, 0xD2, 2));      // 26481 / 40 = 662
+            App.Put(U, 0xD2, ramp);
         }
 
         [Fact]
         public void StatusReadShowsTheFactoryModeBit()
         {
-            Put(U, 0xF0, 0x01, 0x3D, 0x9A, 0x5A);
+            App.Put(U, 0xF0, 0x01, 0x3D, 0x9A, 0x5A);
             App.Call("RdEngrStatBtn_Click");
-            Put(U, 0xF0, 0x01, 0, 0, 0);
+            App.Put(U, 0xF0, 0x01, 0, 0, 0);
             Assert.Equal(new[] { Color.Red, Color.White }, new[] { Back("SecCalTxtBox"), Back("PriCalTxtBox") });
         }
 
         [Fact]
         public void ShutdownEventReadsShowTheOffCommandNowAndLast()
         {
-            Put(U, 0x01, 0x00);
+            App.Put(U, 0x01, 0x00);
             App.Call("RdShtdnBtn_Click_1");
-            Put(U, 0x01, 0x80);
+            App.Put(U, 0x01, 0x80);
             Assert.Equal(Color.Red, Back("I2cOffTxtBox"));
             App.Call("RdShtdnBtn_Click_1");
             Assert.Equal(Color.White, Back("I2cOffTxtBox"));
@@ -82,7 +73,7 @@ namespace DorriNex.Tests
             App.Call("FltHldClick", Click);
             Assert.Equal(new[] { "X", "00008002" }, Texts("Ac2TxtBox", "ShtDnMaskTxtBox"));
             App.Call("TxShtDnMaskBtn_Click");
-            Assert.Equal(new byte[] { 0x30, 0xE9, 0x02, 0x80, 0, 0 }, Reg(U, 0xF0, 6));
+            Assert.Equal(new byte[] { 0x30, 0xE9, 0x02, 0x80, 0, 0 }, App.Bytes(U, 0xF0, 6));
             App.Call("ShtDnAC2Click", Click);
             App.Call("FltHldClick", Click);
             Assert.Equal(new[] { "", "00000000" }, Texts("Ac2TxtBox", "ShtDnMaskTxtBox"));
@@ -99,10 +90,10 @@ namespace DorriNex.Tests
         public void DcBusAutoCalibrationWaitsForTheUnitAndVprogPointsAreSent()
         {
             App.Call("BtnDcBusAutoCal_Click");
-            Assert.Equal(1, Reg(0xBE, 0xB9, 1)[0]);                      // done before the offsets were read
+            Assert.Equal(1, App.Bytes(0xBE, 0xB9, 1)[0]);                      // done before the offsets were read
             Assert.Equal(new[] { "2600", "2612", "2624" }, Texts("TxBoxDcBusOffset1", "TxBoxDcBusOffset2", "TxBoxDcBusOffset3"));
             App.Call("Vprog_Cal_50_Click");
-            Assert.Equal(new byte[] { 0x15, 1, 0, 0 }, Reg(0xBE, 0xF0, 4));
+            Assert.Equal(new byte[] { 0x15, 1, 0, 0 }, App.Bytes(0xBE, 0xF0, 4));
         }
 
         [Fact]
@@ -122,7 +113,7 @@ namespace DorriNex.Tests
                 // The loop keeps the UI thread; reads get through while it pumps messages.
                 var seen = new System.Collections.Generic.HashSet<string>();
                 for (var end = DateTime.Now.AddSeconds(10); !(seen.Contains("00-16") && seen.Contains("00-19")) && DateTime.Now < end; )
-                    seen.Add(BitConverter.ToString(Reg(U, 0x21, 2)));
+                    seen.Add(BitConverter.ToString(App.Bytes(U, 0x21, 2)));
                 Assert.Subset(seen, new System.Collections.Generic.HashSet<string> { "00-16", "00-19" });   // 11 V, 12.5 V
                 App.Call("VoutTransientBtn_Click");                                                       // Stop
                 Assert.True(run.AsyncWaitHandle.WaitOne(5000));
@@ -132,7 +123,7 @@ namespace DorriNex.Tests
             {
                 App.Ui(() => button.Text = "Start");
                 App.Form.EndInvoke(run);
-                Put(U, 0x21, 0x00, 0x18);
+                App.Put(U, 0x21, 0x00, 0x18);
             }
         }
 
@@ -153,9 +144,9 @@ namespace DorriNex.Tests
             }
             finally
             {
-                Put(0xBE, 0x21, 0x00, 0x18);    // the test wrote 15.5 V there and so tripped it
-                Put(0xBE, 0x03);
-                Put(U, 0xDE, 0x00);
+                App.Put(0xBE, 0x21, 0x00, 0x18);    // the test wrote 15.5 V there and so tripped it
+                App.Put(0xBE, 0x03);
+                App.Put(U, 0xDE, 0x00);
                 foreach (uint p in new uint[] { 0, 1 })
                     App.Ui(() => AlroTo.XpSetConfigUART(FormMain.DevInfo1, p * 8, uart[p, 0], uart[p, 1], uart[p, 2], uart[p, 3], uart[p, 4]));
             }

@@ -15,23 +15,6 @@ namespace DorriNex.Tests
 
         private static DataGridView Grid => App.Get<DataGridView>("dataGridMulti");
 
-        private static string Reg(uint adr, uint reg, uint size, uint type)
-        {
-            string s = null;
-            App.Ui(() => { AlroTo.XpRead(FormMain.DevInfo1, adr, reg, size, type); s = AlroTo.gDataString; });
-            return s;
-        }
-
-        private static void Reset()
-        {
-            App.Ui(() =>
-            {
-                AlroTo.XpWrite(FormMain.DevInfo1, 0, 0x10, 1, new byte[] { 0 }, 0);
-                AlroTo.XpWrite(FormMain.DevInfo1, 0, 0x12, 0, null, 0);
-                AlroTo.XpWrite(FormMain.DevInfo1, 0, 0x03, 0, null, 0);
-            });
-        }
-
         /// <summary>The grid column of a unit, found by its address in row 0.</summary>
         private static int Col(uint adr)
         {
@@ -61,7 +44,7 @@ namespace DorriNex.Tests
         {
             var tabs = App.Get<TabControl>("tabGalmeBex");
             uint adr = FormMain.SlaveAdr, after;
-            Reset();
+            App.ResetUnits();
             FormMain.SlaveAdr = B0;
             App.Ui(() => tabs.SelectedTab = App.Get<TabPage>("tabPageMonitor"));
             App.Ui(() => { foreach (DataGridViewRow r in Grid.Rows) foreach (DataGridViewCell c in r.Cells) if (r.Index > 1 && c is DataGridViewTextBoxCell) c.Value = null; });
@@ -73,7 +56,7 @@ namespace DorriNex.Tests
                 App.Form.EndInvoke(loop);
                 after = FormMain.SlaveAdr;
                 App.Ui(() => tabs.SelectedTab = App.Get<TabPage>("tabPageMonitor"));
-                Reset();
+                App.ResetUnits();
                 FormMain.SlaveAdr = adr;
             }
             return after;
@@ -91,7 +74,7 @@ namespace DorriNex.Tests
             App.Ui(() => AlroTo.XpWrite(FormMain.DevInfo1, BE, 0x21, 2, null, 1, "12.6"));
             Thread.Sleep(500);
             Assert.Equal("12.4", Cell(Col(BE), VoutCmd));
-            Reset();
+            App.ResetUnits();
         }
 
         private static void Edit(int col, int row, string text)
@@ -108,7 +91,7 @@ namespace DorriNex.Tests
                 Edit(Col(BE), VoutCmd, "12.3");
                 Edit(Col(B0), PoutMax, "999");
                 Until(() => Cell(Col(BE), Vout) == "12.3");
-                Assert.Equal(new[] { "12.3", "12.0", "1200" }, new[] { Reg(BE, 0x21, 2, 1), Reg(B0, 0x21, 2, 1), Reg(B0, 0x31, 2, 2) });
+                Assert.Equal(new[] { "12.3", "12.0", "1200" }, new[] { App.Text(BE, 0x21, 2, 1), App.Text(B0, 0x21, 2, 1), App.Text(B0, 0x31, 2, 2) });
             });
         }
 
@@ -124,14 +107,14 @@ namespace DorriNex.Tests
                 App.Call("dataGridMulti_CellClick", new DataGridViewCellEventArgs(be, Operation));
                 Until(() => Cell(be, Operation) == "ON");
                 App.Ui(() => Grid[be, WriteProtect].Value = "All cmds");
-                Assert.Equal("0x80", Reg(BE, 0x10, 1, 6));
+                Assert.Equal("0x80", App.Text(BE, 0x10, 1, 6));
                 App.Call("dataGridMulti_CellClick", new DataGridViewCellEventArgs(be, Operation));
                 Until(() => Cell(be, StatusCml) == "0x40");
-                Assert.Equal(new[] { "0x80", "0x00" }, new[] { Reg(BE, 0x01, 1, 6), Reg(B0, 0x7E, 1, 6) });
+                Assert.Equal(new[] { "0x80", "0x00" }, new[] { App.Text(BE, 0x01, 1, 6), App.Text(B0, 0x7E, 1, 6) });
                 App.Ui(() => Grid[be, WriteProtect].Value = "Protect None");
                 App.Call("dataGridMulti_CellClick", new DataGridViewCellEventArgs(be, ClearFault));
                 Until(() => Cell(be, StatusCml) == "0x00");
-                Assert.Equal("0x00", Reg(BE, 0x10, 1, 6));
+                Assert.Equal("0x00", App.Text(BE, 0x10, 1, 6));
             });
         }
 
