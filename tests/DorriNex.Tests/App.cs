@@ -47,10 +47,48 @@ namespace DorriNex.Tests
         /// <summary>Calls a handler of FormMain on the UI thread.</summary>
         public static void Call(string handler, EventArgs e = null)
         {
+            Ui(Handler(handler, e));
+        }
+
+        private static Action Handler(string handler, EventArgs e)
+        {
             var m = typeof(FormMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
                 new[] { typeof(object), e == null ? typeof(EventArgs) : e.GetType() }, null)
                 ?? typeof(FormMain).GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            Ui(() => m.Invoke(Form, new object[] { Form, e ?? EventArgs.Empty }));
+            return () => m.Invoke(Form, new object[] { Form, e ?? EventArgs.Empty });
+        }
+
+        /// <summary>Calls a handler and waits up to ms for it to end. If it runs on, unstick is called
+        /// (it must end the handler, so that the UI thread is free for the tests after) and the
+        /// answer is false.</summary>
+        public static bool Within(int ms, string handler, Action unstick, EventArgs e = null)
+        {
+            var run = Form.BeginInvoke(Handler(handler, e));
+            bool ended = run.AsyncWaitHandle.WaitOne(ms);
+            while (!run.AsyncWaitHandle.WaitOne(100)) unstick();
+            Form.EndInvoke(run);
+            return ended;
+        }
+
+        /// <summary>Calls a handler that shows a message box, closes the box and returns its text
+        /// (null when no box came within 10 s).</summary>
+        public static string Message(string handler, EventArgs e = null)
+        {
+            var run = Form.BeginInvoke(Handler(handler, e));
+            string text = null;
+            for (int i = 0; i < 200 && text == null && !run.IsCompleted; i++)
+            {
+                Thread.Sleep(50);
+                Ui(() =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box == null) return;
+                    text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    box.Close();
+                });
+            }
+            Form.EndInvoke(run);
+            return text;
         }
 
         /// <summary>Types text into a box and presses Enter on it.</summary>

@@ -95,7 +95,7 @@ namespace DorriNex.Tests
         [Fact]
         public void ScanBusListsTheUnitsWhereTheyAnswer()
         {
-            Write(0xD3, 0xB4);      // SLAVE_ID: unit 0xB0 moves to 0xB4
+            App.Put(0xB0, 0xD3, 0xB4);      // SLAVE_ID: unit 0xB0 moves to 0xB4
             try
             {
                 Click("btnScanBus");
