@@ -183,16 +183,16 @@ namespace DorriNex
                     break;
 
                 case 2: // PICkit Serial Analyzer
-                    // The flag is set as soon as initialization succeeds, before configuration.
-                    // Once it is set, this whole block is skipped, and later calls return SUCCESS
+                    // The flag is set once initialization and configuration both succeed. Once it
+                    // is set, this whole block is skipped, and later calls return SUCCESS
                     // without touching the analyzer, until XpCloseDevice clears it.
                     if (Globals.Pickit_Init_Flag == false)
                     {
                         if (PICkitS.Device.Initialize_PICkitSerial() == true)
                         {
-                            Globals.Pickit_Init_Flag = true;
                             if (PICkitS.I2CM.Configure_PICkitSerial_For_I2CMaster() == true)
                             {
+                                Globals.Pickit_Init_Flag = true;
                                 XpDisplayLogMsg("PICkit Serial Analyzer found and configured for PMBus");
                                 PKSA_Err_Count = 0;
                                 DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
@@ -202,6 +202,7 @@ namespace DorriNex
                                 XpDisplayLogMsg("Please check PICkit Serial Analyzer connection.");
                                 XpDisplayLogMsg("Please cycle power to PICkit Analyzer.");
                                 XpDisplayLogMsg("If XP USB I²C is connected, please restart this app.");
+                                Result = 7; // DEVICE_REMOVED
                             }
                         }
                         else
@@ -404,6 +405,8 @@ namespace DorriNex
                     {
                         //setup the device for the First CAN protocol scan
                         MessageBox.Show("Execute 'SCPI_ScanAddr.txt' script file in SCPI tab page.");
+                        // No address is scanned here, so none is reported.
+                        lRead = pulRead = 0;
                     }
                     else
                     {
@@ -1219,20 +1222,20 @@ namespace DorriNex
                             try
                             {
                                 // "0x51" is parsed as hex, giving 0x51, while "51" is parsed as
-                                // decimal, giving 0x33. The prefix must sit at index 0 for the hex
-                                // path to be taken.
+                                // decimal, giving 0x33. The prefix must lead the trimmed text for
+                                // the hex path to be taken.
                                 if (Size == 1)
                                 {
                                     //as in the case of firmware revision '51' will be entered as 0x51
                                     //check if the 0x is available.
-                                    tmp.Text.Trim();
-                                    if (tmp.Text.IndexOf("0x") == 0 || tmp.Text.IndexOf("0X") == 0)
+                                    string text = tmp.Text.Trim();
+                                    if (text.IndexOf("0x") == 0 || text.IndexOf("0X") == 0)
                                     {
-                                        gBuffer[0] = Convert.ToByte(tmp.Text, 16);
+                                        gBuffer[0] = Convert.ToByte(text, 16);
                                     }
                                     else
                                     {
-                                        gBuffer[0] = Convert.ToByte(tmp.Text);
+                                        gBuffer[0] = Convert.ToByte(text);
                                     }
                                 }
                                 else
@@ -1840,9 +1843,9 @@ namespace DorriNex
                     new CmdParams("READ_DATA_PFC2", 0xE1,		9,	DATA_TYPE_PFC_DATA),
                     new CmdParams("READ_DATA_PFC3", 0xE2,		9,	DATA_TYPE_PFC_DATA),
 
-                    new CmdParams("READ_INFO_PFC1", 0xE3,		9,	DATA_TYPE_PFC_DATA),
-                    new CmdParams("READ_INFO_PFC2", 0xE4,		9,	DATA_TYPE_PFC_DATA),
-                    new CmdParams("READ_INFO_PFC3", 0xE5,		9,	DATA_TYPE_PFC_DATA),
+                    new CmdParams("READ_INFO_PFC1", 0xE3,		18,	DATA_TYPE_PFC_INFO),
+                    new CmdParams("READ_INFO_PFC2", 0xE4,		18,	DATA_TYPE_PFC_INFO),
+                    new CmdParams("READ_INFO_PFC3", 0xE5,		18,	DATA_TYPE_PFC_INFO),
 
                     new CmdParams("SHUTDOWN_EVENT",     0xE8,		4,	DATA_TYPE_PMBUS_STATUS),
                     new CmdParams("SHUTDOWN_EVENT_LAST", 0xE9,		4,	DATA_TYPE_PMBUS_STATUS),

@@ -727,8 +727,8 @@ namespace DorriNex
         public static void CreateBootloadingHexFile(string hexfileIn, string hexfileOut, uint StartAddress, uint EndAddress, uint CrcAddress, ushort RecordLenght, int encryption_type)
         {
             string line;
-            System.IO.StreamReader inFile;
-            System.IO.StreamWriter outFile;
+            System.IO.StreamReader inFile = null;
+            System.IO.StreamWriter outFile = null;
             byte[] empBuffer = new byte[64];
 
             IntelHex hex = new IntelHex();
@@ -880,7 +880,7 @@ namespace DorriNex
                     MemoryBlockIndex += RecordLenght;
                     //Reajust record count number
                     DataL -= RecordLenght;
-                    if (StartAddress >= 0x38000) return;
+                    if (StartAddress >= 0x38000) break;
                 }
 
                 //Create and write Eof record
@@ -893,6 +893,11 @@ namespace DorriNex
             catch (Exception e)
             {
                 AlroTo.XpDisplayBootLog("Error: " + e.Message);
+            }
+            finally
+            {
+                if (inFile != null) inFile.Close();
+                if (outFile != null) outFile.Close();
             }
         }
 
@@ -921,7 +926,7 @@ namespace DorriNex
         public static void Bootloading(string fileIn)
         {
             string line;
-            System.IO.StreamReader inFile;
+            System.IO.StreamReader inFile = null;
             byte[] XpResponse = new byte[64];
 
             // This closes the shared static writer; any later write through it throws
@@ -952,6 +957,8 @@ namespace DorriNex
                 {
                     recordIdx++;//Records read index
                     ParseRecord(line);//parse record
+                    // A record with a bad checksum or length is not programmed.
+                    if (Hex_File_Error_Detected) break;
                     // ProcessRecord must run before ProgramRecord. It applies EXT_LIN and EXT_SEG
                     // to record_UpperAddress and fills MemoryBlock, and ProgramRecord builds the
                     // address from that state.
@@ -970,6 +977,10 @@ namespace DorriNex
                 // File and parse exceptions are logged, and the device is left in whatever state
                 // it reached.
                 AlroTo.XpDisplayBootLog("Error: " + e.Message);
+            }
+            finally
+            {
+                if (inFile != null) inFile.Close();
             }
         }
 

@@ -447,6 +447,7 @@ namespace DorriNex
                     AlroTo.XpDisplayBootLog("\r\n Please select firmware file for model: " + lblMfrModel.Text + "\r\n");
                     UpdateFwStatus.AppendText("\r\n Please select firmware file for model: " + lblMfrModel.Text + " \r\n");
                     Application.DoEvents();
+                    openFileDialog1.Dispose();
                     return;
                 }
                 Globals.OK2Update = true;
@@ -705,14 +706,14 @@ namespace DorriNex
             {
                 case "Primary":
                           // 0x20 is the primary target and 0x10 the secondary. Any other choice
-                          // writes 0x00.
+                          // writes "00", which every bootloader action refuses.
                           textTargetLevel.Text = "0x20";
 						break;
                 case "Secondary":
                           textTargetLevel.Text = "0x10";
 						break;
                 default:  
-						  textTargetLevel.Text = "0x00";
+						  textTargetLevel.Text = "00";
 						  break;
             }
         }
@@ -835,6 +836,7 @@ namespace DorriNex
                 else
                 {
                     UpdateFwStatus.AppendText("\r\n BL Update NOT ready. \r\n");
+                    Globals.CopyUpdateFwStatBx = false;
                 }
             }
             else

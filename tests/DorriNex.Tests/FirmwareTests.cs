@@ -92,7 +92,9 @@ namespace DorriNex.Tests
             uint adr = FormMain.SlaveAdr;
             try
             {
-                string text = Update("Primary", PrimaryImage(true, out string crc), eraseAll, noReset);
+                string file = PrimaryImage(true, out string crc);
+                string text = Update("Primary", file, eraseAll, noReset);
+                new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();    // the image is closed
                 Assert.Contains(eraseAll ? "Erasing all memory regions.." : "Erasing application region..", text);
                 Assert.Equal(eraseAll, text.Contains("Erase ALL memory selected!"));
                 Assert.Contains("PFC #3 CS Value:", text);
@@ -112,6 +114,9 @@ namespace DorriNex.Tests
             {
                 string text = Update("Primary", PrimaryImage(false, out string crc));
                 Assert.Contains("Invalid checksum (1)", text);
+                int blank = 0;
+                for (int a = 0xA00; a <= 0x3FDF; a++) blank += a % 2 == 1 ? 0x3F : 0xFF;
+                Assert.Equal((blank & 0xFFFF).ToString("X4"), Sums(text)[0].Item1);     // the bad record was not programmed
                 Assert.Contains("Error in BL process, check settings and try again.", text);
                 Assert.DoesNotContain("Completed BL update procedure..", text);
                 Assert.Equal("HPT Bootloader", Model());

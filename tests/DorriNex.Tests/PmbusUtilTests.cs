@@ -111,6 +111,18 @@ namespace DorriNex.Tests
         });
 
         [Fact]
+        public void PfcInfoCommandOfTheTableFillsAPfcInfo()
+        {
+            var info = new PfcInfo();
+            App.Ui(() =>
+            {
+                AlroTo.LookUpCmdString("READ_INFO_PFC1");
+                AlroTo.XpRead(FormMain.DevInfo1, 0xBE, AlroTo.gCmdVal, AlroTo.gDataSize, AlroTo.gDataType, info);
+            });
+            Assert.Equal(new object[] { 0x58u, 12u, 340f }, new object[] { info.frw_version, info.relay_close_cnt, info.pfc_uv_limit });
+        }
+
+        [Fact]
         public void I2cDelaysAreSetAndGotBack()
         {
             string[] boxes = { "TimeOutTxBx", "ReadDlayTxBx", "WrtDelayTxBx", "RetriesTxBx" };
