@@ -35,6 +35,8 @@ namespace DorriNex {
 			// Four bytes are read, one per box array. The loops below take them from
 			// Globals.g_DataArray[0..3].
 			Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE9, 4, 7, null, null);
+			// A failed read leaves the boxes cleared.
+			if (Status != 0) return;
 
 			
 			for ( i = 0; i < 8; i++ ) {
@@ -106,8 +108,8 @@ namespace DorriNex {
 			}
 			
 			// The value must fit the two data bytes that follow the subcommand.
-			if( dval > 65535 ) {
-				MessageBox.Show(" Invalid data, 65535 or less.");
+			if( dval > 65535 || dval < 0 ) {
+				MessageBox.Show(" Invalid data, 0 to 65535.");
 			}
 			else {
 				Byte[] wr_data = { subcmd, 0, 0};
@@ -165,6 +167,7 @@ namespace DorriNex {
                          
 				for ( int j = 1 ; j <= 8 ; j++ ) {
 					if( Convert.ToBoolean(dataGridMulti.Rows[1].Cells[j].Value) ) {
+						uint selMode = Globals.gVoutMode;
 						try {
 							dataGridMulti.Rows[0].Cells[j].Style.BackColor = Color.Aquamarine;
 							Application.DoEvents();
@@ -172,8 +175,11 @@ namespace DorriNex {
 							uint targetDev = Convert.ToUInt32( Convert.ToString(dataGridMulti.Rows[0].Cells[j].Value), 16);
 
 							//Added VMode read for Read MultiBtn 
-							Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
+							// The polled unit's mode decodes its readings (Globals.gVoutMode); the
+							// selected unit's mode is put back after this unit.
+							Status = AlroTo.XpRead(DevInfo1, targetDev, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
 							if (Status == 0) AlroTo.VoutMode = AlroTo.gDataUint32; else AlroTo.VoutMode = 0;
+							Globals.gVoutMode = AlroTo.VoutMode;
 
 							int i;
 							for ( i = 0 ; i < GridMutliTable.Length ; i++ ) {
@@ -231,6 +237,7 @@ namespace DorriNex {
 						// This is also reached after an exception. The exception abandons only
 						// this unit's remaining registers, and the next column is still polled.
 						dataGridMulti.Rows[0].Cells[j].Style.BackColor = Color.White;
+						Globals.gVoutMode = selMode;
                     }
 					else {
 					}
@@ -278,7 +285,8 @@ namespace DorriNex {
         }
 
 		private void dataGridMulti_CellClick(object sender, DataGridViewCellEventArgs e) {
-			if (e.RowIndex == 0) return;
+			// Row 0 and the header cells (index -1) take no click.
+			if (e.RowIndex <= 0 || e.ColumnIndex < 0) return;
 			if ((dataGridMulti.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell)) return;
 
 			if ((e.RowIndex == 1) && (e.ColumnIndex > 0)) {
@@ -735,6 +743,8 @@ namespace DorriNex {
 			try	{
                 SlaveAdr = Convert.ToByte(SelectAddrSCPI.Text, 16);
                 comboBoxMonSlaveAddress.BackColor = Color.White;
+				// As on a selection, only the SCPI protocol sends the select command.
+				if		(DeviceProtocol != (uint)ValvaDexConst.PROTOCOL_SCPI) return;
 				textBoxScpiCmd.Text = ":INSTrument:SELect #H" + (SlaveAdr).ToString("X") + "\r\n";
 				btnScpiWrite_Click(sender, e);
 

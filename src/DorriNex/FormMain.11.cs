@@ -53,7 +53,13 @@ namespace DorriNex
             }
 
             // Interval is in milliseconds per half period: 500 gives a 1 s full cycle.
-            int DelayTime = Convert.ToInt32(EngrIntervalTxtBox.Text);
+            int DelayTime;
+            if (!int.TryParse(EngrIntervalTxtBox.Text, out DelayTime) || DelayTime < 0)
+            {
+                EngrIntervalTxtBox.Text = "";
+                MessageBox.Show("Invalid Interval Value");
+                return;
+            }
 
             if (VoutTransientBtn.Text == "Stop")
             {
@@ -308,10 +314,11 @@ namespace DorriNex
                 AteMsgTxtBox.BackColor = Color.White;
                 byte[] Value = BitConverter.GetBytes(0xfE);
                 Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);		//Set port B RS485 HD
-                Status = AlroTo.XpSetConfigUART(DevInfo1, DevInfo1.Port, 19200, 0, 2, 0, 0);
+                Status = AlroTo.XpSetConfigUART(DevInfo1, 6, 19200, 0, 2, 0, 0);
 
-                // Port 6 is selected only after the 0xDE write and the serial settings above.
-                // Those go out with DevInfo1 still on port 0, as left at the end of stage one.
+                // Port 6 is selected only after the 0xDE write and the serial settings above. The
+                // write goes out with DevInfo1 still on port 0, as left at the end of stage one;
+                // the serial settings name port 6, as the full-duplex step names port 8.
                 DevicePort = 6;
                 DeviceProtocol = 2;
                 DevInfo1.Port = 6;

@@ -599,10 +599,10 @@ namespace DorriNex
                                 }
                             }
 
-                            // The scan runs before XpSetConfigI2c, so the saved I2cClock and
-                            // I2cPEC are applied only after it.
-                            btnScanBus_Click(sender, e);
+                            // The saved I2cClock and I2cPEC are applied before the scan, so it
+                            // runs with them.
                             Status = AlroTo.XpSetConfigI2c(DevInfo1, DevInfo1.Port, I2cClock, I2cPEC, 0);
+                            btnScanBus_Click(sender, e);
 
                         }
                         else
@@ -818,9 +818,13 @@ namespace DorriNex
                 }
                 else
                 {
-                    // Only comboBoxMonSlaveAddress is emptied here. The other address lists keep
-                    // the entries from the previous scan.
+                    // Every address list is emptied, so none keeps an address from an earlier scan.
                     comboBoxMonSlaveAddress.Items.Clear();
+                    comboBoxConfigAddr.Items.Clear();
+                    comboBoxEngrAddr.Items.Clear();
+                    SelectAddrSCPI.Items.Clear();
+                    comboBoxCalSlaveAddress.Items.Clear();
+                    comboBoxBlkBoxAddr.Items.Clear();
                     comboBoxMonSlaveAddress.Text = "";
                     lblMfrId.Text = "";
                     lblMfrModel.Text = "";

@@ -383,10 +383,11 @@ namespace DorriNex
 
             // Repeats until uv_fault < uv_warn < ov_warn < ov_fault holds; each pass nudges limits
             // 0.01 apart and logs the pair still out of order. For example, ov_fault 12.00 with
-            // uv_fault 12.50 becomes ov_warn 11.99, uv_warn 11.98, uv_fault 11.97.
+            // uv_fault 12.50 becomes ov_warn 11.99, uv_warn 11.98, uv_fault 11.97. The faults need
+            // 0.03 between them and ov_warn 0.02 above uv_fault, or the nudges go back and forth.
             while (true)
             {
-                if (PsData.vout_ov_fault_limit <= PsData.vout_uv_fault_limit)
+                if (PsData.vout_ov_fault_limit - PsData.vout_uv_fault_limit < 0.03f)
                 {
                     PsData.vout_ov_warn_limit =  PsData.vout_ov_fault_limit - 0.01f;
                     PsData.vout_uv_warn_limit =  PsData.vout_ov_fault_limit - 0.02f;
@@ -413,7 +414,7 @@ namespace DorriNex
                 }
                 // Raising both warnings above uv_fault can push ov_warn past ov_fault; the next
                 // pass's checks correct that.
-                if (PsData.vout_ov_warn_limit <= PsData.vout_uv_fault_limit)
+                if (PsData.vout_ov_warn_limit - PsData.vout_uv_fault_limit < 0.02f)
                 {
                     // Also, vout_uv_warn_limit < PsData.vout_ov_warn_limit
                     PsData.vout_uv_warn_limit = PsData.vout_uv_fault_limit + 0.01f;

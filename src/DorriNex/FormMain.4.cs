@@ -348,8 +348,8 @@ namespace DorriNex
                 {
                     Application.DoEvents();
                     if (!bReadLoop) break;
-                    // A delay of 0 reads back to back with no sleep.
-                    if (i != 0) Thread.Sleep(i);
+                    // A delay of 0 or less reads back to back with no sleep.
+                    if (i > 0) Thread.Sleep(i);
                 }
             }
             btnReadLoop.Enabled = true;

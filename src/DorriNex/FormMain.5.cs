@@ -16,7 +16,7 @@ namespace DorriNex
         {
             // Disabled while the read runs because the Application.DoEvents calls below pump
             // messages, and a second click could otherwise start inside this one. It is re-enabled
-            // at the end and on the read-error return.
+            // at the end and on the read-error returns.
             btnRead.Enabled = false;           
 
             // Reconnects through the connection handler before any transfer when the device has
@@ -45,7 +45,7 @@ namespace DorriNex
                 lblMfrSecondaryRev.Text = "";
                 lblMfrProdCode.Text = "";
                 // For USB-I2C dongle, read error, ok because adapter not yet reconnected
-                if ((Status == 43) && Globals.gSwitchingI2CAdapterFlag) return;
+                if ((Status == 43) && Globals.gSwitchingI2CAdapterFlag) { btnRead.Enabled = true; return; }
 
                 AlroTo.XpDisplayLogMsg("Err24: Check USB cable, interface cable >> " + AlroTo.LookUpErrCode(Status));
 

@@ -256,8 +256,8 @@ namespace DorriNex
         /// </summary>
         public void GetPrimaryData()
         {
-            // This Status is overwritten by the info read below before anything checks it, so the
-            // labels show whatever gPfcData1 holds even if this read failed.
+            // The labels show whatever gPfcData1 holds even if this read failed; its Status, not
+            // that of the info read below, picks the LED colours.
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE0, 9, MFR_PRODUCT_CODE_VOLTAGE_100V, AlroTo.gPfcData1, null);
             lblVin1.Text = AlroTo.gPfcData1.vin.ToString("0.##");
             lblDcBus1.Text = AlroTo.gPfcData1.dc_bus.ToString("0.##");
@@ -265,7 +265,7 @@ namespace DorriNex
             PfcTemp1 = (short)AlroTo.gPfcData1.temperature_c;
             lblDcBusAdj1.Text = AlroTo.gPfcData1.dc_bus_ref.ToString();
             lblPfc1Status.Text = "0x" + AlroTo.gPfcData1.status.ToString("X2") + "/0x" + AlroTo.gPfcData1.fault.ToString("X2");
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE3, 18, 11, AlroTo.gPfcInfo1, null);
+            AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE3, 18, 11, AlroTo.gPfcInfo1, null);
             SetPrimaryLed(AlroTo.gPfcData1.fault, lblPfc1Status, pictureBoxVin1, pictureBoxPfc1DCBus, pictureBoxPfc1Temp);
             if (Globals.gThreePhase == true)
             {
@@ -278,7 +278,7 @@ namespace DorriNex
                 lblPfc2Status.Text = "0x" + AlroTo.gPfcData2.status.ToString("X2") + "/0x" + AlroTo.gPfcData2.fault.ToString("X2");
                 if (AlroTo.gPfcData2.fault != 0) lblPfc2Status.ForeColor = Color.Red;
                 else lblPfc2Status.ForeColor = Color.Black;
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE4, 18, 11, AlroTo.gPfcInfo2, null);
+                AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE4, 18, 11, AlroTo.gPfcInfo2, null);
                 SetPrimaryLed(AlroTo.gPfcData2.fault, lblPfc2Status, pictureBoxVin2, pictureBoxPfc2DCBus, pictureBoxPfc2Temp);
 
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE2, 9, MFR_PRODUCT_CODE_VOLTAGE_100V, AlroTo.gPfcData3, null);
@@ -290,7 +290,7 @@ namespace DorriNex
                 lblPfc3Status.Text = "0x" + AlroTo.gPfcData3.status.ToString("X2") + "/0x" + AlroTo.gPfcData3.fault.ToString("X2");
                 if (AlroTo.gPfcData3.fault != 0) lblPfc3Status.ForeColor = Color.Red;
                 else lblPfc3Status.ForeColor = Color.Black;
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE5, 18, 11, AlroTo.gPfcInfo3, null);
+                AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE5, 18, 11, AlroTo.gPfcInfo3, null);
                 SetPrimaryLed(AlroTo.gPfcData3.fault, lblPfc3Status, pictureBoxVin3, pictureBoxPfc3DCBus, pictureBoxPfc3Temp);
 
                 // Takes the highest of the three stage temperatures, truncated to short; for

@@ -24,8 +24,8 @@ namespace DorriNex
                 Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 64, 2, 1, textBoxVoutOVF, null);
                 Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 67, 2, 1, textBoxVoutUVW, null);
                 Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 68, 2, 1, textBoxVoutUVF, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 70, 2, 1, textBoxIoutOCF, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 74, 2, 1, textBoxIoutOCW, null);
+                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 70, 2, 2, textBoxIoutOCF, null);
+                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 74, 2, 2, textBoxIoutOCW, null);
                 Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 72, 2, 1, textBoxIoutOCLV, null);
             }
 

@@ -864,6 +864,7 @@ namespace DorriNex
                 textBoxIoutCal3.Visible = true;
                 lblIoutCal4.Visible = true;
                 lblIoutUnitCal4.Visible = true;
+                textBoxIoutCal4.Visible = true;
                 lblIoutCal2.Text = "Current Reading @ 20%:";
             }
             else                                    //5&6-Phase 100%
@@ -873,6 +874,7 @@ namespace DorriNex
                 textBoxIoutCal3.Visible = false;
                 lblIoutCal4.Visible = false;
                 lblIoutUnitCal4.Visible = false;
+                textBoxIoutCal4.Visible = false;
                 lblIoutCal2.Text = "Current Reading @ 100%:";
             }
 

@@ -782,6 +782,8 @@ namespace DorriNex
             System.Threading.Thread.Sleep(300);
 
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 232, 4, 7, null, null);
+            // A failed read leaves the boxes cleared.
+            if (Status != 0) return;
             for (int i = 0; i < 8; i++)
             {
                 if (GetBits2(Globals.g_DataArray[0], BitMask[i]))

@@ -97,6 +97,19 @@ namespace DorriNex.Tests
         }
 
         [Fact]
+        public void VoutTransientRefusesAnIntervalThatIsNotAWholeNumber()
+        {
+            App.Ui(() =>
+            {
+                App.Get<TextBox>("EngrVout1TxtBox").Text = "11";
+                App.Get<TextBox>("EngrVout2TxtBox").Text = "12.5";
+                App.Get<TextBox>("EngrIntervalTxtBox").Text = "1.5";
+            });
+            Assert.Equal("Invalid Interval Value", App.Message("VoutTransientBtn_Click"));
+            Assert.Equal(new[] { "", "Start" }, Texts("EngrIntervalTxtBox", "VoutTransientBtn"));
+        }
+
+        [Fact]
         public void VoutTransientTogglesUntilStopped()
         {
             var button = App.Get<Button>("VoutTransientBtn");
@@ -130,15 +143,20 @@ namespace DorriNex.Tests
         [Fact]
         public void CommunicationTestPassesInBothStages()
         {
-            var uart = new uint[2, 5];
-            foreach (uint p in new uint[] { 0, 1 })
-                App.Ui(() => AlroTo.XpGetConfigUART(FormMain.DevInfo1, p * 8, ref uart[p, 0], ref uart[p, 1], ref uart[p, 2], ref uart[p, 3], ref uart[p, 4]));
+            uint[] ports = { 0, 8, 6 };
+            var uart = new uint[3, 5];
+            for (int p = 0; p < 3; p++)
+                App.Ui(() => AlroTo.XpGetConfigUART(FormMain.DevInfo1, ports[p], ref uart[p, 0], ref uart[p, 1], ref uart[p, 2], ref uart[p, 3], ref uart[p, 4]));
             try
             {
                 App.Call("TestCommBtn_Click");
                 Assert.Equal(new[] { "PASSED", "PASSED", "PASSED", "Continue" }, Texts("I2C_TstResultTxtBox", "RS485FD_TstResultTxtBox", "CAN_TstResultTxtBox", "TestCommBtn"));
+                uint baud = 9600, stop = 0, parity = 0, bits = 0, flags = 0;
+                App.Ui(() => AlroTo.XpSetConfigUART(FormMain.DevInfo1, 6, baud, stop, parity, bits, flags));
                 App.Call("TestCommBtn_Click");
                 Assert.Equal("PASSED", Texts("RS485HD_TstResultTxtBox")[0]);
+                App.Ui(() => AlroTo.XpGetConfigUART(FormMain.DevInfo1, 6, ref baud, ref stop, ref parity, ref bits, ref flags));
+                Assert.Equal(new[] { 19200u, 2u }, new[] { baud, parity });       // the half-duplex port's own settings
                 Assert.False(Globals.RS485_HD_Flag);
                 Assert.Equal(0u, FormMain.DevInfo1.Port);
             }
@@ -147,8 +165,8 @@ namespace DorriNex.Tests
                 App.Put(0xBE, 0x21, 0x00, 0x18);    // the test wrote 15.5 V there and so tripped it
                 App.Put(0xBE, 0x03);
                 App.Put(U, 0xDE, 0x00);
-                foreach (uint p in new uint[] { 0, 1 })
-                    App.Ui(() => AlroTo.XpSetConfigUART(FormMain.DevInfo1, p * 8, uart[p, 0], uart[p, 1], uart[p, 2], uart[p, 3], uart[p, 4]));
+                for (int p = 0; p < 3; p++)
+                    App.Ui(() => AlroTo.XpSetConfigUART(FormMain.DevInfo1, ports[p], uart[p, 0], uart[p, 1], uart[p, 2], uart[p, 3], uart[p, 4]));
             }
         }
     }

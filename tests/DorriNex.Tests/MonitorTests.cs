@@ -145,6 +145,30 @@ namespace DorriNex.Tests
             }
         }
 
+        [Fact]
+        public void ReadAllEndsWhenTheVoutFaultLimitsAreCloseTogether()
+        {
+            Write(0x40, 0x06, 0x18);        // VOUT_OV_FAULT_LIMIT 12.012 V
+            Write(0x44, 0xFE, 0x17);        // VOUT_UV_FAULT_LIMIT 11.996 V: the gauge's four limits need 0.03 V
+            try
+            {
+                // Without room for the warnings the gauge limits were nudged back and forth for ever;
+                // a UV fault limit of 0 ends that.
+                Assert.True(App.Within(20000, "btnRead_Click", () => FormMain.PsData.vout_uv_fault_limit = 0));
+                App.Ui(() =>
+                {
+                    var vout = App.Get<AGauge>("VoutGauge");
+                    vout.Range_Idx = 4;     // the over-fault band
+                    Assert.Equal(12.01f, (float)Math.Round(vout.RangeStartValue, 2));
+                });
+            }
+            finally
+            {
+                App.ResetUnits();
+                Click("btnRead");
+            }
+        }
+
         static void Wait(Func<bool> done)
         {
             for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(50);

@@ -77,6 +77,36 @@ namespace DorriNex.Tests
             App.ResetUnits();
         }
 
+        [Fact]
+        public void EachUnitIsDecodedWithItsOwnVoutMode()
+        {
+            uint mode = Globals.gVoutMode;
+            try
+            {
+                WhileReading(() =>
+                {
+                    int b0 = Col(B0), be = Col(BE);
+                    // The selected unit's mode as Read all keeps it, for a unit at exponent -10.
+                    App.Ui(() => Globals.gVoutMode = 0x16);
+                    for (int pass = 0; pass < 2; pass++)
+                    {
+                        App.Ui(() => Grid[b0, VoutCmd].Value = Grid[be, VoutCmd].Value = null);
+                        Until(() => Cell(b0, VoutCmd) != "" && Cell(be, VoutCmd) != "");
+                    }
+                    Assert.Equal(new[] { "12.0", "12.0" }, new[] { Cell(b0, VoutCmd), Cell(be, VoutCmd) });
+                });
+            }
+            finally { Globals.gVoutMode = mode; }
+        }
+
+        [Fact]
+        public void HeaderClicksAreIgnored()
+        {
+            App.Call("dataGridMulti_CellClick", new DataGridViewCellEventArgs(-1, Operation));
+            App.Call("dataGridMulti_CellClick", new DataGridViewCellEventArgs(1, -1));
+            Assert.Equal("0x80", App.Text(BE, 0x01, 1, 6));
+        }
+
         private static void Edit(int col, int row, string text)
         {
             App.Ui(() => Grid[col, row].Value = text);
