@@ -32,7 +32,7 @@ namespace DorriNex
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_MFR_IOUT_MAX, 2, 2, lblIoutMax, null);
             if (Status != ValvaDexConst.ERR_SUCCESS)
             {
-                AlroTo.Chk_Status_Err((uint)BriteTo.PMBUS_MFR_VOUT_MAX, Status, "Imax Read Err");
+                AlroTo.Chk_Status_Err((uint)BriteTo.PMBUS_MFR_IOUT_MAX, Status, "Imax Read Err");
                 return false;
             }
             y = Convert.ToDecimal(lblIoutMax.Text);
@@ -65,6 +65,7 @@ namespace DorriNex
             }
             else
             {
+                opFileDlg.Dispose();
                 return;
             }
             opFileDlg.Dispose();
@@ -79,8 +80,8 @@ namespace DorriNex
             String newdata, newdata2;
             string[] wordarray, wordarray2;
             bool ChkProdCode = false;
-            // The file is read and run again on every pass of this loop; only an Exit line or a
-            // product code mismatch sets i to 2 and ends it.
+            // The file is read and run once: an Exit line, a product code mismatch or the end of
+            // the file sets i to 2 and ends the loop.
             i = done = 0;
             do
             {
@@ -152,8 +153,9 @@ namespace DorriNex
                         else //other commands
                         {
 
-                            // A line with only one token, including a blank line, throws here. The
-                            // outer catch then logs it and abandons the whole script.
+                            // A line with only one token, including a blank line, is skipped, and
+                            // the rest of the script still runs.
+                            if (wordarray.Length < 2) continue;
                             wordarray[1] = wordarray[1].Trim(splitchars);
                             AlroTo.LookUpCmdString(wordarray[0]);
                             // A value of 255 means LookUpCmdString did not recognise the name. The
@@ -178,6 +180,7 @@ namespace DorriNex
                             System.Threading.Thread.Sleep(200);
                         }
                     }
+                    i = 2;  // end of the file
                 }
                 catch (Exception ex)
                 {
@@ -271,7 +274,7 @@ namespace DorriNex
                     {
                         // The zero byte ends the reply at the number of bytes actually read.
                         gBuffer[(int)pulRead] = 0;
-                        ConvStr = System.Text.Encoding.ASCII.GetString(gBuffer);
+                        ConvStr = System.Text.Encoding.ASCII.GetString(gBuffer, 0, (int)pulRead);
                         DisplayScpiLogMsg("   " + ConvStr);
                         SelectAddrSCPI.Items.Add("0x" + SlaveAdr.ToString("X")); // scpi device found at this address
                     }
@@ -314,6 +317,7 @@ namespace DorriNex
                 }
                 else
                 {
+                    opFileDlg.Dispose();
                     return;
                 }
             }
@@ -323,6 +327,7 @@ namespace DorriNex
                 // CfgScriptFileTxtBx.
                 RunCfgScript(sender, e);
             }
+            opFileDlg.Dispose();
         }
         private void ScanAddrBtn_Click(object sender, EventArgs e)
         {
@@ -386,13 +391,13 @@ namespace DorriNex
             AlroTo.LookUpCmdString(sTemp);
             CmdBox.Text = "0x" + System.Convert.ToString((int)AlroTo.gCmdVal, 16);
             BytesBox.Text = System.Convert.ToString(AlroTo.gDataSize);
-            if (CmdBox.Text == "255")
+            if (AlroTo.gCmdVal == 255)
             {
                 PmbUtilStatusTxtBx.AppendText("INVALID CPMMAND SELECTED! \r\n");
             }
             // The selected command is read back at once, so its current value appears without a
             // separate click.
-            ReadBtn_Click(sender, e);
+            else ReadBtn_Click(sender, e);
 
         }
 
@@ -470,6 +475,10 @@ namespace DorriNex
                         VoutModeTxBx.Text = "0x" + Convert.ToString((long)AlroTo.VoutMode, 16);
 
                         Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_VOUT_COMMAND, 2, null, 1, DataTxBx);
+                        if (Status != ValvaDexConst.ERR_SUCCESS)
+                        {
+                            PmbUtilStatusTxtBx.AppendText("VOUT_COMMAND write error: " + AlroTo.LookUpErrCode(Status) + "\r\n");
+                        }
                     }
                     else
                     {

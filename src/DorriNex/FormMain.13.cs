@@ -15,6 +15,8 @@ namespace DorriNex
 			ushort retry = 0;
 			string mystring;
 			byte[] BuffVal = new byte[4];
+			// The Data box is cleared before each read, so its index for 0x97/0x98 is kept here.
+			string dataText = DataTxBx.Text;
 
 
 			// Only emptiness is checked here; number formats are checked where each box is parsed.
@@ -36,8 +38,10 @@ namespace DorriNex
                      
                         // The address box is parsed as hexadecimal, so "58" gives 0x58. Text that
                         // is not hex, or is above FF, throws; the catch below logs it and the
-                        // break ends the handler without reading.
+                        // break ends the handler without reading. The bytes box is checked here
+                        // too, as a decimal 0..65535.
                         SlaveAdr = (byte)System.Convert.ToByte(this.DeviceAddrCboBx.Text, 0x10);
+                        cnt = System.Convert.ToUInt16(BytesBox.Text);
                     }
                     catch (System.Exception exc)
                     {
@@ -47,12 +51,20 @@ namespace DorriNex
                
 
                     DataTxBx.Clear();
-                    if (MsgReadDelay.TextLength > 0)
-                        Globals.NxtReadDelay = (ushort)System.Convert.ToUInt16(MsgReadDelay.Text);
-                    else Globals.NxtReadDelay = 0;
+                    try
+                    {
+                        if (MsgReadDelay.TextLength > 0)
+                            Globals.NxtReadDelay = (ushort)System.Convert.ToUInt16(MsgReadDelay.Text);
+                        else Globals.NxtReadDelay = 0;
+                    }
+                    catch (System.Exception exc)
+                    {
+                        this.PmbUtilStatusTxtBx.AppendText("Exception: " + exc);
+                        break;
+                    }
                     // The delay is slept here before the read and again at the loop tail. With 100
                     // in MsgReadDelay, looped reads are therefore about 200 ms apart. The text
-                    // must parse as a decimal 0..65535, or Convert throws.
+                    // must parse as a decimal 0..65535, or the read is not made.
                     System.Threading.Thread.Sleep((int)Globals.NxtReadDelay);
 
                     // Clear the read-data buffer
@@ -84,7 +96,7 @@ namespace DorriNex
                         {
                             try
                             {
-                                BuffVal[0] = System.Convert.ToByte((DataTxBx.Text));
+                                BuffVal[0] = System.Convert.ToByte((dataText));
                             }
                             catch (System.Exception exc)
                             {
@@ -109,7 +121,7 @@ namespace DorriNex
 
                             PmbUtilStatusTxtBx.AppendText(mystring + " ");
 
-                            for (i = 3; i < cnt; i += 4)
+                            for (i = 4; i < cnt; i += 4)
                             {
                                 mystring = Globals.g_DataArray[i].ToString("X2");
                                 mystring += Globals.g_DataArray[i + 1].ToString("X2");
@@ -147,7 +159,7 @@ namespace DorriNex
                                 mystring += Globals.g_DataArray[3].ToString("X2");
 
                                 PmbUtilStatusTxtBx.AppendText(mystring + " ");
-                                for (i = 3; i < cnt; i += 4)
+                                for (i = 4; i < cnt; i += 4)
                                 {
                                     mystring = Globals.g_DataArray[i].ToString("X2");
                                     mystring += Globals.g_DataArray[i + 1].ToString("X2");
@@ -176,10 +188,10 @@ namespace DorriNex
                     if (Globals.GFR_Flag == true) // for GFR
                     {
                         // retry is the number of extra attempts: 3 allows up to 4 tries of a
-                        // failing read. The same RetriesTxBx box is loaded from and saved to
-                        // Globals.RetryDelay by the delay buttons. When the box is empty, the
+                        // failing read. The same MaxRetriesTxBx box is loaded from and saved to
+                        // Globals.MaxRetries by the delay buttons. When the box is empty, the
                         // count left over from an earlier pass is used.
-                        if (RetriesTxBx.Text != "") retry = System.Convert.ToUInt16(RetriesTxBx.Text);
+                        if (MaxRetriesTxBx.Text != "") retry = System.Convert.ToUInt16(MaxRetriesTxBx.Text);
                         while (true)
                         {
                             // Each failing read in this inner loop logs the error, clears DataTxBx
@@ -432,6 +444,8 @@ namespace DorriNex
 
                                 Status = GalmeBexLibrary.XP_ProcessDevice(DevInfo1.hDevicehandle, DevInfo1.Port, DevInfo1.Protocol, 0,
                                         SlaveAdr, AlroTo.gCmdVal, 0, null, 2, gBuffer, ref pulRead);
+                                // The two bytes just read, low byte first.
+                                AlroTo.gDataUint32 = System.Convert.ToUInt32(gBuffer[0]) + (System.Convert.ToUInt32(gBuffer[1]) * 0x100);
                                 
                                 // Scaling here uses Globals.gVoutMode, not the
                                 // AlroTo.VoutMode read above.
@@ -505,11 +519,13 @@ namespace DorriNex
                                         (UInt16)System.Convert.ToUInt16(BytesBox.Text), 1, this.DataTxBx, null);
 
 
-                                // create string and load the data
-
-                                // convert to a string
-                                AlroTo.gDataString = AlroTo.gDataFloat.ToString("0.0#");
-                                DataTxBx.Text = AlroTo.gDataString + "V"; // Append units;
+                                // create string and load the data; a failed read shows nothing
+                                if (Status == 0)
+                                {
+                                    // convert to a string
+                                    AlroTo.gDataString = AlroTo.gDataFloat.ToString("0.0#");
+                                    DataTxBx.Text = AlroTo.gDataString + "V"; // Append units;
+                                }
                             }
                             else
                             {
@@ -519,8 +535,8 @@ namespace DorriNex
                         else
                         {
                             // This uses the same DeviceId 2 rule as the GFR path: counts above 4
-                            // get one extra byte. The BytesBox parse sits outside the try, so bad
-                            // text here is not caught by it.
+                            // get one extra byte. The BytesBox parse sits outside the try; bad
+                            // text was already refused with the address at the top.
                             tmpuint = System.Convert.ToUInt16(BytesBox.Text);
                             if (tmpuint > 4)
                             {
@@ -576,8 +592,8 @@ namespace DorriNex
           TimeOutTxBx.Text = System.Convert.ToString(Globals.ToutDelay);
           ReadDlayTxBx.Text = System.Convert.ToString(Globals.RdDelay);
           WrtDelayTxBx.Text = System.Convert.ToString(Globals.WrDelay);
-          // RetriesTxBx shows RetryDelay, and ReadBtn_Click also uses this box as the GFR retry
-          // count.
+          // RetriesTxBx shows RetryDelay; ReadBtn_Click takes the GFR retry count from
+          // MaxRetriesTxBx.
           RetriesTxBx.Text = System.Convert.ToString(Globals.RetryDelay);
           MaxRetriesTxBx.Text = System.Convert.ToString(Globals.MaxRetries);
         }
@@ -598,9 +614,8 @@ namespace DorriNex
             Globals.ToutDelay = (uint) System.Convert.ToUInt32(TimeOutTxBx.Text);
             Globals.RdDelay = (uint) System.Convert.ToUInt32(ReadDlayTxBx.Text);
             Globals.WrDelay = (uint) System.Convert.ToUInt32(WrtDelayTxBx.Text);
-            // MaxRetriesTxBx is not parsed here; XpSetI2CDelay receives Globals.MaxRetries as it
-            // already is.
             Globals.RetryDelay = (uint) System.Convert.ToUInt32(RetriesTxBx.Text);
+            Globals.MaxRetries = (uint) System.Convert.ToUInt32(MaxRetriesTxBx.Text);
          }
          catch (System.Exception exc)
          {
@@ -704,7 +719,7 @@ namespace DorriNex
             CmdBox.Text = "0x" + System.Convert.ToString((int)AlroTo.gCmdVal, 16);
             BytesBox.Text = System.Convert.ToString(AlroTo.gDataSize);
 
-            if (CmdBox.Text == "255")
+            if (AlroTo.gCmdVal == 255)
             {
                 PmbUtilStatusTxtBx.AppendText("INVALID COMMAND SELECTED! \r\n");
             }
@@ -773,7 +788,7 @@ namespace DorriNex
             CmdBox.Text = "0x" + System.Convert.ToString((int)AlroTo.gCmdVal, 16);
             BytesBox.Text = System.Convert.ToString(AlroTo.gDataSize);
 
-            if (CmdBox.Text == "255")
+            if (AlroTo.gCmdVal == 255)
             {
                 PmbUtilStatusTxtBx.AppendText("INVALID CPMMAND SELECTED! \r\n");
             }
@@ -796,27 +811,29 @@ namespace DorriNex
 
         private void BlkBoxData_Clicked(object sender, System.EventArgs e)
         {
-            // On error the message is logged, and the lines below still print whatever g_DataArray
-            // holds.
+            // On error the message is logged in place of that log's line.
             Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, 0x94, 2, 7, null, null);
             if (Status != 0)
             {
                 AlroTo.XpDisplayLogMsg("Error:" + AlroTo.LookUpErrCode(FormMain.Status));
             }
-
-            // Byte 1 is shown as the log version and byte 0 as the bucket count.
-            EngrPwdTxtBox.AppendText("\r\nStatistic Log Version: " + Globals.g_DataArray[1].ToString("X2"));
-            EngrPwdTxtBox.AppendText("   Number of Data Bucket: " + Globals.g_DataArray[0].ToString("X2") + "\r\n");
+            else
+            {
+                // Byte 1 is shown as the log version and byte 0 as the bucket count.
+                EngrPwdTxtBox.AppendText("\r\nStatistic Log Version: " + Globals.g_DataArray[1].ToString("X2"));
+                EngrPwdTxtBox.AppendText("   Number of Data Bucket: " + Globals.g_DataArray[0].ToString("X2") + "\r\n");
+            }
 
             Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, 0x95, 2, 7, null, null);
             if (Status != 0)
             {
                 AlroTo.XpDisplayLogMsg("Error:" + AlroTo.LookUpErrCode(FormMain.Status));
             }
-
-
-            EngrPwdTxtBox.AppendText("\r\nShutdown Log Version: " + Globals.g_DataArray[1].ToString("X2"));
-            EngrPwdTxtBox.AppendText("   Number of Data Bucket: " + Globals.g_DataArray[0].ToString("X2") + "\r\n");
+            else
+            {
+                EngrPwdTxtBox.AppendText("\r\nShutdown Log Version: " + Globals.g_DataArray[1].ToString("X2"));
+                EngrPwdTxtBox.AppendText("   Number of Data Bucket: " + Globals.g_DataArray[0].ToString("X2") + "\r\n");
+            }
             Application.DoEvents();
         }
 

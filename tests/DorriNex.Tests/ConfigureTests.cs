@@ -221,7 +221,7 @@ namespace DorriNex.Tests
             File.WriteAllLines(file, lines);
             var log = App.Get<ListBox>("listBoxConfigureLog");
             App.Ui(() => { log.Items.Clear(); App.Get<TextBox>("CfgScriptFileTxtBx").Text = file; });
-            App.Call("RunCfgScript");
+            App.Within(20000, "RunCfgScript", () => File.Delete(file));     // a script run for ever ends when its file goes
             File.Delete(file);
             return log.Items.Cast<string>().ToArray();
         }
@@ -237,6 +237,16 @@ namespace DorriNex.Tests
             Assert.Equal(new[] { "12.5", "282", "SCRIPTED", "101", "12.0" },
                 new[] { App.Text(B0, 0x21, 2, 1), App.Text(B0, 0x57, 2, 2), App.Text(B0, 0xB1, 16, 3), App.Text(B0, 0x4A, 2, 2), App.Text(BE, 0x21, 2, 1) });
             Assert.Equal("282", Text("textBoxVinOVW"));
+        }
+
+        [Fact]
+        public void ConfigScriptWithoutExitRunsOnceAndSkipsBlankAndOneWordLines()
+        {
+            Configure(B0);
+            string[] log = RunScript("VOUT_COMMAND 12.4", "", "CLEAR_FAULTS", "VIN_OV_WARN_LIMIT 283");
+            Assert.Equal("Script execution completed.", log.Last());
+            Assert.Single(log, "VOUT_COMMAND 12.4");
+            Assert.Equal(new[] { "12.4", "283" }, new[] { App.Text(B0, 0x21, 2, 1), App.Text(B0, 0x57, 2, 2) });
         }
 
         [Fact]

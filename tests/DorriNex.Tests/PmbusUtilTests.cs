@@ -111,6 +111,49 @@ namespace DorriNex.Tests
         });
 
         [Fact]
+        public void NanoFlexPagedVoutShowsTheWordJustRead() => OnBE(() =>
+        {
+            var nano = App.Get<CheckBox>("nanoFlexChkBx");
+            FormMain.SlaveAdr = 0xBE;
+            App.Put(0xBE, 0x00, 1);     // PAGE 1
+            App.Ui(() => nano.Checked = true);
+            try
+            {
+                Assert.Equal("1", Text("PageTxBx"));
+                Pick("nanoCmdList", "VOUT_COMMAND");
+                Assert.Equal("12.0V", Text("DataTxBx"));
+            }
+            finally
+            {
+                App.Ui(() => nano.Checked = false);
+                App.ResetUnits();
+            }
+        });
+
+        /// <summary>A read with the command box: the bytes in groups of four, MFR_MODEL and shutdown log record 1.</summary>
+        [Theory]
+        [InlineData("0x9A", "12", "", "48505431 4B322D31 32560000 ")]
+        [InlineData("0x98", "8", "1", "01010300 29310200 ")]
+        public void CommandBoxReadDumpsTheBytesInGroupsOfFour(string cmd, string bytes, string data, string dump) => OnBE(() =>
+        {
+            App.Ui(() => App.Get<CheckBox>("UseCmdChkBox").Checked = true);
+            try
+            {
+                Set("CmdBox", cmd);
+                Set("BytesBox", bytes);
+                Set("DataTxBx", data);
+                App.Call("ClrStatBtn_Click");
+                App.Call("ReadBtn_Click");
+                Assert.Equal("\r\n" + dump, Text("PmbUtilStatusTxtBx"));
+            }
+            finally
+            {
+                App.Ui(() => App.Get<CheckBox>("UseCmdChkBox").Checked = false);
+                App.ResetUnits();
+            }
+        });
+
+        [Fact]
         public void PfcInfoCommandOfTheTableFillsAPfcInfo()
         {
             var info = new PfcInfo();
