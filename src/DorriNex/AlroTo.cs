@@ -113,7 +113,7 @@ namespace DorriNex
             DevInfo.DeviceType = DeviceType;
             switch (DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     DevInfo.hDevicehandle = GalmeBexLibrary.XP_CreateHandle(0, 256);
                     if (DevInfo.hDevicehandle == IntPtr.Zero)
                     {
@@ -126,7 +126,7 @@ namespace DorriNex
                     DevInfo.Protocol = Protocol;
                     break;
 
-                case 2: // PICkit Serial Analyzer
+                case ValvaDexConst.DEVICE_PICKIT:
                     DevInfo.Port = Port;
                     DevInfo.Protocol = Protocol;
                     DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED;
@@ -145,10 +145,10 @@ namespace DorriNex
             // release fails.
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_UNDEFINED;
                     return GalmeBexLibrary.XP_ReleaseHandle(DevInfo.hDevicehandle);
-                case 2: // PICkit Serial Analyzer
+                case ValvaDexConst.DEVICE_PICKIT:
                     DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_UNDEFINED;
                     DevInfo.hDevicehandle = IntPtr.Zero;
                     break;
@@ -171,7 +171,7 @@ namespace DorriNex
 
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_FindDevice(DevInfo.hDevicehandle, 0, DevInfo.DeviceType, 0);
                     if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                     {
@@ -182,7 +182,7 @@ namespace DorriNex
                         DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
                     break;
 
-                case 2: // PICkit Serial Analyzer
+                case ValvaDexConst.DEVICE_PICKIT:
                     // The flag is set once initialization and configuration both succeed. Once it
                     // is set, this whole block is skipped, and later calls return SUCCESS
                     // without touching the analyzer, until XpCloseDevice clears it.
@@ -235,7 +235,7 @@ namespace DorriNex
 
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     // Find a device using the HANDLE
                     Status = GalmeBexLibrary.XP_FindDevice(DevInfo.hDevicehandle, 0, DevInfo.DeviceType, Index);
                     if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
@@ -291,7 +291,7 @@ namespace DorriNex
                     break;
 
 
-                case 2: // PICkit Serial Analyzer
+                case ValvaDexConst.DEVICE_PICKIT:
                         break;
             }
 
@@ -303,11 +303,11 @@ namespace DorriNex
         {
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_CLOSE;
                     return GalmeBexLibrary.XP_CloseDevice(DevInfo.hDevicehandle);
 
-                case 2: // PICkit Serial Analyzer
+                case ValvaDexConst.DEVICE_PICKIT:
                     // Cleanup exceptions are logged and returned as CONTEXT_INIT_FAILED rather
                     // than propagated.
                     try
@@ -400,7 +400,7 @@ namespace DorriNex
 
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     if (FormMain.DeviceProtocol == 3)
                     {
                         //setup the device for the First CAN protocol scan
@@ -442,7 +442,7 @@ namespace DorriNex
                     break;
 
 
-                case 2: // PICkit Serial Analyzer
+                case ValvaDexConst.DEVICE_PICKIT:
                     // Both early exits return without touching lRead, Buffer or the device
                     // globals.
                     if (Globals.DeviceClosed)
@@ -557,7 +557,7 @@ namespace DorriNex
         {
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     if (Port == 0 || Port == 1)
                     {
                         Status = GalmeBexLibrary.XP_SetConfigI2C(DevInfo.hDevicehandle, Port, DevInfo.Protocol, BaudRate, Flags, PullUps);
@@ -565,7 +565,7 @@ namespace DorriNex
                     if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err59: I2C Set config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
 
-                case 2: // PICkit Serial Analyzer
+                case ValvaDexConst.DEVICE_PICKIT:
                     //PICkit is preconfigured
                     break;
 
@@ -582,12 +582,12 @@ namespace DorriNex
         {
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_GetConfigI2C(DevInfo.hDevicehandle, Port, DevInfo.Protocol, ref BaudRate, ref Flags, ref PullUps);
                     if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err60: I2C Get config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
 
-                case 2: // PICkit Serial Analyzer
+                case ValvaDexConst.DEVICE_PICKIT:
                     //PICkit is preconfigured
                     break;
 
@@ -610,7 +610,7 @@ namespace DorriNex
             {
                 // CAN and UART setup exist only for adapter type 1. The PICkit type gets
                 // UNIT_NOT_FOUND.
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_SetConfigCAN(DevInfo.hDevicehandle, Port, DevInfo.Protocol, BaudRate, Flags);
                     if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                     {
@@ -630,7 +630,7 @@ namespace DorriNex
         {
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_GetConfigCAN(DevInfo.hDevicehandle, Port, DevInfo.Protocol, ref BaudRate, ref Flags);
                     if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err62: CAN Get config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
@@ -650,7 +650,7 @@ namespace DorriNex
         {
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_SetConfigUART(DevInfo.hDevicehandle, Port, DevInfo.Protocol, BaudRate, StopBits, Parity, BitCount, Flags);
                     if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                     {
@@ -670,7 +670,7 @@ namespace DorriNex
         {
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_GetConfigUART(DevInfo.hDevicehandle, Port, DevInfo.Protocol, ref BaudRate, ref StopBits, ref Parity, ref BitCount, ref Flags);
                     if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err64: UART Get config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
@@ -746,11 +746,11 @@ namespace DorriNex
 
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_ProcessDevice(DevInfo.hDevicehandle, DevInfo.Port, DevInfo.Protocol, 0, SlaveAdr, Register, 0, null, Size, gBuffer, ref pulRead);
                     break;
 
-                case 2: // PICkit Serial Analyzer
+                case ValvaDexConst.DEVICE_PICKIT:
 
                     try
                     {
@@ -1369,12 +1369,12 @@ namespace DorriNex
             // set, so every unit on the bus receives the write. Log messages still print SlaveAdr.
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_ProcessDevice(DevInfo.hDevicehandle, DevInfo.Port, DevInfo.Protocol, 0,
                             DevSlaveAdr, Register, Size, gBuffer, 0, null, ref pulRead);
                     break;
 
-                case 2: // PICkit Serial Analyzer
+                case ValvaDexConst.DEVICE_PICKIT:
                     try
                     {
                         // For sizes above 2, the PICkit write goes out as a block. The data moves
@@ -1458,12 +1458,12 @@ namespace DorriNex
 
             switch (DevInfo.DeviceType)
             {
-                case 1: // XP USB I2C adapter
+                case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_ProcessDevice(DevInfo.hDevicehandle, DevInfo.Port, DevInfo.Protocol, 0,
                             DevSlaveAdr, Register, OutSize, OutArray, InSize, InArray, ref pulRead);
                     break;
 
-                case 2: // PICkit Serial Analyzer
+                case ValvaDexConst.DEVICE_PICKIT:
                     XpDisplayLogMsg("Err78: Read @:0x" + SlaveAdr.ToString("X2") + " Cmd:0x" + Register.ToString("X2") + " Err: Invalid Device Type");
                     return 6; // UNIT_NOT_FOUND
 
