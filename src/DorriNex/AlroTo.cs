@@ -118,7 +118,7 @@ namespace DorriNex
                     if (DevInfo.hDevicehandle == IntPtr.Zero)
                     {
                         XpDisplayLogMsg("Err54: CreateHandle: 0x" + Status.ToString("X2"));
-                        return 32; // CONTEXT_INIT_FAILED
+                        return ValvaDexConst.ERR_CONTEXT_INIT_FAILED;
                     }
 
                     DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED;
@@ -166,7 +166,7 @@ namespace DorriNex
             if (DevInfo.State != (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED)
             {
                 XpDisplayLogMsg("Err55: FindDevice: 0x" + Status.ToString("X2"));
-                return 32; // CONTEXT_INIT_FAILED
+                return ValvaDexConst.ERR_CONTEXT_INIT_FAILED;
             }
 
             switch (DevInfo.DeviceType)
@@ -176,7 +176,7 @@ namespace DorriNex
                     if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                     {
                         XpDisplayLogMsg("Err56: FindDevice: " + LookUpErrCode(Status));
-                        Result = 7; // DEVICE_REMOVED
+                        Result = ValvaDexConst.ERR_DEVICE_REMOVED;
                     }
                     else
                         DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
@@ -202,19 +202,19 @@ namespace DorriNex
                                 XpDisplayLogMsg("Please check PICkit Serial Analyzer connection.");
                                 XpDisplayLogMsg("Please cycle power to PICkit Analyzer.");
                                 XpDisplayLogMsg("If XP USB I²C is connected, please restart this app.");
-                                Result = 7; // DEVICE_REMOVED
+                                Result = ValvaDexConst.ERR_DEVICE_REMOVED;
                             }
                         }
                         else
                         {
-                            Result = 7; // DEVICE_REMOVED
+                            Result = ValvaDexConst.ERR_DEVICE_REMOVED;
                         }
                     }
                     break;
 
                 default:
                     XpDisplayLogMsg("Please verify that an PICkit or XP USB I2C device is connected.");
-                    Result = 7; // DEVICE_REMOVED
+                    Result = ValvaDexConst.ERR_DEVICE_REMOVED;
                     break;
             }
 
@@ -230,7 +230,7 @@ namespace DorriNex
             if (DevInfo.State != (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED)
             {
                 XpDisplayLogMsg("Err57: XpFindDeviceIndex: 0x" + Status.ToString("X2"));
-                return 32; // CONTEXT_INIT_FAILED
+                return ValvaDexConst.ERR_CONTEXT_INIT_FAILED;
             }
 
             switch (DevInfo.DeviceType)
@@ -241,7 +241,7 @@ namespace DorriNex
                     if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                     {
                         XpDisplayLogMsg("Err58: XpFindDeviceIndex: " + LookUpErrCode(Status));
-                        return 7; // DEVICE_REMOVED
+                        return ValvaDexConst.ERR_DEVICE_REMOVED;
                     }
 
                     DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
@@ -320,7 +320,7 @@ namespace DorriNex
                     catch (Exception e)
                     {
                         XpDisplayLogMsg("PICKit Cleanup failed >> " + e.Message);
-                        Status = 32; // CONTEXT_INIT_FAILED
+                        Status = ValvaDexConst.ERR_CONTEXT_INIT_FAILED;
                     }
                     break;
             }
@@ -448,14 +448,14 @@ namespace DorriNex
                     if (Globals.DeviceClosed)
                     {
                         XpDisplayLogMsg("Err84: 'PICkit Serial' adapter closed.");
-                        return 0;
+                        return ValvaDexConst.ERR_SUCCESS;
                     }
 
 
                     if (Globals.gNoPickitModule == true)
                     {
                         XpDisplayLogMsg("Err84: No 'PICkit Serial' adapter found.");
-                        return 0;
+                        return ValvaDexConst.ERR_SUCCESS;
                     }
                     //XP is controlling the device protocol
                     Globals.DevCount = 0;
@@ -502,7 +502,7 @@ namespace DorriNex
                                 // Written straight to listBoxComLog, so this line does not appear
                                 // in the other two logs.
                                 gMainForm.listBoxComLog.Items.Add("Please verify that power supply is active." + "\r\n");
-                                Status = 8; // COMMUNICATIONS_ERROR
+                                Status = ValvaDexConst.ERR_COMMUNICATIONS_ERROR;
                                 break;
                             }
                         }
@@ -527,7 +527,7 @@ namespace DorriNex
                     break;
 
                 default:
-                    Status = 6; // UNIT_NOT_FOUND
+                    Status = ValvaDexConst.ERR_UNIT_NOT_FOUND;
                     break;
             }
 
@@ -570,7 +570,7 @@ namespace DorriNex
                     break;
 
                 default:
-                    Status = 6; // UNIT_NOT_FOUND
+                    Status = ValvaDexConst.ERR_UNIT_NOT_FOUND;
                     break;
             }
 
@@ -592,7 +592,7 @@ namespace DorriNex
                     break;
 
                 default:
-                    Status = 6; // UNIT_NOT_FOUND
+                    Status = ValvaDexConst.ERR_UNIT_NOT_FOUND;
                     break;
             }
 
@@ -619,7 +619,7 @@ namespace DorriNex
                     break;
 
                 default:
-                    Status = 6; // UNIT_NOT_FOUND
+                    Status = ValvaDexConst.ERR_UNIT_NOT_FOUND;
                     break;
             }
             return Status;
@@ -636,7 +636,7 @@ namespace DorriNex
                     break;
 
                 default:
-                    Status = 6; // UNIT_NOT_FOUND
+                    Status = ValvaDexConst.ERR_UNIT_NOT_FOUND;
                     break;
             }
             return Status;
@@ -659,7 +659,7 @@ namespace DorriNex
                     break;
 
                 default:
-                    Status = 6; // UNIT_NOT_FOUND
+                    Status = ValvaDexConst.ERR_UNIT_NOT_FOUND;
                     break;
             }
             return Status;
@@ -676,7 +676,7 @@ namespace DorriNex
                     break;
 
                 default:
-                    Status = 6; // UNIT_NOT_FOUND
+                    Status = ValvaDexConst.ERR_UNIT_NOT_FOUND;
                     break;
             }
 
@@ -734,7 +734,7 @@ namespace DorriNex
             if (Globals.NoInterfaceDeviceFlag == true)
             {
 
-                return 7; // DEVICE_REMOVED
+                return ValvaDexConst.ERR_DEVICE_REMOVED;
             }
 
             gDataString = "";
@@ -764,7 +764,7 @@ namespace DorriNex
                             PICkitS.Device.Clear_Comm_Errors();
                             PICkitS.Device.Clear_Status_Errors();
                             PICkitS.Device.Reset_Control_Block();
-                            Status = 8; // COMMUNICATIONS_ERROR
+                            Status = ValvaDexConst.ERR_COMMUNICATIONS_ERROR;
                         }
                         else
                         {
@@ -783,13 +783,13 @@ namespace DorriNex
                     catch
                     {
                         XpDisplayLogMsg("XpRead: 'PICkit' port error!");
-                        Status = 8; // COMMUNICATIONS_ERROR
+                        Status = ValvaDexConst.ERR_COMMUNICATIONS_ERROR;
                     }                    
                     break;
 
                 default:
                     XpDisplayLogMsg("Err67: Read @:0x" + SlaveAdr.ToString("X2") + " Cmd:0x" + Register.ToString("X2") + " Err: Invalid Device Type");
-                    Status = 6; // UNIT_NOT_FOUND
+                    Status = ValvaDexConst.ERR_UNIT_NOT_FOUND;
                     break;
             }
 
@@ -1247,7 +1247,7 @@ namespace DorriNex
                             catch (Exception e)
                             {
                                 XpDisplayLogMsg("Err68: " + e.Message);
-                                return 12; // INVALID_PARAMETER
+                                return ValvaDexConst.ERR_INVALID_PARAMETER;
                             }
                         }
                         break;
@@ -1267,7 +1267,7 @@ namespace DorriNex
                             catch (Exception e)
                             {
                                 XpDisplayLogMsg("Err69: " + e.Message);
-                                return 12; // INVALID_PARAMETER
+                                return ValvaDexConst.ERR_INVALID_PARAMETER;
                             }
 
                             UInt32 tmp16;
@@ -1282,7 +1282,7 @@ namespace DorriNex
                             if (tmp16 > 0xFFFF)
                             {
                                 XpDisplayLogMsg("Err70: Invalid Parameter");
-                                return 12; // INVALID_PARAMETER
+                                return ValvaDexConst.ERR_INVALID_PARAMETER;
                             }
                         }
                         else if (DataDisplay is string)
@@ -1299,7 +1299,7 @@ namespace DorriNex
                             catch (Exception e)
                             {
                                 XpDisplayLogMsg("Err71: " + e.Message);
-                                return 12; // INVALID_PARAMETER
+                                return ValvaDexConst.ERR_INVALID_PARAMETER;
                             }
 
                             UInt32 tmp16;
@@ -1311,14 +1311,14 @@ namespace DorriNex
                             if (tmp16 > 0xFFFF)
                             {
                                 XpDisplayLogMsg("Err72: Invalid Parameter");
-                                return 12; // INVALID_PARAMETER
+                                return ValvaDexConst.ERR_INVALID_PARAMETER;
                             }
 
                         }
                         else
                         {
                             XpDisplayLogMsg("Err73: Invalid Parameter");
-                            return 12; // INVALID_PARAMETER
+                            return ValvaDexConst.ERR_INVALID_PARAMETER;
                         }
                         break;
 
@@ -1349,7 +1349,7 @@ namespace DorriNex
                     // rejected whenever no DataArray is given.
                     default:
 
-                        return 12; // INVALID_PARAMETER
+                        return ValvaDexConst.ERR_INVALID_PARAMETER;
 
                 }// End Of switch
             }
@@ -1400,7 +1400,7 @@ namespace DorriNex
                             PICkitS.Device.Clear_Comm_Errors();
                             PICkitS.Device.Clear_Status_Errors();
                             PICkitS.Device.Reset_Control_Block();
-                            return 8; // COMMUNICATIONS_ERROR
+                            return ValvaDexConst.ERR_COMMUNICATIONS_ERROR;
                         }
                         else
                         {
@@ -1410,7 +1410,7 @@ namespace DorriNex
                     catch
                     {
                         XpDisplayLogMsg("Err75: Read @:0x" + SlaveAdr.ToString("X2") + " Cmd:0x" + Register.ToString("X2"));
-                        return 8; // COMMUNICATIONS_ERROR
+                        return ValvaDexConst.ERR_COMMUNICATIONS_ERROR;
                     }
                     // Debug_String receives the echo only after a successful PICkit write.
                     Globals.Debug_String = echoStr;
@@ -1418,7 +1418,7 @@ namespace DorriNex
 
                 default:
                     XpDisplayLogMsg("Err78: Read @:0x" + SlaveAdr.ToString("X2") + " Cmd:0x" + Register.ToString("X2") + " Err: Invalid Device Type");
-                    return 6; // UNIT_NOT_FOUND
+                    return ValvaDexConst.ERR_UNIT_NOT_FOUND;
 
             } // End of switch (DevInfo.DeviceType)
 
@@ -1465,11 +1465,11 @@ namespace DorriNex
 
                 case ValvaDexConst.DEVICE_PICKIT:
                     XpDisplayLogMsg("Err78: Read @:0x" + SlaveAdr.ToString("X2") + " Cmd:0x" + Register.ToString("X2") + " Err: Invalid Device Type");
-                    return 6; // UNIT_NOT_FOUND
+                    return ValvaDexConst.ERR_UNIT_NOT_FOUND;
 
                 default:
                     XpDisplayLogMsg("Err78: Read @:0x" + SlaveAdr.ToString("X2") + " Cmd:0x" + Register.ToString("X2") + " Err: Invalid Device Type");
-                    return 6; // UNIT_NOT_FOUND
+                    return ValvaDexConst.ERR_UNIT_NOT_FOUND;
 
             } // End of switch (DevInfo.DeviceType)
 
@@ -1500,7 +1500,7 @@ namespace DorriNex
         {
             // Looking up code 7 has a side effect: it raises Globals.Dev_Removed_Flag. A caller
             // that only wants the text still marks the device as removed.
-            if (Error_Code == 7)
+            if (Error_Code == ValvaDexConst.ERR_DEVICE_REMOVED)
             {
                 Globals.Dev_Removed_Flag = true;
             }
@@ -1601,7 +1601,7 @@ namespace DorriNex
         #region XP Tables
         /// <summary>
         /// Maps a numeric result code to its name for LookUpErrCode, which searches ErrCodeTable in
-        /// order. The literal codes returned in this class (6, 7, 8, 12, 32) all appear there.
+        /// order. The codes returned in this class all appear there.
         /// </summary>
         public struct ErrorTable
         {
