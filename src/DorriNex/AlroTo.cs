@@ -121,7 +121,7 @@ namespace DorriNex
                         return ValvaDexConst.ERR_CONTEXT_INIT_FAILED;
                     }
 
-                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED;
+                    DevInfo.State = ValvaDexConst.DEVICE_STATE_HANDLE_CREATED;
                     DevInfo.Port = Port;
                     DevInfo.Protocol = Protocol;
                     break;
@@ -129,10 +129,10 @@ namespace DorriNex
                 case ValvaDexConst.DEVICE_PICKIT:
                     DevInfo.Port = Port;
                     DevInfo.Protocol = Protocol;
-                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED;
+                    DevInfo.State = ValvaDexConst.DEVICE_STATE_HANDLE_CREATED;
                     break;
             }
-            return (uint)ValvaDexConst.ERR_SUCCESS;
+            return ValvaDexConst.ERR_SUCCESS;
 
         }
 
@@ -146,14 +146,14 @@ namespace DorriNex
             switch (DevInfo.DeviceType)
             {
                 case ValvaDexConst.DEVICE_GALMEBEX_USB:
-                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_UNDEFINED;
+                    DevInfo.State = ValvaDexConst.DEVICE_STATE_UNDEFINED;
                     return GalmeBexLibrary.XP_ReleaseHandle(DevInfo.hDevicehandle);
                 case ValvaDexConst.DEVICE_PICKIT:
-                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_UNDEFINED;
+                    DevInfo.State = ValvaDexConst.DEVICE_STATE_UNDEFINED;
                     DevInfo.hDevicehandle = IntPtr.Zero;
                     break;
             }
-            return (uint)ValvaDexConst.ERR_SUCCESS;
+            return ValvaDexConst.ERR_SUCCESS;
         }
 
         /// <summary>
@@ -161,9 +161,9 @@ namespace DorriNex
         /// </summary>
         public static UInt32 XpFindFirstDevice(DeviceInformation DevInfo)
         {
-            uint Result = (uint)ValvaDexConst.ERR_SUCCESS;
+            uint Result = ValvaDexConst.ERR_SUCCESS;
             // Requires State ENABLED, which only XpCreateHandle sets.
-            if (DevInfo.State != (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED)
+            if (DevInfo.State != ValvaDexConst.DEVICE_STATE_HANDLE_CREATED)
             {
                 XpDisplayLogMsg("Err55: FindDevice: 0x" + Status.ToString("X2"));
                 return ValvaDexConst.ERR_CONTEXT_INIT_FAILED;
@@ -173,13 +173,13 @@ namespace DorriNex
             {
                 case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_FindDevice(DevInfo.hDevicehandle, 0, DevInfo.DeviceType, 0);
-                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+                    if (Status != ValvaDexConst.ERR_SUCCESS)
                     {
                         XpDisplayLogMsg("Err56: FindDevice: " + LookUpErrCode(Status));
                         Result = ValvaDexConst.ERR_DEVICE_REMOVED;
                     }
                     else
-                        DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
+                        DevInfo.State = ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
                     break;
 
                 case ValvaDexConst.DEVICE_PICKIT:
@@ -195,7 +195,7 @@ namespace DorriNex
                                 Globals.Pickit_Init_Flag = true;
                                 XpDisplayLogMsg("PICkit Serial Analyzer found and configured for PMBus");
                                 PKSA_Err_Count = 0;
-                                DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
+                                DevInfo.State = ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
                             }
                             else
                             {
@@ -227,7 +227,7 @@ namespace DorriNex
         public static UInt32 XpFindDeviceIndex(DeviceInformation DevInfo, UInt32 Index)
         {
             // Same precondition as XpFindFirstDevice. For type 2, only this state check runs.
-            if (DevInfo.State != (uint)ValvaDexConst.DEVICE_STATE_HANDLE_CREATED)
+            if (DevInfo.State != ValvaDexConst.DEVICE_STATE_HANDLE_CREATED)
             {
                 XpDisplayLogMsg("Err57: XpFindDeviceIndex: 0x" + Status.ToString("X2"));
                 return ValvaDexConst.ERR_CONTEXT_INIT_FAILED;
@@ -238,17 +238,17 @@ namespace DorriNex
                 case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     // Find a device using the HANDLE
                     Status = GalmeBexLibrary.XP_FindDevice(DevInfo.hDevicehandle, 0, DevInfo.DeviceType, Index);
-                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+                    if (Status != ValvaDexConst.ERR_SUCCESS)
                     {
                         XpDisplayLogMsg("Err58: XpFindDeviceIndex: " + LookUpErrCode(Status));
                         return ValvaDexConst.ERR_DEVICE_REMOVED;
                     }
 
-                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
+                    DevInfo.State = ValvaDexConst.DEVICE_STATE_DEVICE_OPEN;
 
                     //Get DEVICE version
                     Status = GalmeBexLibrary.XP_DeviceInformation(DevInfo.hDevicehandle, 0, 32, gBuffer, ref pulRead);
-                    if (Status == (uint)ValvaDexConst.ERR_SUCCESS)
+                    if (Status == ValvaDexConst.ERR_SUCCESS)
                     {
                         // [1] Product_Code
                         // [2] Major version
@@ -295,7 +295,7 @@ namespace DorriNex
                         break;
             }
 
-            return (uint)ValvaDexConst.ERR_SUCCESS;
+            return ValvaDexConst.ERR_SUCCESS;
         }
 
         // Close a Device
@@ -304,7 +304,7 @@ namespace DorriNex
             switch (DevInfo.DeviceType)
             {
                 case ValvaDexConst.DEVICE_GALMEBEX_USB:
-                    DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_CLOSE;
+                    DevInfo.State = ValvaDexConst.DEVICE_STATE_DEVICE_CLOSE;
                     return GalmeBexLibrary.XP_CloseDevice(DevInfo.hDevicehandle);
 
                 case ValvaDexConst.DEVICE_PICKIT:
@@ -314,8 +314,8 @@ namespace DorriNex
                     {
                         PICkitS.Device.Cleanup();
                         Globals.Pickit_Init_Flag = false;
-                        DevInfo.State = (uint)ValvaDexConst.DEVICE_STATE_DEVICE_CLOSE;
-                        Status = (uint)ValvaDexConst.ERR_SUCCESS;
+                        DevInfo.State = ValvaDexConst.DEVICE_STATE_DEVICE_CLOSE;
+                        Status = ValvaDexConst.ERR_SUCCESS;
                     }
                     catch (Exception e)
                     {
@@ -386,7 +386,7 @@ namespace DorriNex
             UInt32 i;
             string s = "";
 
-            Status = (uint)ValvaDexConst.ERR_SUCCESS;
+            Status = ValvaDexConst.ERR_SUCCESS;
 
             if (PickitTimer != null)
                 PickitTimer.Dispose();
@@ -411,7 +411,7 @@ namespace DorriNex
                     else
                     {
                         Status = GalmeBexLibrary.XP_ScanDevice(DevInfo.hDevicehandle, DevInfo.Port, DevInfo.Protocol, 0, 0, Size, Buffer, ref pulRead);
-                        if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+                        if (Status != ValvaDexConst.ERR_SUCCESS)
                         {
                             XpDisplayLogMsg("Err Scan Device: " + LookUpErrCode(Status));
                             // A failed scan is reported the same way as an empty bus.
@@ -562,7 +562,7 @@ namespace DorriNex
                     {
                         Status = GalmeBexLibrary.XP_SetConfigI2C(DevInfo.hDevicehandle, Port, DevInfo.Protocol, BaudRate, Flags, PullUps);
                     }
-                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err59: I2C Set config >> " + LookUpErrCode(Status) + "\r\n");
+                    if (Status != ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err59: I2C Set config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
 
                 case ValvaDexConst.DEVICE_PICKIT:
@@ -584,7 +584,7 @@ namespace DorriNex
             {
                 case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_GetConfigI2C(DevInfo.hDevicehandle, Port, DevInfo.Protocol, ref BaudRate, ref Flags, ref PullUps);
-                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err60: I2C Get config >> " + LookUpErrCode(Status) + "\r\n");
+                    if (Status != ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err60: I2C Get config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
 
                 case ValvaDexConst.DEVICE_PICKIT:
@@ -612,7 +612,7 @@ namespace DorriNex
                 // UNIT_NOT_FOUND.
                 case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_SetConfigCAN(DevInfo.hDevicehandle, Port, DevInfo.Protocol, BaudRate, Flags);
-                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+                    if (Status != ValvaDexConst.ERR_SUCCESS)
                     {
                         XpDisplayLogMsg("Err61: CAN Set config >> " + LookUpErrCode(Status) + "\r\n");
                     }
@@ -632,7 +632,7 @@ namespace DorriNex
             {
                 case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_GetConfigCAN(DevInfo.hDevicehandle, Port, DevInfo.Protocol, ref BaudRate, ref Flags);
-                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err62: CAN Get config >> " + LookUpErrCode(Status) + "\r\n");
+                    if (Status != ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err62: CAN Get config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
 
                 default:
@@ -652,7 +652,7 @@ namespace DorriNex
             {
                 case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_SetConfigUART(DevInfo.hDevicehandle, Port, DevInfo.Protocol, BaudRate, StopBits, Parity, BitCount, Flags);
-                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+                    if (Status != ValvaDexConst.ERR_SUCCESS)
                     {
                         XpDisplayLogMsg("Err63: UART Set config >> " + LookUpErrCode(Status) + "\r\n");
                     }
@@ -672,7 +672,7 @@ namespace DorriNex
             {
                 case ValvaDexConst.DEVICE_GALMEBEX_USB:
                     Status = GalmeBexLibrary.XP_GetConfigUART(DevInfo.hDevicehandle, Port, DevInfo.Protocol, ref BaudRate, ref StopBits, ref Parity, ref BitCount, ref Flags);
-                    if (Status != (uint)ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err64: UART Get config >> " + LookUpErrCode(Status) + "\r\n");
+                    if (Status != ValvaDexConst.ERR_SUCCESS) XpDisplayLogMsg("Err64: UART Get config >> " + LookUpErrCode(Status) + "\r\n");
                     break;
 
                 default:
@@ -694,7 +694,7 @@ namespace DorriNex
             // There is no DeviceType check. The call always goes to the type 1 library with
             // DevInfo.hDevicehandle, so it applies only to that adapter.
             Status = GalmeBexLibrary.XP_SetDelayI2c(DevInfo.hDevicehandle, Port, Protocol, TimeOutDelay, ReadDelay, WriteDelay, RetryDelay, MaxRetry);
-            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 XpDisplayLogMsg("Err64: XpSetI2CDelay >> " + LookUpErrCode(Status) + "\r\n");
             }
@@ -708,7 +708,7 @@ namespace DorriNex
         {
             // Protocol is passed by value, so the caller's ref argument is never written back.
             Status = GalmeBexLibrary.XP_GetDelayI2c(DevInfo.hDevicehandle, Port, Protocol, ref TimeOutDelay, ref ReadDelay, ref WriteDelay, ref RetryDelay, ref MaxRetry);
-            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 XpDisplayLogMsg("Err64: XpGetI2CDelay >> " + LookUpErrCode(Status) + "\r\n");
             }
@@ -777,7 +777,7 @@ namespace DorriNex
                             if (Size>2)
                                 for (int i =0; i<Size;i++)
                                     gBuffer[i] = (byte)(gBuffer[i + 1]);
-                            Status = (uint)ValvaDexConst.ERR_SUCCESS;
+                            Status = ValvaDexConst.ERR_SUCCESS;
                         }
                     }                   
                     catch
@@ -1404,7 +1404,7 @@ namespace DorriNex
                         }
                         else
                         {
-                            Status = (uint)ValvaDexConst.ERR_SUCCESS;
+                            Status = ValvaDexConst.ERR_SUCCESS;
                         }
                     }
                     catch
@@ -1424,13 +1424,13 @@ namespace DorriNex
 
             // Only adapter type 1 reaches this check, because the PICkit branch returns on its own
             // failures.
-            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 XpDisplayLogMsg("Err76: Write @:0x" + SlaveAdr.ToString("X2") + " Cmd:0x" + Register.ToString("X2") + " Err: " + LookUpErrCode(Status));
                 return Status;
             }
 
-            return (uint)ValvaDexConst.ERR_SUCCESS;
+            return ValvaDexConst.ERR_SUCCESS;
         }
         #endregion
 
@@ -1473,13 +1473,13 @@ namespace DorriNex
 
             } // End of switch (DevInfo.DeviceType)
 
-            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 XpDisplayLogMsg("Err76: Write @:0x" + SlaveAdr.ToString("X2") + " Cmd:0x" + Register.ToString("X2") + " Err: " + LookUpErrCode(Status));
                 return Status;
             }
 
-            return (uint)ValvaDexConst.ERR_SUCCESS;
+            return ValvaDexConst.ERR_SUCCESS;
         }
         #endregion
 
@@ -1520,7 +1520,7 @@ namespace DorriNex
         {
             string s = "";
 
-            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 // Cmd 0xFF means no command, and the message then leaves out the command name.
                 // Each logged error sleeps 300 ms and then pumps messages with
