@@ -401,7 +401,7 @@ namespace DorriNex
             switch (DevInfo.DeviceType)
             {
                 case ValvaDexConst.DEVICE_GALMEBEX_USB:
-                    if (FormMain.DeviceProtocol == 3)
+                    if (FormMain.DeviceProtocol == ValvaDexConst.PROTOCOL_SCPI)
                     {
                         //setup the device for the First CAN protocol scan
                         MessageBox.Show("Execute 'SCPI_ScanAddr.txt' script file in SCPI tab page.");
@@ -461,7 +461,7 @@ namespace DorriNex
                     Globals.DevCount = 0;
                     Globals.DevAddrString = "";
                     Array.Clear(Globals.DevAddrArray, 0, 16);
-                    FormMain.DeviceProtocol = 1;
+                    FormMain.DeviceProtocol = ValvaDexConst.PROTOCOL_PMBUS;
                     int ReadWaitTime = PICkitS.I2CM.Get_Read_Wait_Time();
                     PICkitS.I2CM.Set_Read_Wait_Time(50);
                     Globals.SecondCounts = 0;
@@ -477,9 +477,9 @@ namespace DorriNex
                         // more than about 500 ms, which is six ticks.
                         Globals.SecondCounts = 0;
                         XpDisplayLogMsg("Scanning addr: 0x" + Convert.ToString(i, 16));
-                        // Each probe reads one byte of command 0x20, VOUT_MODE in CmdParamTable.
+                        // Each probe reads one byte of VOUT_MODE.
                         // An address counts as found only when that read succeeds.
-                        if (PICkitS.I2CM.Read((byte)(i), (byte)0x20, (byte)1, ref gBuffer, ref Globals.Debug_String))
+                        if (PICkitS.I2CM.Read((byte)(i), (byte)BriteTo.PMBUS_VOUT_MODE, (byte)1, ref gBuffer, ref Globals.Debug_String))
                         {
                             Globals.DevAddrArray[Globals.DevCount] = Convert.ToByte(i);
                             Globals.DevAddrString = Globals.DevAddrString + " 0x" + i.ToString("X");
@@ -558,7 +558,7 @@ namespace DorriNex
             switch (DevInfo.DeviceType)
             {
                 case ValvaDexConst.DEVICE_GALMEBEX_USB:
-                    if (Port == 0 || Port == 1)
+                    if (Port == ValvaDexConst.PORT_CYVADEX_I2C_0 || Port == ValvaDexConst.PORT_CYVADEX_I2C_1)
                     {
                         Status = GalmeBexLibrary.XP_SetConfigI2C(DevInfo.hDevicehandle, Port, DevInfo.Protocol, BaudRate, Flags, PullUps);
                     }
