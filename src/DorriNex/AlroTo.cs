@@ -276,7 +276,7 @@ namespace DorriNex
                         // gBuffer is not cleared in this method. A 10-byte reply ends before
                         // offsets 11 and 12, so those bytes would be leftovers from an earlier
                         // transfer.
-                        if (pulRead == (uint)DATA_TYPE_PFC_DATA)
+                        if (pulRead == 10)
                         {
                             //pre version 1.00.03 does not support PMBUS version request
                             DevInfo.XpLibraryVersionMajor = 1;
