@@ -776,7 +776,7 @@ namespace DorriNex
                             // stay below 256 on this path.
                             if (Size>2)
                                 for (int i =0; i<Size;i++)
-                                    gBuffer[i] = (byte)(gBuffer[i + 1]);
+                                    gBuffer[i] = gBuffer[i + 1];
                             Status = ValvaDexConst.ERR_SUCCESS;
                         }
                     }                   
@@ -838,7 +838,7 @@ namespace DorriNex
                         Byte[] DataBuffer = new Byte[9];
                         if (Size > 2)
                             for (int i = 0; i < Size; i++)
-                                DataBuffer[i] = (byte)(gBuffer[i]);
+                                DataBuffer[i] = gBuffer[i];
                     }
                     else
                     {
@@ -1053,7 +1053,7 @@ namespace DorriNex
                     if (Size > 2)
                     {
                         for (int i = 0; i < Size; i++)
-                            ConditionBuffer[i] = (byte)(gBuffer[i]);
+                            ConditionBuffer[i] = gBuffer[i];
 
                         pmbus_condition_temp.Hottest_Sec_Temp = (ushort)(gBuffer[1] << 8);
                         pmbus_condition_temp.Hottest_Sec_Temp += (ushort)(gBuffer[0]);
@@ -1091,7 +1091,7 @@ namespace DorriNex
                     if (Size > 2)
                     {
                         for (int i = 0; i < Size; i++)
-                            OutputBuffer[i] = (byte)(gBuffer[i]);
+                            OutputBuffer[i] = gBuffer[i];
 
                         gDataUint32 = Convert.ToUInt32(OutputBuffer[1] << 8) + Convert.ToUInt32(OutputBuffer[0]);
                         gDataInt16 = (Int16)gDataUint32;
@@ -1386,7 +1386,7 @@ namespace DorriNex
                         if (Size > 2)
                         {
                             for (UInt32 i = 0; i < Size; i++)
-                                gBuffer[Size - i] = (byte)(gBuffer[Size - (i + 1)]);
+                                gBuffer[Size - i] = gBuffer[Size - (i + 1)];
 
                             gBuffer[0] = Convert.ToByte(Size);
                             Size++;
