@@ -141,7 +141,7 @@ namespace DorriNex
         /// </summary>
         public static UInt32 XpReleaseHandle(DeviceInformation DevInfo)
         {
-            // State is set to DISABLED before the library call, so it stays DISABLED even if the
+            // State is set to UNDEFINED before the library call, so it stays UNDEFINED even if the
             // release fails.
             switch (DevInfo.DeviceType)
             {
@@ -162,7 +162,7 @@ namespace DorriNex
         public static UInt32 XpFindFirstDevice(DeviceInformation DevInfo)
         {
             uint Result = ValvaDexConst.ERR_SUCCESS;
-            // Requires State ENABLED, which only XpCreateHandle sets.
+            // Requires State HANDLE_CREATED, which only XpCreateHandle sets.
             if (DevInfo.State != ValvaDexConst.DEVICE_STATE_HANDLE_CREATED)
             {
                 XpDisplayLogMsg("Err55: FindDevice: 0x" + Status.ToString("X2"));
