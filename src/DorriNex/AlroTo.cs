@@ -35,7 +35,7 @@ namespace DorriNex
         public const UInt32 DATA_TYPE_READ_CONDITION = 16;
         public const UInt32 DATA_TYPE_READ_OUTPUT = 17;
         #endregion
-        public static UInt32 I2cSladeAddress = 0xBE;
+        public static UInt32 I2cSlaveAddress = 0xBE;
         /// <summary>
         /// The write path encodes LINEAR_VOLT values with this field, while XpRead decodes them
         /// with Globals.gVoutMode. The two are separate, and each must hold the unit's current

@@ -75,7 +75,7 @@ public static class Globals {
 
     public static bool gNoPickitModule = false;
 
-    public static uint gSeledtedFanNum = 1;
+    public static uint gSelectedFanNum = 1;
 
     public static bool gSwitchingI2CAdapterFlag = false;
 
