@@ -382,7 +382,7 @@ namespace DorriNex
             Buffer[5] = 0x01;
             Buffer[6] = 0x00;
             Buffer[7] = 0x00;
-            Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_ENTRY, 0x08, Buffer, 0, null);
+            Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_ENTRY, 0x08, Buffer, AlroTo.DATA_TYPE_NONE, null);
             AlroTo.XpDisplayBootLog("BL Entry Command Sent");
 
             if (Status != 0)
@@ -420,7 +420,7 @@ namespace DorriNex
                 }
                 else
                 {
-                    Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_INFO, 0x0A, 0x07, null, null);  // Bootloader summary
+                    Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_INFO, 0x0A, AlroTo.DATA_TYPE_BUFFER, null, null);  // Bootloader summary
 
                     if (Status != 0)
                     {
@@ -480,8 +480,8 @@ namespace DorriNex
                             flash_write_record_time = 125;
                         }
                         gMainForm.lblTargetLvl.Text = "0x" + Globals.g_DataArray[9].ToString("X2");
-                        Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_STATUS, 0x02, 15, gMainForm.lblMfrBoot, null);  // Bootloader model
-                        Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_CML, 0x01, 8, gMainForm.lblCml, null);  // CML status
+                        Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_STATUS, 0x02, AlroTo.DATA_TYPE_BOOT_STATUS, gMainForm.lblMfrBoot, null);  // Bootloader status
+                        Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_CML, 0x01, AlroTo.DATA_TYPE_PMBUS_STATUS, gMainForm.lblCml, null);  // CML status
                         AlroTo.XpDisplayBootLog("Unit is in Bootloader mode.");
                     }
                 }
@@ -523,7 +523,7 @@ namespace DorriNex
                 // The wait is set by EnterBootloader and is zero if that has not run, in which
                 // case there is no wait.
                 Thread.Sleep((int)flash_erase_time);  // initial delay before the first Write Block command; > 500[ms]
-                Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_STATUS, 0x02, 15, gMainForm.lblMfrBoot, null);  // Bootloader status
+                Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_STATUS, 0x02, AlroTo.DATA_TYPE_BOOT_STATUS, gMainForm.lblMfrBoot, null);  // Bootloader status
                 if (Status != 0)
                 {
                     AlroTo.XpDisplayBootLog("Erase Err1: " + AlroTo.LookUpErrCode(Status));
@@ -597,12 +597,12 @@ namespace DorriNex
                 Buffer[2] = (byte)(StartAddress >> 8 & 0xFF);
                 Buffer[3] = (byte)(StartAddress & 0xFF);
                 Array.Copy(Data, 0, Buffer, 4, Size);
-                Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_WRITE, Size + 4, Buffer, 0, null);
+                Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_WRITE, Size + 4, Buffer, AlroTo.DATA_TYPE_NONE, null);
             }
             else
             {
                 Array.Copy(Data, 0, Buffer, 0, Size);
-                Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_WRITE_NEXT, Size, Buffer, 0, null);
+                Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_WRITE_NEXT, Size, Buffer, AlroTo.DATA_TYPE_NONE, null);
             }
 
             if (Status != 0)
@@ -611,7 +611,7 @@ namespace DorriNex
                 return Status;
             }
             Thread.Sleep((int)flash_write_record_time);  //minimum delay time before each Write Block command execution > 500 [ms]
-            Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_STATUS, 0x02, 15, gMainForm.lblMfrBoot, null);  // Bootloader status 
+            Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_STATUS, 0x02, AlroTo.DATA_TYPE_BOOT_STATUS, gMainForm.lblMfrBoot, null);  // Bootloader status 
 
             // A zero status word counts as failure, and MemoryBlockIndex is not advanced.
             if (AlroTo.gDataUint32 == 0)
