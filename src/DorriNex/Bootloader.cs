@@ -385,7 +385,7 @@ namespace DorriNex
             Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_ENTRY, 0x08, Buffer, AlroTo.DATA_TYPE_NONE, null);
             AlroTo.XpDisplayBootLog("BL Entry Command Sent");
 
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.XpDisplayBootLog("Error Bootloader Entry: " + AlroTo.LookUpErrCode(Status));
                 Application.DoEvents();
@@ -422,7 +422,7 @@ namespace DorriNex
                 {
                     Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_INFO, 0x0A, AlroTo.DATA_TYPE_BUFFER, null, null);  // Bootloader summary
 
-                    if (Status != 0)
+                    if (Status != ValvaDexConst.ERR_SUCCESS)
                     {
                         AlroTo.XpDisplayBootLog("Error Bootloader Entry: " + AlroTo.LookUpErrCode(Status));
                     }
@@ -507,7 +507,7 @@ namespace DorriNex
             Buffer[3] = 0xC8;
             Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_ERASE, 0x04, Buffer, 0, XpResponse, ref nResponseSize);
 
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 if (Option == 0xFF)
                 {
@@ -524,7 +524,7 @@ namespace DorriNex
                 // case there is no wait.
                 Thread.Sleep((int)flash_erase_time);  // initial delay before the first Write Block command; > 500[ms]
                 Status = AlroTo.XpRead(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_STATUS, 0x02, AlroTo.DATA_TYPE_BOOT_STATUS, gMainForm.lblMfrBoot, null);  // Bootloader status
-                if (Status != 0)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayBootLog("Erase Err1: " + AlroTo.LookUpErrCode(Status));
                 }
@@ -605,7 +605,7 @@ namespace DorriNex
                 Status = AlroTo.XpWrite(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_WRITE_NEXT, Size, Buffer, AlroTo.DATA_TYPE_NONE, null);
             }
 
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.XpDisplayBootLog("Error ProgramBlock Communication (0x" + Status.ToString("X") + ") @: 0x" + MemoryBlockIndex.ToString("X4"));
                 return Status;
@@ -690,7 +690,7 @@ namespace DorriNex
             Thread.Sleep(35);
             Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_CHECKSUM, 0x00, Buffer, 4, XpResponse, ref nResponseSize);  // read crc value assuming prior calculation is over
 
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.XpDisplayBootLog("Error Checksum (0x" + Status.ToString("X") + ")");
             }
@@ -915,7 +915,7 @@ namespace DorriNex
                 return ERR_BL_PACKET_SIZE;
             }
 
-            Status = ProgramBlock(Address, record_Data, record_Length); if (Status != 0)
+            Status = ProgramBlock(Address, record_Data, record_Length); if (Status != ERR_BL_SUCCESS)
             {
                 return Status;
             }
@@ -964,7 +964,7 @@ namespace DorriNex
                     // address from that state.
                     ProcessRecord();//process record
                     Status = ProgramRecord();//program record
-                    if (Status != 0) //if an error is returned exit
+                    if (Status != ERR_BL_SUCCESS) //if an error is returned exit
                     {
                         // The first non-zero status stops the loop, with no retry.
                         break;
@@ -1006,7 +1006,7 @@ namespace DorriNex
             AlroTo.XpDisplayBootLog("Sent BL reset command");
             Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_EXIT, 0x02, Buffer, 0, XpResponse, ref nResponseSize);
 
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.XpDisplayBootLog("Error Bootload Exit : " + AlroTo.LookUpErrCode(Status));
             }
@@ -1029,7 +1029,7 @@ namespace DorriNex
 
             Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_EXIT, 0x02, Buffer, 0, XpResponse, ref nResponseSize);
 
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.XpDisplayBootLog("Error Bootload Jump Application (0x" + Status.ToString("X") + ")");
             }
