@@ -357,7 +357,7 @@ namespace DorriNex
         public static void EnterBootloader(uint SlaveID)
         {
             byte[] XpResponse = new byte[64];
-            uint nResponseSize;
+            uint SummarySum;
             uint temp_val;
 
             SlaveAdr = SlaveID;
@@ -433,12 +433,12 @@ namespace DorriNex
                         // returns before the model and CML reads.
                         if (bootloading_level != 0x10)
                         {
-                            nResponseSize = 0;
+                            SummarySum = 0;
                             for (uint i = 0; i < 0x0A; i++)
                             {
-                                nResponseSize += Globals.g_DataArray[i];
+                                SummarySum += Globals.g_DataArray[i];
                             }
-                            if (nResponseSize == 0)
+                            if (SummarySum == 0)
                             {
                                 AlroTo.XpDisplayBootLog("Error: Primary Bootloader not responding.");
                                 temp_val = System.Convert.ToUInt32(Globals.g_DataArray[0]);  // Bootloader version
