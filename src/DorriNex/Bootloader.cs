@@ -127,7 +127,7 @@ namespace DorriNex
                 Hex_File_Error_Detected = true;
             }
             // Data length field
-            record_Length = (uint)(data[0]);
+            record_Length = data[0];
             // Each record carries five bytes besides its data: length, two address bytes, type and
             // checksum. A mismatch is flagged but parsing goes on.
             if (record_Length + 5 != data.Length)
@@ -501,7 +501,7 @@ namespace DorriNex
 
             // Only 0xFF and 0x01 have their own failure messages; any other option is sent, but
             // its failure is not logged.
-            Buffer[0] = System.Convert.ToByte(Option);
+            Buffer[0] = Option;
             Buffer[1] = 0xA5;
             Buffer[2] = 0x5A;
             Buffer[3] = 0xC8;
@@ -794,9 +794,9 @@ namespace DorriNex
                     // The CRC is split across two words: the low byte goes at CrcAddress and the
                     // high byte at CrcAddress + 2. Both odd bytes are set to 0x00 in place of the
                     // 0x3F blank mark.
-                    MemoryBlock[CrcAddress + 1] = (byte)(0x00);
+                    MemoryBlock[CrcAddress + 1] = 0x00;
                     MemoryBlock[CrcAddress + 2] = (byte)((MemoryBlockCrc >> 8) & 0xFF);
-                    MemoryBlock[CrcAddress + 3] = (byte)(0x00);
+                    MemoryBlock[CrcAddress + 3] = 0x00;
                     AlroTo.XpDisplayBootLog("PIC16F CRC: 0x" + MemoryBlockCrc.ToString("X4"));
                 }
 
@@ -994,13 +994,13 @@ namespace DorriNex
             // Primary and secondary exit differ only in the two-byte argument.
             if (bootID == 1)  // if Primary
             {
-                Buffer[0] = System.Convert.ToByte(0x35);
-                Buffer[1] = System.Convert.ToByte(0x1A);
+                Buffer[0] = 0x35;
+                Buffer[1] = 0x1A;
             }
             else  // if Secondary
             {
-                Buffer[0] = System.Convert.ToByte(0x00);
-                Buffer[1] = System.Convert.ToByte(0x00);
+                Buffer[0] = 0x00;
+                Buffer[1] = 0x00;
             }
 
             AlroTo.XpDisplayBootLog("Sent BL reset command");
@@ -1024,8 +1024,8 @@ namespace DorriNex
             SlaveAdr = SlaveID;
 
             // Same exit command as BootloadingReset, with its own two-byte argument.
-            Buffer[0] = System.Convert.ToByte(0x4A);
-            Buffer[1] = System.Convert.ToByte(0x96);
+            Buffer[0] = 0x4A;
+            Buffer[1] = 0x96;
 
             Status = AlroTo.XpProcess(FormMain.DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_EXIT, 0x02, Buffer, 0, XpResponse, ref nResponseSize);
 
