@@ -61,7 +61,7 @@ namespace DorriNex
 
         // CAN configuration
         [DllImport("GalmeBexLib.dll")]
-        public static extern UInt32 XP_SetConfigCAN(nint hXpHandle, UInt32 Port, UInt32 Protocol, UInt32 Clock, UInt32 I2cFlags);
+        public static extern UInt32 XP_SetConfigCAN(nint hXpHandle, UInt32 Port, UInt32 Protocol, UInt32 Clock, UInt32 Flags);
 
         /// <summary>
         /// The CAN and UART bindings follow the same pattern: Set takes values, and Get returns
