@@ -263,8 +263,7 @@ namespace DorriNex
                 else
                 {
                     DCBus1TrkBar.Value = val;
-                    // CHART_SIZE is sent as the command code, the same as in DCB1Adj_TrkLv.
-                    TxSlider(sender, e, DCB1TxtBox.Text, CHART_SIZE);
+                    TxSlider(sender, e, DCB1TxtBox.Text, 0xf0);
                 }
             }
         }
@@ -430,7 +429,7 @@ namespace DorriNex
 
         private void DCB1Adj_TrkLv(object sender, EventArgs e)
         {
-            TxSlider(sender, e, DCB1TxtBox.Text, CHART_SIZE);
+            TxSlider(sender, e, DCB1TxtBox.Text, 0xf0);
         }
 
         private void RdEngrStatBtn_Click(object sender, EventArgs e)
@@ -664,7 +663,7 @@ namespace DorriNex
 
         private void HwOvpClick(object sender, MouseEventArgs e)
         {
-            ShtDnMaskBit(sender, e, HwOvpTxtBox, MFR_PRODUCT_CODE_PHASE_1);
+            ShtDnMaskBit(sender, e, HwOvpTxtBox, 0x00000100);
         }
 
         private void ShtDnIn0Click(object sender, MouseEventArgs e)
@@ -674,7 +673,7 @@ namespace DorriNex
 
         private void FltHldClick(object sender, MouseEventArgs e)
         {
-            ShtDnMaskBit(sender, e, FltHldTxtBox, MFR_PRODUCT_CODE_LOW_PROFILE);
+            ShtDnMaskBit(sender, e, FltHldTxtBox, 0x00008000);
         }
 
         private void Fan1Click(object sender, MouseEventArgs e)
@@ -719,7 +718,7 @@ namespace DorriNex
 
         private void SwOvpClick(object sender, MouseEventArgs e)
         {
-            ShtDnMaskBit(sender, e, SwOvpTxtBox, MFR_PRODUCT_CODE_LINE_HIGH);
+            ShtDnMaskBit(sender, e, SwOvpTxtBox, 0x00000400);
         }
 
         private void SecOt2Click(object sender, MouseEventArgs e)
@@ -729,7 +728,7 @@ namespace DorriNex
 
         private void UsrOvpClick(object sender, MouseEventArgs e)
         {
-            ShtDnMaskBit(sender, e, UsrOvpTxtBox, MFR_PRODUCT_CODE_LINE_LOW);
+            ShtDnMaskBit(sender, e, UsrOvpTxtBox, 0x00000200);
         }
 
         private void ShtDnPfc3Click(object sender, MouseEventArgs e)
@@ -749,7 +748,7 @@ namespace DorriNex
 
         private void ShtDnPriOvpClick(object sender, MouseEventArgs e)
         {
-            ShtDnMaskBit(sender, e, PriOvpTxtBox, MFR_PRODUCT_CODE_PHASE_2);
+            ShtDnMaskBit(sender, e, PriOvpTxtBox, 0x00000080);
         }
 
         private void ShtDnAC1Click(object sender, MouseEventArgs e)

@@ -881,7 +881,7 @@ namespace DorriNex
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, 6, null, null);
             if (Status == 0)
             {
-                if ((AlroTo.gDataUint32 & MFR_PRODUCT_CODE_PHASE_2) != gBuffer[0])		//!match
+                if ((AlroTo.gDataUint32 & 0x80) != gBuffer[0])		//!match
                     AlroTo.XpDisplayLogMsg("Error No update, Write Protected!");
             }
             if (AlroTo.gDataUint32 == 0)		// On

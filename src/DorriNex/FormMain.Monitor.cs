@@ -237,7 +237,7 @@ namespace DorriNex
                 else DcBusLed.Image = imgGreenLed;
                 // This runs after the red/green choice, so any set bit of this mask overrides the
                 // DC bus LED with gray.
-                if ((fault & MFR_PRODUCT_CODE_PHASE_2) != 0) DcBusLed.Image = imgGrayLed;
+                if ((fault & 128) != 0) DcBusLed.Image = imgGrayLed;
                 if ((fault & 64) != 0) PfcTempLed.Image = imgRedLed;
                 else PfcTempLed.Image = imgGreenLed;
             }
@@ -258,7 +258,7 @@ namespace DorriNex
         {
             // The labels show whatever gPfcData1 holds even if this read failed; its Status, not
             // that of the info read below, picks the LED colours.
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE0, 9, MFR_PRODUCT_CODE_VOLTAGE_100V, AlroTo.gPfcData1, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE0, 9, AlroTo.DATA_TYPE_PFC_DATA, AlroTo.gPfcData1, null);
             lblVin1.Text = AlroTo.gPfcData1.vin.ToString("0.##");
             lblDcBus1.Text = AlroTo.gPfcData1.dc_bus.ToString("0.##");
             lblPfcTemp1.Text = AlroTo.gPfcData1.temperature_c.ToString("0.##");
@@ -269,7 +269,7 @@ namespace DorriNex
             SetPrimaryLed(AlroTo.gPfcData1.fault, lblPfc1Status, pictureBoxVin1, pictureBoxPfc1DCBus, pictureBoxPfc1Temp);
             if (Globals.gThreePhase == true)
             {
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE1, 9, MFR_PRODUCT_CODE_VOLTAGE_100V, AlroTo.gPfcData2, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE1, 9, AlroTo.DATA_TYPE_PFC_DATA, AlroTo.gPfcData2, null);
                 lblVin2.Text = AlroTo.gPfcData2.vin.ToString("0.##");
                 lblDcBus2.Text = AlroTo.gPfcData2.dc_bus.ToString("0.##");
                 lblPfcTemp2.Text = AlroTo.gPfcData2.temperature_c.ToString("0.##");
@@ -281,7 +281,7 @@ namespace DorriNex
                 AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE4, 18, 11, AlroTo.gPfcInfo2, null);
                 SetPrimaryLed(AlroTo.gPfcData2.fault, lblPfc2Status, pictureBoxVin2, pictureBoxPfc2DCBus, pictureBoxPfc2Temp);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE2, 9, MFR_PRODUCT_CODE_VOLTAGE_100V, AlroTo.gPfcData3, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE2, 9, AlroTo.DATA_TYPE_PFC_DATA, AlroTo.gPfcData3, null);
                 lblVin3.Text = AlroTo.gPfcData3.vin.ToString("0.##");
                 lblDcBus3.Text = AlroTo.gPfcData3.dc_bus.ToString("0.##");
                 lblPfcTemp3.Text = AlroTo.gPfcData3.temperature_c.ToString("0.##");
@@ -474,7 +474,7 @@ namespace DorriNex
             {
                 // After a successful read-back, a masked value that differs from the byte written
                 // is logged as write protection.
-                if ((AlroTo.gDataUint32 & FormMain.MFR_PRODUCT_CODE_PHASE_2) != gBuffer[0])
+                if ((AlroTo.gDataUint32 & 0x80) != gBuffer[0])
                     AlroTo.XpDisplayLogMsg("Error No update, Write Protected!");
             }
 
