@@ -22,7 +22,7 @@ namespace DorriNex
             bStatus = true;
             bool bOutStatus = true;
             // MFR_VOUT_MAX
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xA5, 2, (uint)AlroTo.DATA_TYPE_LINEAR_VOLT,
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_VOUT_MAX, 2, AlroTo.DATA_TYPE_LINEAR_VOLT,
                                                                                                                                     null, null);
             if (Status == ValvaDexConst.ERR_SUCCESS)
             {
@@ -40,7 +40,7 @@ namespace DorriNex
                 PsData.vout_max = 120;					// default to 120V
             }
             // MFR_IOUT_MAX
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xA6, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_IOUT_MAX, 2, AlroTo.DATA_TYPE_LINEAR, null, null);
             if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.iout_max = AlroTo.gDataFloat;
@@ -50,7 +50,7 @@ namespace DorriNex
                 AlroTo.XpDisplayLogMsg("Err93: MFR_IOUT_MAX read" + AlroTo.LookUpErrCode(Status));
             }
             // POUT_MAX
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x31, 2, (uint)AlroTo.DATA_TYPE_LINEAR, lblPoutMax, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_POUT_MAX, 2, AlroTo.DATA_TYPE_LINEAR, lblPoutMax, null);
             if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.pout_max = AlroTo.gDataFloat;
@@ -65,17 +65,17 @@ namespace DorriNex
             PsData.vout_max *= (float)(1.15);
             // Rounds up to the next multiple of 10, and a value already on a multiple gains a full
             // 10. Example: 120 V rated gives 138, then 140, so the major step is 14.
-            PsData.vout_max = (float)((10 - ((float)PsData.vout_max) % 10) + PsData.vout_max);
+            PsData.vout_max = (10 - PsData.vout_max % 10) + PsData.vout_max;
             VoutGauge.ScaleLinesMajorStepValue = PsData.vout_max / 10;
             // scale gauges up by 10% to accommodate short term high status
             // IOUT Gauge
             PsData.iout_max *= (float)1.1;
             // Same rounding as the voltage gauge. Example: 50 A gives 55, then 60, with a major
             // step of 12 over five divisions.
-            PsData.iout_max = (float)((10 - ((float)PsData.iout_max) % 10) + PsData.iout_max);
+            PsData.iout_max = (10 - PsData.iout_max % 10) + PsData.iout_max;
             IoutGauge.ScaleLinesMajorStepValue = PsData.iout_max / 5;
             // get uv_warn_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x43, 2, (uint)AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
             if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.vout_uv_warn_limit = AlroTo.gDataFloat;
@@ -86,7 +86,7 @@ namespace DorriNex
                 bStatus = false;
             }
             // get vout_uv_fault_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x44, 2, (uint)AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
             if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.vout_uv_fault_limit = AlroTo.gDataFloat;
@@ -97,7 +97,7 @@ namespace DorriNex
                 bStatus = false;
             }
             // get vout_ov_warn_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x42, 2, (uint)AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
             if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.vout_ov_warn_limit = AlroTo.gDataFloat;
@@ -108,7 +108,7 @@ namespace DorriNex
                 bStatus = false;
             }
             // get vout_ov_fault_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x40, 2, (uint)AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
             if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.vout_ov_fault_limit = AlroTo.gDataFloat;
@@ -158,7 +158,7 @@ namespace DorriNex
                 pictureBoxVout.Image = imgGrayLed;
             }
             // get iout_oc_warn_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4A, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, null, null);
             if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.iout_oc_warn_limit = AlroTo.gDataFloat;
@@ -169,7 +169,7 @@ namespace DorriNex
                 bOutStatus = false;
             }
             // get iout_oc_fault_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x46, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, null, null);
             if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 PsData.iout_oc_fault_limit = AlroTo.gDataFloat;
@@ -240,12 +240,12 @@ namespace DorriNex
                 pictureBoxPout.Image = imgGreenLed;
             }
             // get sec_temp_ot_warn_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x51, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OT_SEC_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, null, null);
             // The limits are stored whatever the read status is. Only the status of the fault
             // limit read below decides the colour.
             PsData.sec_temp_ot_warn_limit = AlroTo.gDataFloat;
             // get ot_fault_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4F, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OT_SEC_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, null, null);
             PsData.sec_temp_ot_fault_limit = AlroTo.gDataFloat;
             if (Status == ValvaDexConst.ERR_SUCCESS)
             {
@@ -273,10 +273,10 @@ namespace DorriNex
                 SetTemperatureLed(SecTemp1, PsData.sec_temp_ot_warn_limit, PsData.sec_temp_ot_fault_limit, pictureBoxSec1Temp);
             }
             // get pri_temp_ot_warn_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4D, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OT_PRI_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, null, null);
             PsData.pri_temp_ot_warn_limit = AlroTo.gDataFloat;
             // get pri_temp_ot_fault_limit
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x4E, 2, (uint)AlroTo.DATA_TYPE_LINEAR, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OT_PRI_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, null, null);
             PsData.pri_temp_ot_fault_limit = AlroTo.gDataFloat;
             if (Status == ValvaDexConst.ERR_SUCCESS)
             {
