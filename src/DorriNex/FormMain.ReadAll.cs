@@ -30,7 +30,7 @@ namespace DorriNex
             #region read register
              // MFR_ID works as the link check. If it fails, the manufacturer labels are cleared
              // and nothing else is read.
-             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_ID, 16, 3, lblMfrId, null); //String
+             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_ID, 16, AlroTo.DATA_TYPE_ASCII, lblMfrId, null); //String
 
             if (Status != 0)
             {
@@ -64,62 +64,62 @@ namespace DorriNex
                 // it and runs after that read, so keep each pair together and in this order.
                 Read_ModelNum(lblMfrModel);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x9B, 4, 3, lblMfrRev, null); //String
-                ChkStatusAndCML(0x9B);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_REVISION, 4, AlroTo.DATA_TYPE_ASCII, lblMfrRev, null); //String
+                ChkStatusAndCML(BriteTo.PMBUS_MFR_REVISION);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_LOCATION, 16, 3, lblMfrLocation, null); //String
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_LOCATION, 16, AlroTo.DATA_TYPE_ASCII, lblMfrLocation, null); //String
                 ChkStatusAndCML(BriteTo.PMBUS_MFR_LOCATION);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_DATE, 6, 3, lblMfrDate, null); //String
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_DATE, 6, AlroTo.DATA_TYPE_ASCII, lblMfrDate, null); //String
                 ChkStatusAndCML(BriteTo.PMBUS_MFR_DATE);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_SERIAL, 16, 3, lblMfrSerial, null); //String
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_SERIAL, 16, AlroTo.DATA_TYPE_ASCII, lblMfrSerial, null); //String
                 ChkStatusAndCML(BriteTo.PMBUS_MFR_SERIAL);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD1, 3, 4, lblMfrRuntime, null);
-                ChkStatusAndCML(0xD1);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_RUN_TIME, 3, AlroTo.DATA_TYPE_RUNTIME, lblMfrRuntime, null);
+                ChkStatusAndCML(BriteTo.PMBUS_RUN_TIME);
 
                 //Read Mfr secondary rev
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD0, 1, 6, lblMfrSecondaryRev, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FIRMWARE_REVISION, 1, AlroTo.DATA_TYPE_HEX, lblMfrSecondaryRev, null);
 
                 // Read again with no target label so the raw byte can be formatted here as upper
                 // nibble, dot, lower nibble, replacing what the first read wrote. Example: 0x23
                 // gives "2.3" and 0x1A gives "1.10".
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD0, 1, 6, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FIRMWARE_REVISION, 1, AlroTo.DATA_TYPE_HEX, null, null);
                 lblMfrSecondaryRev.Text = Convert.ToString(AlroTo.gDataInt16 >> 4) + "." + Convert.ToString(AlroTo.gDataInt16 & 0x0F);
-                ChkStatusAndCML(0xD0);
+                ChkStatusAndCML(BriteTo.PMBUS_FIRMWARE_REVISION);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xAD, 2, 6, lblMfrProdCode, null); //Int16
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_PRODUCT_CODE, 2, AlroTo.DATA_TYPE_HEX, lblMfrProdCode, null); //Int16
                 // Kept for the phase test in the dashboard section, so this read must stay ahead
                 // of that section.
                 Globals.gProductCode = AlroTo.gDataUint32;
-                ChkStatusAndCML(0xAD);
+                ChkStatusAndCML(BriteTo.PMBUS_MFR_PRODUCT_CODE);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_00, 16, 3, lblUserData00, null); //String
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_00, 16, AlroTo.DATA_TYPE_ASCII, lblUserData00, null); //String
                 ChkStatusAndCML(BriteTo.PMBUS_USER_DATA_00);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_01, 16, 3, lblUserData01, null); //String
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_01, 16, AlroTo.DATA_TYPE_ASCII, lblUserData01, null); //String
                 ChkStatusAndCML(BriteTo.PMBUS_USER_DATA_01);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
                 Globals.gVoutMode = AlroTo.gDataUint32;
                 ChkStatusAndCML(BriteTo.PMBUS_VOUT_MODE);
 
                 //Read temperature to update dashboard.
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE6, 8, 16, null, null);
-                ChkStatusAndCML(0xE6);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_CONDITION, 8, AlroTo.DATA_TYPE_READ_CONDITION, null, null);
+                ChkStatusAndCML(BriteTo.PMBUS_READ_CONDITION);
 
-                // These values come from the 0xE6 read in mode 16 above and must follow it.
+                // These values come from the READ_CONDITION read above and must follow it.
                 textBoxConditionHottestPriTemp.Text = AlroTo.pmbus_condition_temp.Hottest_Pri_Temp.ToString();
                 textBoxConditionHottestSecTemp.Text = AlroTo.pmbus_condition_temp.Hottest_Sec_Temp.ToString();
                 textBoxConditionLowestFanSpeed.Text = AlroTo.pmbus_condition_temp.Lowest_Fan_Speed.ToString();
                 textBoxConditionVinRMS.Text = AlroTo.pmbus_condition_temp.Vin_RMS.ToString();
 
                 //Read output to update dashboard.
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE7, 8, 17, null, null);
-                ChkStatusAndCML(0xE7);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_OUTPUT, 8, AlroTo.DATA_TYPE_READ_OUTPUT, null, null);
+                ChkStatusAndCML(BriteTo.PMBUS_READ_OUTPUT);
 
-                // Filled by the 0xE7 read in mode 17 above. "0.##" shows at most two decimals and
+                // Filled by the READ_OUTPUT read above. "0.##" shows at most two decimals and
                 // drops trailing zeros, e.g. 12.0 shows as "12" and 3.5 as "3.5".
                 textBoxOutputVout.Text = AlroTo.pmbus_read_output_values.Output_Voltage.ToString("0.##");
                 textBoxOutputIout.Text = AlroTo.pmbus_read_output_values.Output_Current.ToString("0.##");
@@ -141,11 +141,11 @@ namespace DorriNex
             //Read system register to set led for Write enbable, Ps On, and Sec cal
             try
             {
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, 6, lblWriteProtect, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, AlroTo.DATA_TYPE_HEX, lblWriteProtect, null);
                 ChkStatusAndCML(BriteTo.PMBUS_WRITE_PROTECT);
 
-                // Compares the label text, so this depends on the mode 6 read writing the byte as
-                // "0x" followed by two hex digits. Only 0x00 shows green.
+                // Compares the label text, so this depends on the DATA_TYPE_HEX read writing the
+                // byte as "0x" followed by two hex digits. Only 0x00 shows green.
                 if (lblWriteProtect.Text == "0x00")
                 {
                     LEDWrtEnable.Image = imgGreenLed;
@@ -155,7 +155,7 @@ namespace DorriNex
                     LEDWrtEnable.Image = imgGrayLed;
                 }
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, 6, lblOperation, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, AlroTo.DATA_TYPE_HEX, lblOperation, null);
                 ChkStatusAndCML(BriteTo.PMBUS_OPERATION);
 
                 // Only the exact value 0x80 shows green. 0x80 with any other bit set shows gray.
@@ -172,20 +172,20 @@ namespace DorriNex
                 // by this read.
                 if (!textBoxVout.Focused)
                 {
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, 1, textBoxVout, null); //Vout Linear11 and Real
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVout, null); //Vout Linear11 and Real
                     ChkStatusAndCML(BriteTo.PMBUS_VOUT_COMMAND);
                 }
 
                 if (!textBoxIout.Focused)
                 {
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, 2, textBoxIout, null); //Iout Linear11 and Real
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIout, null); //Iout Linear11 and Real
                     ChkStatusAndCML(BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT);
                 }
 
                 if (!textBoxFanCtrl.Focused)
                 {
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xEE, 2, 2, textBoxFanCtrl, null); //Linear11 and Real
-                    ChkStatusAndCML(0xEE);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_DUTY_CYCLE, 2, AlroTo.DATA_TYPE_LINEAR, textBoxFanCtrl, null); //Linear11 and Real
+                    ChkStatusAndCML(BriteTo.PMBUS_FAN_DUTY_CYCLE);
                 }
             }
             catch (Exception ex)
@@ -199,7 +199,7 @@ namespace DorriNex
             try
             {
                 //Converter output state
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
                 // gDataString is used only when the read succeeded; otherwise the title shows
                 // "??".
                 if (Status == 0)
@@ -208,7 +208,7 @@ namespace DorriNex
                     GrpBoxOutput.Text = "Output Readings (Vout Mode=??)";
                 ChkStatusAndCML(BriteTo.PMBUS_VOUT_MODE);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xEC, 2, 6, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATE_INTERNAL, 2, AlroTo.DATA_TYPE_HEX, null, null);
                 // Code 4 and any unlisted value show INIT, the same as 0.
                 switch (AlroTo.gDataUint32)
                 {
@@ -232,56 +232,56 @@ namespace DorriNex
                         GrpBoxOutput.Text += ", STATE = INIT";
                         break;
                 }
-                ChkStatusAndCML(0xEC);
+                ChkStatusAndCML(BriteTo.PMBUS_STATE_INTERNAL);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_VOUT, 2, 1, VoutTextBox, VoutGauge);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_VOUT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, VoutTextBox, VoutGauge);
                 lblVout.Text = VoutTextBox.Text;
                 // Each reading is taken from gDataFloat of the read just above it, so the read and
                 // the assignment must stay together.
                 fVout = AlroTo.gDataFloat;
                 ChkStatusAndCML(BriteTo.PMBUS_READ_VOUT);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_IOUT, 2, 2, IoutTextBox, IoutGauge);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_IOUT, 2, AlroTo.DATA_TYPE_LINEAR, IoutTextBox, IoutGauge);
                 lblIout.Text = IoutTextBox.Text;
                 fIout = AlroTo.gDataFloat;
                 ChkStatusAndCML(BriteTo.PMBUS_READ_IOUT);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_POUT, 2, 2, PoutTextBox, PoutGauge);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_POUT, 2, AlroTo.DATA_TYPE_LINEAR, PoutTextBox, PoutGauge);
                 lblPout.Text = PoutTextBox.Text;
                 fPout = AlroTo.gDataFloat;
                 ChkStatusAndCML(BriteTo.PMBUS_READ_POUT);
 
                 //Secondary temperature
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_TEMPERATURE_1, 2, 2, lblSecTemp1, null); //Int16
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_TEMPERATURE_1, 2, AlroTo.DATA_TYPE_LINEAR, lblSecTemp1, null); //Int16
                 // Taken from gDataInt16 of the temperature read just above.
                 SecTemp1 = AlroTo.gDataInt16;
                 ChkStatusAndCML(BriteTo.PMBUS_READ_TEMPERATURE_1);
                 //Max output power, display only.
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x31, 2, 2, lblPoutMax, null);
-                ChkStatusAndCML(0x31);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_POUT_MAX, 2, AlroTo.DATA_TYPE_LINEAR, lblPoutMax, null);
+                ChkStatusAndCML(BriteTo.PMBUS_POUT_MAX);
 
                 //Only valid/displayed for three phase
                 if ((Globals.gProductCode & MFR_PRODUCT_CODE_PHASE_MASK) == 0)
                 {
                     Globals.gThreePhase = true;
                     //Secondary temperature
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_TEMPERATURE_2, 2, 2, lblSecTemp2, null); //Int16
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_TEMPERATURE_2, 2, AlroTo.DATA_TYPE_LINEAR, lblSecTemp2, null); //Int16
                     SecTemp2 = AlroTo.gDataInt16;
                     ChkStatusAndCML(BriteTo.PMBUS_READ_TEMPERATURE_2);
 
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_TEMPERATURE_3, 2, 2, lblSecTemp3, null); //Int16
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_TEMPERATURE_3, 2, AlroTo.DATA_TYPE_LINEAR, lblSecTemp3, null); //Int16
                     SecTemp3 = AlroTo.gDataInt16;
                     ChkStatusAndCML(BriteTo.PMBUS_READ_TEMPERATURE_3);
 
                     //Iout phases
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD8, 2, 2, lblIout1, null);
-                    ChkStatusAndCML(0xD8);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_IOUT1, 2, AlroTo.DATA_TYPE_LINEAR, lblIout1, null);
+                    ChkStatusAndCML(BriteTo.PMBUS_READ_IOUT1);
 
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD9, 2, 2, lblIout2, null);
-                    ChkStatusAndCML(0xD9);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_IOUT2, 2, AlroTo.DATA_TYPE_LINEAR, lblIout2, null);
+                    ChkStatusAndCML(BriteTo.PMBUS_READ_IOUT2);
 
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xDA, 2, 2, lblIout3, null);
-                    ChkStatusAndCML(0xDA);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_IOUT3, 2, AlroTo.DATA_TYPE_LINEAR, lblIout3, null);
+                    ChkStatusAndCML(BriteTo.PMBUS_READ_IOUT3);
                 }
                 else
                 {
@@ -356,7 +356,7 @@ namespace DorriNex
             //Read Fan, system and status registers
             try
             {
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_1, 2, 2, FanRpmTextBox, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_1, 2, AlroTo.DATA_TYPE_LINEAR, FanRpmTextBox, null);
                 lblFan1Rpm.Text = FanRpmTextBox.Text;
                 fFanSpeed = AlroTo.gDataFloat;
                 ChkStatusAndCML(BriteTo.PMBUS_READ_FAN_SPEED_1);
@@ -414,69 +414,69 @@ namespace DorriNex
                     FanRpmGauge.RangeEndValue = 32F;
                 }
                 //Fan Command
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_COMMAND_1, 2, 2, lblFanCtrl, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_COMMAND_1, 2, AlroTo.DATA_TYPE_LINEAR, lblFanCtrl, null);
                 ChkStatusAndCML(BriteTo.PMBUS_FAN_COMMAND_1);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xEE, 2, 2, null, null);
-                // Shows FAN_COMMAND_1 and register 0xEE as two values joined by a slash.
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_DUTY_CYCLE, 2, AlroTo.DATA_TYPE_LINEAR, null, null);
+                // Shows FAN_COMMAND_1 and FAN_DUTY_CYCLE as two values joined by a slash.
                 lblFanCtrl.Text = lblFanCtrl.Text + "/" + AlroTo.gDataString;
-                ChkStatusAndCML(0xEE);
+                ChkStatusAndCML(BriteTo.PMBUS_FAN_DUTY_CYCLE);
 
                 //Fan cfg to display configured fan speed
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_CONFIG_1_2, 1, 6, lblFan12Cfg, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_CONFIG_1_2, 1, AlroTo.DATA_TYPE_HEX, lblFan12Cfg, null);
                 if (Status == 0)
                 {
                     // Bit 3 of FAN_CONFIG_1_2 flags fan 2. If it is clear, or the config read
                     // fails, lblFan2Rpm keeps its previous text.
                     if ((((AlroTo.gDataUint32 >> 3) & 0x01) != 0) == true)
                     {//Fan2 is configured or enabled
-                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_2, 2, 2, lblFan2Rpm, null);
+                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_2, 2, AlroTo.DATA_TYPE_LINEAR, lblFan2Rpm, null);
                     }
                 }
                 ChkStatusAndCML(BriteTo.PMBUS_FAN_CONFIG_1_2);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_CONFIG_3_4, 1, 6, lblFan34Cfg, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_CONFIG_3_4, 1, AlroTo.DATA_TYPE_HEX, lblFan34Cfg, null);
                 if (Status == 0)
                 {
                     // In FAN_CONFIG_3_4, bit 7 flags fan 3 and bit 3 flags fan 4. A fan whose bit
                     // is clear keeps its previous label text.
                     if (((AlroTo.gDataUint32 >> 7) & 0x01) != 0)
                     {//Fan3 is configured or enabled
-                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_3, 2, 2, lblFan3Rpm, null);
+                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_3, 2, AlroTo.DATA_TYPE_LINEAR, lblFan3Rpm, null);
                         ChkStatusAndCML(BriteTo.PMBUS_READ_FAN_SPEED_3);
                     }
 
                     if (((AlroTo.gDataUint32 >> 3) & 0x01) != 0)
                     {//Fan4 is configured or enabled
-                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_4, 2, 2, lblFan4Rpm, null);
+                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_FAN_SPEED_4, 2, AlroTo.DATA_TYPE_LINEAR, lblFan4Rpm, null);
                         ChkStatusAndCML(BriteTo.PMBUS_READ_FAN_SPEED_4);
                     }
                 }
                 ChkStatusAndCML(BriteTo.PMBUS_FAN_CONFIG_3_4);
 
                 //Status registers
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_BYTE, 1, 8, lblStatusByte, null);
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_WORD, 2, 8, lblStatusWord, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_BYTE, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, lblStatusByte, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_WORD, 2, AlroTo.DATA_TYPE_PMBUS_STATUS, lblStatusWord, null);
                 // The stored status values feed the LED grids, and gStatusWord is passed to
                 // GridDisplayStatusWord below.
                 gStatusWord = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_VOUT, 1, 8, lblStatusVout, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_VOUT, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, lblStatusVout, null);
                 gStatusVout = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_IOUT, 1, 8, lblStatusIout, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_IOUT, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, lblStatusIout, null);
                 gStatusIout = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_INPUT, 1, 8, lblStatusInput, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_INPUT, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, lblStatusInput, null);
                 gStatusInput = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_TEMPERATURE, 1, 8, lblStatusTemp, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_TEMPERATURE, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, lblStatusTemp, null);
                 gStatusTemperature = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_CML, 1, 8, lblStatusCml, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_CML, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, lblStatusCml, null);
                 gStatusCml = AlroTo.gDataUint32;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_FAN_1_2, 1, 8, lblStatusFan12, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_FAN_1_2, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, lblStatusFan12, null);
                 gStatusFan12 = AlroTo.gDataUint32;
 
                 //Some products do not have Fan3_4 and this will cause an error.
@@ -484,11 +484,11 @@ namespace DorriNex
                 lblStatusFan34.Text = "0x00";
                 gStatusFan34 = 0;
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_MFR_SPECIFIC, 1, 8, lblStatusMfr, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_MFR_SPECIFIC, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, lblStatusMfr, null);
                 gStatusMfrSpecific = AlroTo.gDataUint32;
                 ChkStatusAndCML(BriteTo.PMBUS_STATUS_MFR_SPECIFIC);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_OTHER, 1, 8, lblStatusOther, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_OTHER, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, lblStatusOther, null);
                 gStatusOther = AlroTo.gDataUint32;
                 ChkStatusAndCML(BriteTo.PMBUS_STATUS_OTHER);
                 Application.DoEvents();//provide screen update time
@@ -501,17 +501,17 @@ namespace DorriNex
             //For certain products the following registers may not be supported, eg, older FW and older sdk
             try
             {
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE8, 4, 8, lblSystemSDEvent, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SHUTDOWN_EVENT, 4, AlroTo.DATA_TYPE_PMBUS_STATUS, lblSystemSDEvent, null);
                 gSystemSDEvent = AlroTo.gDataUint32;
-                ChkStatusAndCML(0xE8);
+                ChkStatusAndCML(BriteTo.PMBUS_SHUTDOWN_EVENT);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE9, 4, 8, lblSystemSDEventLast, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SHUTDOWN_EVENT_LAST, 4, AlroTo.DATA_TYPE_PMBUS_STATUS, lblSystemSDEventLast, null);
                 gSystemSDEventLast = AlroTo.gDataUint32;
-                ChkStatusAndCML(0xE9);
+                ChkStatusAndCML(BriteTo.PMBUS_SHUTDOWN_EVENT_LAST);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xEB, 4, 6, lblSystemStatus, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_INTERNAL, 4, AlroTo.DATA_TYPE_HEX, lblSystemStatus, null);
                 gSystemStatus = AlroTo.gDataUint32;
-                ChkStatusAndCML(0xEB);
+                ChkStatusAndCML(BriteTo.PMBUS_STATUS_INTERNAL);
                 Application.DoEvents();//provide screen update time
             }
             catch (Exception ex)
@@ -560,7 +560,7 @@ namespace DorriNex
         private void btnClearFault_Click(object sender, EventArgs e)
         {
             // Sent with a zero length because CLEAR_FAULTS carries no data bytes.
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, AlroTo.DATA_TYPE_NONE, null);
         }
         #endregion clear_button
         #endregion ReadMode
