@@ -258,18 +258,18 @@ namespace DorriNex
         {
             // The labels show whatever gPfcData1 holds even if this read failed; its Status, not
             // that of the info read below, picks the LED colours.
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE0, 9, AlroTo.DATA_TYPE_PFC_DATA, AlroTo.gPfcData1, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_DATA_PFC1, PfcData.PFC_DATA_SIZE, AlroTo.DATA_TYPE_PFC_DATA, AlroTo.gPfcData1, null);
             lblVin1.Text = AlroTo.gPfcData1.vin.ToString("0.##");
             lblDcBus1.Text = AlroTo.gPfcData1.dc_bus.ToString("0.##");
             lblPfcTemp1.Text = AlroTo.gPfcData1.temperature_c.ToString("0.##");
             PfcTemp1 = (short)AlroTo.gPfcData1.temperature_c;
             lblDcBusAdj1.Text = AlroTo.gPfcData1.dc_bus_ref.ToString();
             lblPfc1Status.Text = "0x" + AlroTo.gPfcData1.status.ToString("X2") + "/0x" + AlroTo.gPfcData1.fault.ToString("X2");
-            AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE3, 18, 11, AlroTo.gPfcInfo1, null);
+            AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_INFO_PFC1, PfcInfo.PFC_INFO_SIZE, AlroTo.DATA_TYPE_PFC_INFO, AlroTo.gPfcInfo1, null);
             SetPrimaryLed(AlroTo.gPfcData1.fault, lblPfc1Status, pictureBoxVin1, pictureBoxPfc1DCBus, pictureBoxPfc1Temp);
             if (Globals.gThreePhase == true)
             {
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE1, 9, AlroTo.DATA_TYPE_PFC_DATA, AlroTo.gPfcData2, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_DATA_PFC2, PfcData.PFC_DATA_SIZE, AlroTo.DATA_TYPE_PFC_DATA, AlroTo.gPfcData2, null);
                 lblVin2.Text = AlroTo.gPfcData2.vin.ToString("0.##");
                 lblDcBus2.Text = AlroTo.gPfcData2.dc_bus.ToString("0.##");
                 lblPfcTemp2.Text = AlroTo.gPfcData2.temperature_c.ToString("0.##");
@@ -278,10 +278,10 @@ namespace DorriNex
                 lblPfc2Status.Text = "0x" + AlroTo.gPfcData2.status.ToString("X2") + "/0x" + AlroTo.gPfcData2.fault.ToString("X2");
                 if (AlroTo.gPfcData2.fault != 0) lblPfc2Status.ForeColor = Color.Red;
                 else lblPfc2Status.ForeColor = Color.Black;
-                AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE4, 18, 11, AlroTo.gPfcInfo2, null);
+                AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_INFO_PFC2, PfcInfo.PFC_INFO_SIZE, AlroTo.DATA_TYPE_PFC_INFO, AlroTo.gPfcInfo2, null);
                 SetPrimaryLed(AlroTo.gPfcData2.fault, lblPfc2Status, pictureBoxVin2, pictureBoxPfc2DCBus, pictureBoxPfc2Temp);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE2, 9, AlroTo.DATA_TYPE_PFC_DATA, AlroTo.gPfcData3, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_DATA_PFC3, PfcData.PFC_DATA_SIZE, AlroTo.DATA_TYPE_PFC_DATA, AlroTo.gPfcData3, null);
                 lblVin3.Text = AlroTo.gPfcData3.vin.ToString("0.##");
                 lblDcBus3.Text = AlroTo.gPfcData3.dc_bus.ToString("0.##");
                 lblPfcTemp3.Text = AlroTo.gPfcData3.temperature_c.ToString("0.##");
@@ -290,7 +290,7 @@ namespace DorriNex
                 lblPfc3Status.Text = "0x" + AlroTo.gPfcData3.status.ToString("X2") + "/0x" + AlroTo.gPfcData3.fault.ToString("X2");
                 if (AlroTo.gPfcData3.fault != 0) lblPfc3Status.ForeColor = Color.Red;
                 else lblPfc3Status.ForeColor = Color.Black;
-                AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE5, 18, 11, AlroTo.gPfcInfo3, null);
+                AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_INFO_PFC3, PfcInfo.PFC_INFO_SIZE, AlroTo.DATA_TYPE_PFC_INFO, AlroTo.gPfcInfo3, null);
                 SetPrimaryLed(AlroTo.gPfcData3.fault, lblPfc3Status, pictureBoxVin3, pictureBoxPfc3DCBus, pictureBoxPfc3Temp);
 
                 // Takes the highest of the three stage temperatures, truncated to short; for
@@ -451,10 +451,10 @@ namespace DorriNex
         {
             if (LEDWrtEnable.Image == imgGrayLed) gBuffer[0] = 0;
             else gBuffer[0] = 0x80;
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x10, 1, gBuffer, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
             // The LED follows the read-back label text, not the value written. It turns green only
             // when a successful read returns "0x00", so a failed read leaves it gray.
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x10, 1, 6, lblWriteProtect, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, AlroTo.DATA_TYPE_HEX, lblWriteProtect, null);
             if ((lblWriteProtect.Text == "0x00") && (Status == 0)) LEDWrtEnable.Image = imgGreenLed;
             else LEDWrtEnable.Image = imgGrayLed;
         }
@@ -467,9 +467,9 @@ namespace DorriNex
         {
             if (LED_PsOn.Image == imgGreenLed) gBuffer[0] = 0;
             else gBuffer[0] = 0x80;
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x01, 1, gBuffer, 0, null);
-            ChkStatusAndCML(0x01);
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x01, 1, 6, lblOperation, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
+            ChkStatusAndCML(BriteTo.PMBUS_OPERATION);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, AlroTo.DATA_TYPE_HEX, lblOperation, null);
             if (Status == 0)
             {
                 // After a successful read-back, a masked value that differs from the byte written
@@ -493,12 +493,12 @@ namespace DorriNex
         {
             if (e.KeyChar == 13)
             {
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x20, 1, 6, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
                 if (Status == 0) 
                 {
                     AlroTo.VoutMode = AlroTo.gDataUint32;
-                    Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x21, 2, null, 1, this.textBoxVout);
-                    AlroTo.Chk_Status_Err(0x21, Status, "Err102:");
+                    Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, this.textBoxVout);
+                    AlroTo.Chk_Status_Err(BriteTo.PMBUS_VOUT_COMMAND, Status, "Err102:");
                 }
                 else
                 {
@@ -506,8 +506,8 @@ namespace DorriNex
                 }
                 // The read-back runs whether or not the write happened, so the box is refreshed
                 // from the device after every Enter.
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x21, 2, 1, this.textBoxVout, null);
-                AlroTo.Chk_Status_Err(0x21, Status, "Err103: ");
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, this.textBoxVout, null);
+                AlroTo.Chk_Status_Err(BriteTo.PMBUS_VOUT_COMMAND, Status, "Err103: ");
             }
         }
 
@@ -519,8 +519,8 @@ namespace DorriNex
         {
             if (e.KeyChar == 13)
             {
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x46, 2, null, 2, this.textBoxIout);
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x46, 2, 2, this.textBoxIout, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, null, AlroTo.DATA_TYPE_LINEAR, this.textBoxIout);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, this.textBoxIout, null);
             }
         }
 
@@ -532,8 +532,8 @@ namespace DorriNex
         {
             if (e.KeyChar == 13)
             {
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x3b, 2, null, 2, this.textBoxFanCtrl);
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x3b, 2, 2, this.textBoxFanCtrl, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_COMMAND_1, 2, null, AlroTo.DATA_TYPE_LINEAR, this.textBoxFanCtrl);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_COMMAND_1, 2, AlroTo.DATA_TYPE_LINEAR, this.textBoxFanCtrl, null);
             }
         }
     }
