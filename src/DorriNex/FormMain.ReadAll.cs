@@ -106,7 +106,7 @@ namespace DorriNex
                 ChkStatusAndCML(BriteTo.PMBUS_VOUT_MODE);
 
                 //Read temperature to update dashboard.
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_CONDITION, 8, AlroTo.DATA_TYPE_READ_CONDITION, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_CONDITION, AlroTo.pmbus_cmd_condition_t.PMBUS_CONDITION_SIZE, AlroTo.DATA_TYPE_READ_CONDITION, null, null);
                 ChkStatusAndCML(BriteTo.PMBUS_READ_CONDITION);
 
                 // These values come from the READ_CONDITION read above and must follow it.
@@ -116,7 +116,7 @@ namespace DorriNex
                 textBoxConditionVinRMS.Text = AlroTo.pmbus_condition_temp.Vin_RMS.ToString();
 
                 //Read output to update dashboard.
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_OUTPUT, 8, AlroTo.DATA_TYPE_READ_OUTPUT, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_READ_OUTPUT, AlroTo.pmbus_cmd_read_output_t.PMBUS_OUTPUT_SIZE, AlroTo.DATA_TYPE_READ_OUTPUT, null, null);
                 ChkStatusAndCML(BriteTo.PMBUS_READ_OUTPUT);
 
                 // Filled by the READ_OUTPUT read above. "0.##" shows at most two decimals and
