@@ -12,21 +12,21 @@ namespace DorriNex
             if (Globals.ScanBtnClickedFlag)
                 return;
             btnRead_Click(sender, e);
-            // VOUT_MODE is read first and stored in AlroTo.VoutMode, so the type-1
-            // output-voltage reads after it decode with the device's current mode. They are
+            // VOUT_MODE is read first and stored in AlroTo.VoutMode, so the output-voltage reads
+            // after it (DATA_TYPE_LINEAR_VOLT) decode with the device's current mode. They are
             // skipped if that read fails.
-            Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 32, 1, 6, textBoxVoutMode, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, textBoxVoutMode, null);
             if (Status == 0)
             {
                 AlroTo.VoutMode = AlroTo.gDataUint32;
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 33, 2, 1, textBoxVoutCmd, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 66, 2, 1, textBoxVoutOVW, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 64, 2, 1, textBoxVoutOVF, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 67, 2, 1, textBoxVoutUVW, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 68, 2, 1, textBoxVoutUVF, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 70, 2, 2, textBoxIoutOCF, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 74, 2, 2, textBoxIoutOCW, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 72, 2, 1, textBoxIoutOCLV, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutCmd, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutOVW, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutOVF, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutUVW, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutUVF, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIoutOCF, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIoutOCW, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_LV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxIoutOCLV, null);
             }
 
             // The Configure tab reads VOUT_MODE again and repeats the reads above. Each PsData
@@ -34,66 +34,66 @@ namespace DorriNex
             // from the read just before it, so a read and its consumer must stay adjacent.
             if (tabGalmeBex.SelectedTab == tabGalmeBex.TabPages["tabPageConfigure"])
             {
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 87, 2, 2, textBoxVinOVW, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 85, 2, 2, textBoxVinOVF, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 88, 2, 2, textBoxVinUVW, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 89, 2, 2, textBoxVinUVF, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VIN_OV_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxVinOVW, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VIN_OV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxVinOVF, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VIN_UV_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxVinUVW, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VIN_UV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxVinUVF, null);
 
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 86, 1, 6, textBoxVinOVResp, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VIN_OV_FAULT_RESPONSE, 1, AlroTo.DATA_TYPE_HEX, textBoxVinOVResp, null);
                 DisplayFaultResponse(COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_OV_RESP, (byte)AlroTo.gDataUint32);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 90, 1, 6, textBoxVinUVResp, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VIN_UV_FAULT_RESPONSE, 1, AlroTo.DATA_TYPE_HEX, textBoxVinUVResp, null);
                 DisplayFaultResponse(COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_UV_RESP, (byte)AlroTo.gDataUint32);
 
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 32, 1, 6, textBoxVoutMode, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, textBoxVoutMode, null);
                 if (Status == 0)
                 {
                     AlroTo.VoutMode = AlroTo.gDataUint32;
-                    Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 33, 2, 1, textBoxVoutCmd, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutCmd, null);
                 }
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 66, 2, 1, textBoxVoutOVW, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutOVW, null);
                 PsData.vout_ov_warn_limit = AlroTo.gDataFloat;
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 64, 2, 1, textBoxVoutOVF, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutOVF, null);
                 PsData.vout_ov_fault_limit = AlroTo.gDataFloat;
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 67, 2, 1, textBoxVoutUVW, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutUVW, null);
                 PsData.vout_uv_warn_limit = AlroTo.gDataFloat;
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 68, 2, 1, textBoxVoutUVF, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutUVF, null);
                 PsData.vout_uv_fault_limit = AlroTo.gDataFloat;
 
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 65, 1, 6, textBoxVoutOVResp, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_FAULT_RESPONSE, 1, AlroTo.DATA_TYPE_HEX, textBoxVoutOVResp, null);
                 DisplayFaultResponse(COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_OV_RESP, (byte)AlroTo.gDataUint32);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 69, 1, 6, textBoxVoutUVResp, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_FAULT_RESPONSE, 1, AlroTo.DATA_TYPE_HEX, textBoxVoutUVResp, null);
                 DisplayFaultResponse(COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_UV_RESP, (byte)AlroTo.gDataUint32);
 
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 210, 2, 2, TxtBxVoutRampUp, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 223, 2, 2, TxBxVoutRampDn, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_RAMP_UP, 2, AlroTo.DATA_TYPE_LINEAR, TxtBxVoutRampUp, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_RAMP_DOWN, 2, AlroTo.DATA_TYPE_LINEAR, TxBxVoutRampDn, null);
 
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 219, 2, 2, textBoxIRampUp, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 221, 2, 2, textBoxIRampDown, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 74, 2, 2, textBoxIoutOCW, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_CURRENT_RAMP_UP, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIRampUp, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_CURRENT_RAMP_DOWN, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIRampDown, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIoutOCW, null);
                 PsData.iout_oc_warn_limit = AlroTo.gDataFloat;
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 70, 2, 2, textBoxIoutOCF, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIoutOCF, null);
                 PsData.iout_oc_fault_limit = AlroTo.gDataFloat;
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 71, 1, 6, textBoxIoutOCResp, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_RESPONSE, 1, AlroTo.DATA_TYPE_HEX, textBoxIoutOCResp, null);
                 DisplayFaultResponse(COMBOBOX_PMBUS_RESPONSE.COMBOX_IOUT_OC_RESP, (byte)AlroTo.gDataUint32);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 72, 2, 1, textBoxIoutOCLV, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_LV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxIoutOCLV, null);
 
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 81, 2, 2, textBoxOTW, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OT_SEC_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxOTW, null);
                 PsData.sec_temp_ot_warn_limit = AlroTo.gDataFloat;
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 79, 2, 2, textBoxOTF, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OT_SEC_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxOTF, null);
                 PsData.sec_temp_ot_fault_limit = AlroTo.gDataFloat;
 
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 77, 2, 2, textBoxPfcOTW, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OT_PRI_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxPfcOTW, null);
                 PsData.pri_temp_ot_warn_limit = AlroTo.gDataFloat;
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 78, 2, 2, textBoxPfcOTF, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OT_PRI_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxPfcOTF, null);
                 PsData.pri_temp_ot_fault_limit = AlroTo.gDataFloat;
 
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 80, 1, 6, textBoxOTResp, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OT_FAULT_RESPONSE, 1, AlroTo.DATA_TYPE_HEX, textBoxOTResp, null);
                 DisplayFaultResponse(COMBOBOX_PMBUS_RESPONSE.COMBOX_OT_RESP, (byte)AlroTo.gDataUint32);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 59, 2, 2, textBoxFanMinCtrl, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_COMMAND_1, 2, AlroTo.DATA_TYPE_LINEAR, textBoxFanMinCtrl, null);
 
                 // Only the four values 0x00, 0x20, 0x40 and 0x80 map to combo entries 0 to 3. Any
                 // other value clears the selection and logs Err32.
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 16, 1, 6, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, AlroTo.DATA_TYPE_HEX, null, null);
                 if (Status == 0)
                 {
                     switch (AlroTo.gDataUint32)
@@ -119,7 +119,7 @@ namespace DorriNex
 
 
                 // Zero shows "Off". Any nonzero value shows "On".
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 01, 1, 6, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, AlroTo.DATA_TYPE_HEX, null, null);
                 if (Status == 0)
                 {
                     if (AlroTo.gDataUint32 == 0)
@@ -137,20 +137,20 @@ namespace DorriNex
 
                 // This is a two-byte value. Bit 0 drives the first user checkbox, bit 1 the
                 // second, and so on.
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 214, 2, 6, textBoxUserConfig, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_CONFIGURATION, 2, AlroTo.DATA_TYPE_HEX, textBoxUserConfig, null);
                 if (Status == 0)
                 {
                     CheckBoxDisplayUserConfig((ushort)AlroTo.gDataUint32);
                 }
 
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 212, 1, 6, BaseAddrTxtBx, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 211, 1, 6, NewAddrtxtbox, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 176, 16, 3, UserData0TxtBx, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 177, 16, 3, UserData1TxtBx, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_BASE_ADDR, 1, AlroTo.DATA_TYPE_HEX, BaseAddrTxtBx, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_ID, 1, AlroTo.DATA_TYPE_HEX, NewAddrtxtbox, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_00, 16, AlroTo.DATA_TYPE_ASCII, UserData0TxtBx, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_01, 16, AlroTo.DATA_TYPE_ASCII, UserData1TxtBx, null);
 
                 // Bit 0 sets ModBusSCPIChkbox and bit 1 sets HwCfg485ChkBox. For example, 2 checks
                 // only the RS-485 box. Values above 3 leave both boxes as they were.
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 222, 1, 6, textBoxHwConfig, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, AlroTo.DATA_TYPE_HEX, textBoxHwConfig, null);
                 if (Status == 0)
                 {
                     if (AlroTo.gDataUint32 == 00)
@@ -175,19 +175,19 @@ namespace DorriNex
                     }
                 }
 
-                // Register 169 fills lblTempMin and register 168 fills lblTempMax. The
-                // output-voltage limits 164 and 165 are read as type 1, like the other
-                // VoutMode-dependent values.
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 160, 2, 2, lblVinMin, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 161, 2, 2, lblVinMax, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 162, 2, 2, lblIinMax, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 163, 2, 2, lblPinMax, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 164, 2, 1, lblVoutMin, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 165, 2, 1, lblVoutMax, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 166, 2, 2, lblIoutMax, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 167, 2, 2, lblPoutMaxLimit, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 169, 2, 2, lblTempMin, null);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 168, 2, 2, lblTempMax, null);
+                // MFR_TAMBIENT_MIN fills lblTempMin and MFR_TAMBIENT_MAX fills lblTempMax. The
+                // output-voltage limits MFR_VOUT_MIN and MFR_VOUT_MAX are read as
+                // DATA_TYPE_LINEAR_VOLT, like the other VoutMode-dependent values.
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_VIN_MIN, 2, AlroTo.DATA_TYPE_LINEAR, lblVinMin, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_VIN_MAX, 2, AlroTo.DATA_TYPE_LINEAR, lblVinMax, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_IIN_MAX, 2, AlroTo.DATA_TYPE_LINEAR, lblIinMax, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_PIN_MAX, 2, AlroTo.DATA_TYPE_LINEAR, lblPinMax, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_VOUT_MIN, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, lblVoutMin, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_VOUT_MAX, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, lblVoutMax, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_IOUT_MAX, 2, AlroTo.DATA_TYPE_LINEAR, lblIoutMax, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_POUT_MAX, 2, AlroTo.DATA_TYPE_LINEAR, lblPoutMaxLimit, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_TAMBIENT_MIN, 2, AlroTo.DATA_TYPE_LINEAR, lblTempMin, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_TAMBIENT_MAX, 2, AlroTo.DATA_TYPE_LINEAR, lblTempMax, null);
 
             }
             else if (tabGalmeBex.SelectedTab == tabGalmeBex.TabPages["tabPageFactory"])
@@ -210,7 +210,7 @@ namespace DorriNex
                 textBoxMfrComcode00.Text = lblUserData00.Text;
                 textBoxMfrComcode01.Text = lblUserData01.Text;
                 CalVoutCmdTxtBox.Text = textBoxVout.Text;
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 235, 4, 6, lblSystemStatus, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_INTERNAL, 4, AlroTo.DATA_TYPE_HEX, lblSystemStatus, null);
 
                 // Bit 14 of the four-byte system status lights LED_Sec_Cal. For example,
                 // 0x00004000 gives green and 0x00000000 gives gray.
@@ -327,8 +327,8 @@ namespace DorriNex
             // the three combos show what the device actually holds.
             if (e.KeyChar == 0x0D)
             {
-                Status = AlroTo.XpWrite(DevInfo1, (uint)SlaveAdr, 86, 1, null, 6, textBoxVinOVResp);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 86, 1, 6, textBoxVinOVResp, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VIN_OV_FAULT_RESPONSE, 1, null, AlroTo.DATA_TYPE_HEX, textBoxVinOVResp);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VIN_OV_FAULT_RESPONSE, 1, AlroTo.DATA_TYPE_HEX, textBoxVinOVResp, null);
                 DisplayFaultResponse(COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_OV_RESP, (byte)AlroTo.gDataUint32);
             }
         }
@@ -337,8 +337,8 @@ namespace DorriNex
         {
             if (e.KeyChar == 0x0D)
             {
-                Status = AlroTo.XpWrite(DevInfo1, (uint)SlaveAdr, 90, 1, null, 6, textBoxVinUVResp);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 90, 1, 6, textBoxVinUVResp, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VIN_UV_FAULT_RESPONSE, 1, null, AlroTo.DATA_TYPE_HEX, textBoxVinUVResp);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VIN_UV_FAULT_RESPONSE, 1, AlroTo.DATA_TYPE_HEX, textBoxVinUVResp, null);
                 DisplayFaultResponse(COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_UV_RESP, (byte)AlroTo.gDataUint32);
             }
         }
@@ -367,11 +367,11 @@ namespace DorriNex
                 tbVal = (tbVal & 0x3F) | ((cmbResponseType.SelectedIndex & 0x03) << 6);
                 tbResponse.Text = "0x" + tbVal.ToString("X2");
 
-                Status = AlroTo.XpWrite(DevInfo1, (uint)SlaveAdr, Register, 1, null, 6, tbResponse);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, Register, 1, null, AlroTo.DATA_TYPE_HEX, tbResponse);
                 // The read-back refreshes the box and the combos from the device. When it differs
                 // from the value written, the write is reported as denied. Any setting that leaves
                 // a different value in the register triggers the same message.
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, Register, 1, 6, tbResponse, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, Register, 1, AlroTo.DATA_TYPE_HEX, tbResponse, null);
                 DisplayFaultResponse(index, (byte)AlroTo.gDataUint32);
                 if (tbVal != AlroTo.gDataUint32)
                 {
@@ -383,7 +383,7 @@ namespace DorriNex
                 AlroTo.XpDisplayLogMsg("Err34: " + ex.Message);
                 // After a parse or bus error, the box is reloaded from the device so it does not
                 // keep the bad text.
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, Register, 1, 6, tbResponse, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, Register, 1, AlroTo.DATA_TYPE_HEX, tbResponse, null);
             }
         }
 
@@ -408,8 +408,8 @@ namespace DorriNex
                 tbVal = (tbVal & 0xC7) | ((cmbResponseRetry.SelectedIndex & 0x07) << 3);
                 tbResponse.Text = "0x" + tbVal.ToString("X2");
 
-                Status = AlroTo.XpWrite(DevInfo1, (uint)SlaveAdr, Register, 1, null, 6, tbResponse);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, Register, 1, 6, tbResponse, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, Register, 1, null, AlroTo.DATA_TYPE_HEX, tbResponse);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, Register, 1, AlroTo.DATA_TYPE_HEX, tbResponse, null);
                 DisplayFaultResponse(index, (byte)AlroTo.gDataUint32);
                 if (tbVal != AlroTo.gDataUint32)
                 {
@@ -419,7 +419,7 @@ namespace DorriNex
             catch (Exception ex)
             {
                 AlroTo.XpDisplayLogMsg("Err36: " + ex.Message);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, Register, 1, 6, tbResponse, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, Register, 1, AlroTo.DATA_TYPE_HEX, tbResponse, null);
             }
         }
 
@@ -444,8 +444,8 @@ namespace DorriNex
                 tbVal = (tbVal & 0xF8) | (cmbResponseDelay.SelectedIndex & 0x07);
                 tbResponse.Text = "0x" + tbVal.ToString("X2");
 
-                Status = AlroTo.XpWrite(DevInfo1, (uint)SlaveAdr, Register, 1, null, 6, tbResponse);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, Register, 1, 6, tbResponse, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, Register, 1, null, AlroTo.DATA_TYPE_HEX, tbResponse);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, Register, 1, AlroTo.DATA_TYPE_HEX, tbResponse, null);
                 DisplayFaultResponse(index, (byte)AlroTo.gDataUint32);
                 if (tbVal != AlroTo.gDataUint32)
                 {
@@ -455,7 +455,7 @@ namespace DorriNex
             catch (Exception ex)
             {
                 AlroTo.XpDisplayLogMsg("Err38: " + ex.Message);
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, Register, 1, 6, tbResponse, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, Register, 1, AlroTo.DATA_TYPE_HEX, tbResponse, null);
             }
 
 
@@ -468,92 +468,92 @@ namespace DorriNex
         /// </summary>
         private void CmbVinOvRespType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseTypeTextChanged(textBoxVinOVResp, CmbVinOvRespType, 86, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_OV_RESP);
+            UpdateResponseTypeTextChanged(textBoxVinOVResp, CmbVinOvRespType, BriteTo.PMBUS_VIN_OV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_OV_RESP);
         }
 
         private void CmbVinOvRetry_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseRetryTextChanged(textBoxVinOVResp, CmbVinOvRetry, 86, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_OV_RESP);
+            UpdateResponseRetryTextChanged(textBoxVinOVResp, CmbVinOvRetry, BriteTo.PMBUS_VIN_OV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_OV_RESP);
         }
 
         private void CmbVinOvDelay_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseDelayTextChanged(textBoxVinOVResp, CmbVinOvDelay, 86, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_OV_RESP);
+            UpdateResponseDelayTextChanged(textBoxVinOVResp, CmbVinOvDelay, BriteTo.PMBUS_VIN_OV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_OV_RESP);
         }
 
         private void CmbVinUvRespType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseTypeTextChanged(textBoxVinUVResp, CmbVinUvRespType, 90, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_UV_RESP);
+            UpdateResponseTypeTextChanged(textBoxVinUVResp, CmbVinUvRespType, BriteTo.PMBUS_VIN_UV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_UV_RESP);
         }
 
         private void CmbVinUvRetry_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseRetryTextChanged(textBoxVinUVResp, CmbVinUvRetry, 90, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_UV_RESP);
+            UpdateResponseRetryTextChanged(textBoxVinUVResp, CmbVinUvRetry, BriteTo.PMBUS_VIN_UV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_UV_RESP);
         }
 
         private void CmbVinUvDelay_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseDelayTextChanged(textBoxVinUVResp, CmbVinUvDelay, 90, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_UV_RESP);
+            UpdateResponseDelayTextChanged(textBoxVinUVResp, CmbVinUvDelay, BriteTo.PMBUS_VIN_UV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_UV_RESP);
         }
 
         private void CmbVoutOvRespType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseTypeTextChanged(textBoxVoutOVResp, CmbVoutOvRespType, 65, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_OV_RESP);
+            UpdateResponseTypeTextChanged(textBoxVoutOVResp, CmbVoutOvRespType, BriteTo.PMBUS_VOUT_OV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_OV_RESP);
         }
 
         private void CmbVoutOvRetry_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseRetryTextChanged(textBoxVoutOVResp, CmbVoutOvRetry, 65, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_OV_RESP);
+            UpdateResponseRetryTextChanged(textBoxVoutOVResp, CmbVoutOvRetry, BriteTo.PMBUS_VOUT_OV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_OV_RESP);
         }
 
         private void CmbVoutOvDelay_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseDelayTextChanged(textBoxVoutOVResp, CmbVoutOvDelay, 65, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_OV_RESP);
+            UpdateResponseDelayTextChanged(textBoxVoutOVResp, CmbVoutOvDelay, BriteTo.PMBUS_VOUT_OV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_OV_RESP);
         }
 
         private void CmbVoutUvRespType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseTypeTextChanged(textBoxVoutUVResp, CmbVoutUvRespType, 69, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_UV_RESP);
+            UpdateResponseTypeTextChanged(textBoxVoutUVResp, CmbVoutUvRespType, BriteTo.PMBUS_VOUT_UV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_UV_RESP);
         }
 
         private void CmbVoutUvRetry_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseRetryTextChanged(textBoxVoutUVResp, CmbVoutUvRetry, 69, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_UV_RESP);
+            UpdateResponseRetryTextChanged(textBoxVoutUVResp, CmbVoutUvRetry, BriteTo.PMBUS_VOUT_UV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_UV_RESP);
         }
 
         private void CmbVoutUvDelay_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseDelayTextChanged(textBoxVoutUVResp, CmbVoutUvDelay, 69, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_UV_RESP);
+            UpdateResponseDelayTextChanged(textBoxVoutUVResp, CmbVoutUvDelay, BriteTo.PMBUS_VOUT_UV_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_VOUT_UV_RESP);
         }
 
         private void CmbIoutOcRespType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseTypeTextChanged(textBoxIoutOCResp, CmbIoutOcRespType, 71, COMBOBOX_PMBUS_RESPONSE.COMBOX_IOUT_OC_RESP);
+            UpdateResponseTypeTextChanged(textBoxIoutOCResp, CmbIoutOcRespType, BriteTo.PMBUS_IOUT_OC_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_IOUT_OC_RESP);
         }
 
         private void CmbIoutOcRetry_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseRetryTextChanged(textBoxIoutOCResp, CmbIoutOcRetry, 71, COMBOBOX_PMBUS_RESPONSE.COMBOX_IOUT_OC_RESP);
+            UpdateResponseRetryTextChanged(textBoxIoutOCResp, CmbIoutOcRetry, BriteTo.PMBUS_IOUT_OC_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_IOUT_OC_RESP);
         }
 
         private void CmbIoutOcDelay_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseDelayTextChanged(textBoxIoutOCResp, CmbIoutOcDelay, 71, COMBOBOX_PMBUS_RESPONSE.COMBOX_IOUT_OC_RESP);
+            UpdateResponseDelayTextChanged(textBoxIoutOCResp, CmbIoutOcDelay, BriteTo.PMBUS_IOUT_OC_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_IOUT_OC_RESP);
         }
 
         private void CmbOTRespType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseTypeTextChanged(textBoxOTResp, CmbOTRespType, 80, COMBOBOX_PMBUS_RESPONSE.COMBOX_OT_RESP);
+            UpdateResponseTypeTextChanged(textBoxOTResp, CmbOTRespType, BriteTo.PMBUS_OT_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_OT_RESP);
         }
 
         private void CmbOTRetry_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseRetryTextChanged(textBoxOTResp, CmbOTRetry, 80, COMBOBOX_PMBUS_RESPONSE.COMBOX_OT_RESP);
+            UpdateResponseRetryTextChanged(textBoxOTResp, CmbOTRetry, BriteTo.PMBUS_OT_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_OT_RESP);
         }
 
         private void CmbOTDelay_SelectedIndexChanged(object sender, EventArgs e)
         {
-            UpdateResponseDelayTextChanged(textBoxOTResp, CmbOTDelay, 80, COMBOBOX_PMBUS_RESPONSE.COMBOX_OT_RESP);
+            UpdateResponseDelayTextChanged(textBoxOTResp, CmbOTDelay, BriteTo.PMBUS_OT_FAULT_RESPONSE, COMBOBOX_PMBUS_RESPONSE.COMBOX_OT_RESP);
         }
 
         /// <summary>
@@ -563,34 +563,34 @@ namespace DorriNex
         /// </summary>
         public void textBoxPmbusConfigUpdate(TextBox tb, uint register, uint DataType)
         {
-            Status = AlroTo.XpWrite(DevInfo1, (uint)SlaveAdr, register, 2, null, DataType, tb);
-            Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, register, 2, DataType, tb, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, register, 2, null, DataType, tb);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, register, 2, DataType, tb, null);
         }
 
         private void textBoxVinOVW_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 0x0D)
             {
-                textBoxPmbusConfigUpdate(textBoxVinOVW, 87, 2);
+                textBoxPmbusConfigUpdate(textBoxVinOVW, BriteTo.PMBUS_VIN_OV_WARN_LIMIT, AlroTo.DATA_TYPE_LINEAR);
             }
         }
 
         private void textBoxVinOVF_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 0x0D)
-                textBoxPmbusConfigUpdate(textBoxVinOVF, 85, 2);
+                textBoxPmbusConfigUpdate(textBoxVinOVF, BriteTo.PMBUS_VIN_OV_FAULT_LIMIT, AlroTo.DATA_TYPE_LINEAR);
         }
 
         private void textBoxVinUVW_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 0x0D)
-                textBoxPmbusConfigUpdate(textBoxVinUVW, 88, 2);
+                textBoxPmbusConfigUpdate(textBoxVinUVW, BriteTo.PMBUS_VIN_UV_WARN_LIMIT, AlroTo.DATA_TYPE_LINEAR);
         }
 
         private void textBoxVinUVF_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 0x0D)
-                textBoxPmbusConfigUpdate(textBoxVinUVF, 89, 2);
+                textBoxPmbusConfigUpdate(textBoxVinUVF, BriteTo.PMBUS_VIN_UV_FAULT_LIMIT, AlroTo.DATA_TYPE_LINEAR);
         }
 
         private void textBoxVoutCmd_KeyPress(object sender, KeyPressEventArgs e)
@@ -600,25 +600,25 @@ namespace DorriNex
                 // VOUT_MODE is refreshed just before writing the command, so the value is encoded
                 // with the device's current mode. If that read fails, the write is skipped, but
                 // the read-back below still refreshes the box.
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 32, 1, 6, null, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
                 if (Status == 0)
                 {
                     AlroTo.VoutMode = AlroTo.gDataUint32;
-                    Status = AlroTo.XpWrite(DevInfo1, (uint)SlaveAdr, 33, 2, null, 1, textBoxVoutCmd);
+                    Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutCmd);
                 }
-                Status = AlroTo.XpRead(DevInfo1, (uint)SlaveAdr, 33, 2, 1, textBoxVoutCmd, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutCmd, null);
             }
         }
 
         /// <summary>
-        /// Output-voltage limits use type 1, which depends on VoutMode. Input-voltage and current
-        /// limits use type 2.
+        /// Output-voltage limits use DATA_TYPE_LINEAR_VOLT, which depends on VoutMode.
+        /// Input-voltage and current limits use DATA_TYPE_LINEAR.
         /// </summary>
         private void textBoxVoutOVW_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == 0x0D)
             {
-                textBoxPmbusConfigUpdate(textBoxVoutOVW, 66, 1);
+                textBoxPmbusConfigUpdate(textBoxVoutOVW, BriteTo.PMBUS_VOUT_OV_WARN_LIMIT, AlroTo.DATA_TYPE_LINEAR_VOLT);
             }
         }
 
@@ -626,7 +626,7 @@ namespace DorriNex
         {
             if (e.KeyChar == 0x0D)
             {
-                textBoxPmbusConfigUpdate(textBoxVoutOVF, 64, 1);
+                textBoxPmbusConfigUpdate(textBoxVoutOVF, BriteTo.PMBUS_VOUT_OV_FAULT_LIMIT, AlroTo.DATA_TYPE_LINEAR_VOLT);
             }
         }
 
@@ -634,7 +634,7 @@ namespace DorriNex
         {
             if (e.KeyChar == 0x0D)
             {
-                textBoxPmbusConfigUpdate(textBoxVoutUVW, 67, 1);
+                textBoxPmbusConfigUpdate(textBoxVoutUVW, BriteTo.PMBUS_VOUT_UV_WARN_LIMIT, AlroTo.DATA_TYPE_LINEAR_VOLT);
             }
         }
 
@@ -642,7 +642,7 @@ namespace DorriNex
         {
             if (e.KeyChar == 0x0D)
             {
-                textBoxPmbusConfigUpdate(textBoxVoutUVF, 68, 1);
+                textBoxPmbusConfigUpdate(textBoxVoutUVF, BriteTo.PMBUS_VOUT_UV_FAULT_LIMIT, AlroTo.DATA_TYPE_LINEAR_VOLT);
             }
         }
 
@@ -650,7 +650,7 @@ namespace DorriNex
         {
             if (e.KeyChar == 0x0D)
             {
-                textBoxPmbusConfigUpdate(textBoxIoutOCW, 74, 2);
+                textBoxPmbusConfigUpdate(textBoxIoutOCW, BriteTo.PMBUS_IOUT_OC_WARN_LIMIT, AlroTo.DATA_TYPE_LINEAR);
             }
         }
 
@@ -658,7 +658,7 @@ namespace DorriNex
         {
             if (e.KeyChar == 0x0D)
             {
-                textBoxPmbusConfigUpdate(textBoxIoutOCF, 70, 2);
+                textBoxPmbusConfigUpdate(textBoxIoutOCF, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, AlroTo.DATA_TYPE_LINEAR);
             }
         }
 
@@ -666,7 +666,7 @@ namespace DorriNex
         {
             if (e.KeyChar == 0x0D)
             {
-                textBoxPmbusConfigUpdate(textBoxIoutOCLV, 72, 1);
+                textBoxPmbusConfigUpdate(textBoxIoutOCLV, BriteTo.PMBUS_IOUT_OC_LV_FAULT_LIMIT, AlroTo.DATA_TYPE_LINEAR_VOLT);
             }
         }
     }
