@@ -22,7 +22,7 @@ namespace DorriNex
             // keystroke.
             if (e.KeyChar == (char)13)
             {
-                textBoxPmbusConfigUpdate(textBoxOTW, 0x51, 2);
+                textBoxPmbusConfigUpdate(textBoxOTW, BriteTo.PMBUS_OT_SEC_WARN_LIMIT, AlroTo.DATA_TYPE_LINEAR);
             }
         }
 
@@ -30,28 +30,28 @@ namespace DorriNex
         {
             if (e.KeyChar == (char)13)
             {
-                textBoxPmbusConfigUpdate(textBoxOTF, 0x4F, 2);
+                textBoxPmbusConfigUpdate(textBoxOTF, BriteTo.PMBUS_OT_SEC_FAULT_LIMIT, AlroTo.DATA_TYPE_LINEAR);
             }
         }
         void textBoxPfcOTW_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13)
             {
-                textBoxPmbusConfigUpdate(textBoxPfcOTW, 0x4D, 2);
+                textBoxPmbusConfigUpdate(textBoxPfcOTW, BriteTo.PMBUS_OT_PRI_WARN_LIMIT, AlroTo.DATA_TYPE_LINEAR);
             }
         }
         void textBoxPfcOTF_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13)
             {
-                textBoxPmbusConfigUpdate(textBoxPfcOTF, 0x4E, 2);
+                textBoxPmbusConfigUpdate(textBoxPfcOTF, BriteTo.PMBUS_OT_PRI_FAULT_LIMIT, AlroTo.DATA_TYPE_LINEAR);
             }
         }
         void textBoxFanMinCtrl_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13)
             {
-                textBoxPmbusConfigUpdate(textBoxFanMinCtrl, 0x3B, 2);
+                textBoxPmbusConfigUpdate(textBoxFanMinCtrl, BriteTo.PMBUS_FAN_COMMAND_1, AlroTo.DATA_TYPE_LINEAR);
             }
         }
 
@@ -81,9 +81,9 @@ namespace DorriNex
             // follows.
             x = gBuffer[0];
 
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x10, 1, gBuffer, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x10, 1, 6, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, AlroTo.DATA_TYPE_HEX, null, null);
 
             if (Status == 0)
             {
@@ -129,7 +129,7 @@ namespace DorriNex
                 return;
 
             // Read current user config register value first
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD6, 2, 6, textBoxUserConfig, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_CONFIGURATION, 2, AlroTo.DATA_TYPE_HEX, textBoxUserConfig, null);
 
             if (Status == 0)
             {
@@ -144,9 +144,9 @@ namespace DorriNex
                 // GetBytes returns 4 little-endian bytes, and only the first two are written.
                 udata = BitConverter.GetBytes(user_cmd);
 
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xD6, 2, udata, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_CONFIGURATION, 2, udata, AlroTo.DATA_TYPE_NONE, null);
 
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD6, 2, 6, textBoxUserConfig, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_CONFIGURATION, 2, AlroTo.DATA_TYPE_HEX, textBoxUserConfig, null);
 
                 if (Status == 0)
                 {
@@ -229,7 +229,7 @@ namespace DorriNex
 
         public void btnReStoreDefaultAll_Click(object sender, EventArgs e)
         {
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x12, 0, null, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_RESTORE_DEFAULT_ALL, 0, null, AlroTo.DATA_TYPE_NONE, null);
             // The tab is refreshed right away, and the 500 ms pause comes after the refresh.
             tabGalmeBex_SelectedIndexChanged(sender, e);
             System.Threading.Thread.Sleep(500);
@@ -237,7 +237,7 @@ namespace DorriNex
 
         public void btnStoreUserAll_Click(object sender, EventArgs e)
         {
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x15, 0, null, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_STORE_USER_ALL, 0, null, AlroTo.DATA_TYPE_NONE, null);
 
             // The pause gives the device time to save before the restore reads the stored values
             // back.
@@ -249,7 +249,7 @@ namespace DorriNex
 
         private void btnReStoreUserAll_Click(object sender, EventArgs e)
         {
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x16, 0, null, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_RESTORE_USER_ALL, 0, null, AlroTo.DATA_TYPE_NONE, null);
             tabGalmeBex_SelectedIndexChanged(sender, e);
             System.Threading.Thread.Sleep(500);
         }
@@ -451,9 +451,9 @@ namespace DorriNex
         {
             gBuffer[0] = 0;
 
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x10, 1, gBuffer, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xEB, 4, 6, lblSystemStatus, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_INTERNAL, 4, AlroTo.DATA_TYPE_HEX, lblSystemStatus, null);
             gSystemStatus = AlroTo.gDataUint32;
 
             // Turn Off Governor Control
@@ -464,13 +464,13 @@ namespace DorriNex
                 gBuffer[2] = 0;
                 gBuffer[3] = 0;
 
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
             }
             else
             {
                 // 1st. Clear Write Protect
                 gBuffer[0] = 0;
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x10, 1, gBuffer, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 
                 ///////////////////////  Enter Calibration Mode /////////////////////
 
@@ -478,11 +478,11 @@ namespace DorriNex
                 gBuffer[1] = 0x3D;
                 gBuffer[2] = 0x9A;
                 gBuffer[3] = 0x5A;
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
             }
 
             // Check SEC Cal is entered?
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xEB, 4, 6, lblSystemStatus, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_INTERNAL, 4, AlroTo.DATA_TYPE_HEX, lblSystemStatus, null);
             gSystemStatus = AlroTo.gDataUint32;
             // Status is read again after the 0xF0 write, so the LED shows the state the device
             // reports, not the one requested.
@@ -503,13 +503,13 @@ namespace DorriNex
             gBuffer[1] = 0;
             gBuffer[2] = 0;
             gBuffer[3] = 0;
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 
             // Restore Write Protect = ON
             btnWriteProtectON_Click(sender, e);
 
             // Check SEC Cal is exited?
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xEB, 4, 6, lblSystemStatus, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_INTERNAL, 4, AlroTo.DATA_TYPE_HEX, lblSystemStatus, null);
             gSystemStatus = AlroTo.gDataUint32;
             if ((gSystemStatus & 0x4000) != 0)
                 LED_Sec_Cal.Image = imgGreenLed;
@@ -527,7 +527,7 @@ namespace DorriNex
             gBuffer[1] = 0xAA;
             gBuffer[2] = 0x55;
 
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 3, gBuffer, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 3, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 
             // The pause gives the device time to save the calibration before any further bus
             // traffic.
@@ -543,7 +543,7 @@ namespace DorriNex
             gBuffer[1] = 0x26;
             gBuffer[2] = 0x5a;
 
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 3, gBuffer, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 3, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 
             // Status is forced back to 0 here whatever the write returned.
             if (Status != 0)
@@ -564,17 +564,17 @@ namespace DorriNex
             
             // Write 0x45 0x00
             gBuffer[0] = 0x00;
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x45, 1, gBuffer, 0x06, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_FAULT_RESPONSE, 1, gBuffer, AlroTo.DATA_TYPE_HEX, null);
         
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x20, 01, 6, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 01, AlroTo.DATA_TYPE_HEX, null, null);
             if (Status == 0)
             {
                 AlroTo.VoutMode = AlroTo.gDataUint32;
             }
         
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x44, 2, null, 0x01, "1");
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x43, 2, null, 0x01, "2");
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x21, 2, null, 0x01, "0");
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_FAULT_LIMIT, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, "1");
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_WARN_LIMIT, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, "2");
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, "0");
         
             // The limit and output writes above need this pause to take effect before the point-0
             // frame is sent.
@@ -587,7 +587,7 @@ namespace DorriNex
             gBuffer[2] = 0;
             gBuffer[3] = 0;
 
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 
             if(Status != (uint)ValvaDexConst.ERR_SUCCESS)
             {
@@ -637,7 +637,7 @@ namespace DorriNex
                 gBuffer[0] = 0x00;
                 gBuffer[1] = 0x01;
 
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
                 if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayLogMsg("Err: CalVout1, " + AlroTo.LookUpErrCode(Status));
@@ -681,7 +681,7 @@ namespace DorriNex
                 gBuffer[0] = 0x00;
                 gBuffer[1] = 0x02;
 
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 
                 if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
                 {
@@ -706,7 +706,7 @@ namespace DorriNex
             gBuffer[2] = 0;
             gBuffer[3] = 0;
 
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
         }
 
         void textBoxIoutCal1_KeyPress(object sender, KeyPressEventArgs e)
@@ -743,7 +743,7 @@ namespace DorriNex
                 gBuffer[1] = 1;
                 gBuffer[2] = (byte)((cur) & 0x00ff);
                 gBuffer[3] = (byte)(((cur) >> 8) & 0x00ff);
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
             }
         }
 
@@ -778,7 +778,7 @@ namespace DorriNex
                 gBuffer[1] = 2;
                 gBuffer[2] = (byte)((cur) & 0x00ff);
                 gBuffer[3] = (byte)(((cur) >> 8) & 0x00ff);
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
             }
         }
 
@@ -813,7 +813,7 @@ namespace DorriNex
                 gBuffer[1] = 3;
                 gBuffer[2] = (byte)((cur) & 0x00ff);
                 gBuffer[3] = (byte)(((cur) >> 8) & 0x00ff);
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
             }
         }
 
@@ -848,7 +848,7 @@ namespace DorriNex
                 gBuffer[1] = 4;
                 gBuffer[2] = (byte)((cur) & 0x00ff);
                 gBuffer[3] = (byte)(((cur) >> 8) & 0x00ff);
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 4, gBuffer, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
             }
         }
 
@@ -886,7 +886,7 @@ namespace DorriNex
             {
                 // The byte count differs per manufacturer field: 16 for ID, 32 for model, 4 for
                 // revision, 6 for date, and 16 for serial, location and the two user-data fields.
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x99, 16, null, 0x03, textBoxMfrId);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_ID, 16, null, AlroTo.DATA_TYPE_ASCII, textBoxMfrId);
             }
         }
 
@@ -894,7 +894,7 @@ namespace DorriNex
         {
             if (e.KeyChar == (char)13)
             {
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x9A, 32, null, 0x03, textBoxMfrModel);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_MODEL, 32, null, AlroTo.DATA_TYPE_ASCII, textBoxMfrModel);
             }
         }
 
@@ -902,14 +902,14 @@ namespace DorriNex
         {
             if (e.KeyChar == (char)13)
             {
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x9B, 4, null, 0x03, textBoxMfrRev);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_REVISION, 4, null, AlroTo.DATA_TYPE_ASCII, textBoxMfrRev);
             }
         }
         void textBoxMfrSn_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13)
             {
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x9E, 16, null, 0x03, textBoxMfrSn);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_SERIAL, 16, null, AlroTo.DATA_TYPE_ASCII, textBoxMfrSn);
             }
         }
 
@@ -917,14 +917,14 @@ namespace DorriNex
         {
             if (e.KeyChar == (char)13)
             {
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x9D, 6, null, 0x03, textBoxMfrDate);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_DATE, 6, null, AlroTo.DATA_TYPE_ASCII, textBoxMfrDate);
             }
         }
         void textBoxMfrLocation_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13)
             {
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x9C, 16, null, 0x03, textBoxMfrLocation);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_LOCATION, 16, null, AlroTo.DATA_TYPE_ASCII, textBoxMfrLocation);
             }
         }
 
@@ -932,7 +932,7 @@ namespace DorriNex
         {
             if (e.KeyChar == (char)13)
             {
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xB0, 16, null, 0x03, textBoxMfrComcode00);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_00, 16, null, AlroTo.DATA_TYPE_ASCII, textBoxMfrComcode00);
             }
         }
 
@@ -940,7 +940,7 @@ namespace DorriNex
         {
             if (e.KeyChar == (char)13)
             {
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xB1, 16, null, 0x03, textBoxMfrComcode01);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_01, 16, null, AlroTo.DATA_TYPE_ASCII, textBoxMfrComcode01);
             }
         }
 
@@ -973,15 +973,15 @@ namespace DorriNex
                 // currently holds.
                 if (!Chk_Voltage_Value(CalVoutCmdTxtBox.Text))
                 {
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x21, 2, 1, CalVoutCmdTxtBox, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, CalVoutCmdTxtBox, null);
                     return;
                 }
 
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x21, 2, null, 0x01, CalVoutCmdTxtBox);
-                AlroTo.Chk_Status_Err(0x21, Status, "");
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, CalVoutCmdTxtBox);
+                AlroTo.Chk_Status_Err(BriteTo.PMBUS_VOUT_COMMAND, Status, "");
                 // Reads back after writing, so the box shows the value the device accepted.
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x21, 2, 1, CalVoutCmdTxtBox, null);
-                AlroTo.Chk_Status_Err(0x21, Status, "");
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, CalVoutCmdTxtBox, null);
+                AlroTo.Chk_Status_Err(BriteTo.PMBUS_VOUT_COMMAND, Status, "");
             }
 
 
