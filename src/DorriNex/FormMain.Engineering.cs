@@ -46,7 +46,7 @@ namespace DorriNex
                     MessageBox.Show("Selection not matched!");
                     return;
             }
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xf0, 3, WxData, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 3, WxData, AlroTo.DATA_TYPE_BUFFER, null);
 
         }
         private void PwmCtrlCmboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -188,7 +188,7 @@ namespace DorriNex
                     // Convert.ToByte's range.
                     Globals.g_DataArray[0] = Convert.ToByte(val & 0xff);
                     Globals.g_DataArray[1] = Convert.ToByte((val >> 8) & 0xff);
-                    Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x46, 2, Globals.g_DataArray, 7, null);
+                    Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, Globals.g_DataArray, AlroTo.DATA_TYPE_BUFFER, null);
                 }
             }
         }
@@ -301,7 +301,7 @@ namespace DorriNex
 
             Globals.g_DataArray[0] = Convert.ToByte(LowB);
             Globals.g_DataArray[1] = Convert.ToByte(HighB);
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xD2, 2, Globals.g_DataArray, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_RAMP_UP, 2, Globals.g_DataArray, AlroTo.DATA_TYPE_BUFFER, null);
         }
 
         private void CurrKiTrkBar_Scroll(object sender, EventArgs e)
@@ -376,7 +376,7 @@ namespace DorriNex
             // check of its own.
             Globals.g_DataArray[0] = Convert.ToByte(val & 0xff);
             Globals.g_DataArray[1] = Convert.ToByte((val >> 8) & 0xff);
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x46, 2, Globals.g_DataArray, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, Globals.g_DataArray, AlroTo.DATA_TYPE_BUFFER, null);
             // Only this slider reports its send in EngrPwdTxtBox.
             EngrPwdTxtBox.AppendText("IOUT_OC_FAULT_LIMIT sent \n");
         }
@@ -455,7 +455,7 @@ namespace DorriNex
 
             // This reads four status bytes. The loops below take them from Globals.g_DataArray:
             // byte n drives the nth array, and each box is red when its bit is set.
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 235, 4, 7, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_INTERNAL, 4, AlroTo.DATA_TYPE_BUFFER, null, null);
             for (int i = 0; i < 8; i++)
             {
                 if (GetBits2(Globals.g_DataArray[0], BitMask[i]))
@@ -502,7 +502,7 @@ namespace DorriNex
             Globals.g_DataArray[5] = Convert.ToByte((Globals.ShutDownMask >> 24) & 0xff);
             // This uses the same command code as the combo box settings, with six bytes instead of
             // three.
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xf0, 6, Globals.g_DataArray, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 6, Globals.g_DataArray, AlroTo.DATA_TYPE_BUFFER, null);
         }
 
         /// <summary>
@@ -539,9 +539,9 @@ namespace DorriNex
             Application.DoEvents();
             System.Threading.Thread.Sleep(300);
 
-            // The layout is the same as the shutdown read of register 232, here taken from
-            // register 233. Both reads recolour the mask toggle boxes.
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 233, 4, 7, null, null);
+            // The layout is the same as the SHUTDOWN_EVENT read, here taken from
+            // SHUTDOWN_EVENT_LAST. Both reads recolour the mask toggle boxes.
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SHUTDOWN_EVENT_LAST, 4, AlroTo.DATA_TYPE_BUFFER, null, null);
             for (int i = 0; i < 8; i++)
             {
                 if (GetBits2(Globals.g_DataArray[0], BitMask[i]))
@@ -780,7 +780,7 @@ namespace DorriNex
             Application.DoEvents();
             System.Threading.Thread.Sleep(300);
 
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 232, 4, 7, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SHUTDOWN_EVENT, 4, AlroTo.DATA_TYPE_BUFFER, null, null);
             // A failed read leaves the boxes cleared.
             if (Status != 0) return;
             for (int i = 0; i < 8; i++)
