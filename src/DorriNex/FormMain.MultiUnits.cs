@@ -34,7 +34,7 @@ namespace DorriNex {
 
 			// Four bytes are read, one per box array. The loops below take them from
 			// Globals.g_DataArray[0..3].
-			Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xE9, 4, 7, null, null);
+			Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SHUTDOWN_EVENT_LAST, 4, AlroTo.DATA_TYPE_BUFFER, null, null);
 			// A failed read leaves the boxes cleared.
 			if (Status != 0) return;
 
@@ -122,7 +122,7 @@ namespace DorriNex {
 
 
 				string disp_Str = " ";
-				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xF0, 3, wr_data, 7, null);
+				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 3, wr_data, AlroTo.DATA_TYPE_BUFFER, null);
 				if (Status != 0) {
 					disp_Str = "Err77: TxSlider(), Status:0x " + Status.ToString("X2") + "Cmd: 0xF0,0x" + subcmd.ToString("X2");
 					AlroTo.XpDisplayLogMsg(disp_Str);
@@ -177,7 +177,7 @@ namespace DorriNex {
 							//Added VMode read for Read MultiBtn 
 							// The polled unit's mode decodes its readings (Globals.gVoutMode); the
 							// selected unit's mode is put back after this unit.
-							Status = AlroTo.XpRead(DevInfo1, targetDev, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
+							Status = AlroTo.XpRead(DevInfo1, targetDev, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
 							if (Status == 0) AlroTo.VoutMode = AlroTo.gDataUint32; else AlroTo.VoutMode = 0;
 							Globals.gVoutMode = AlroTo.VoutMode;
 
@@ -186,7 +186,7 @@ namespace DorriNex {
 								string mylbl = GridMutliTable[i].lbl;
 								if (GridMutliTable[i].CellAccess != DATAGRID_CELL_ACCESS.CELL_ACCESS_WRITEONLY) {
 
-									if( GridMutliTable[i].Register == 0x9A )	{
+									if( GridMutliTable[i].Register == BriteTo.PMBUS_MFR_MODEL )	{
 										//MfrModel need to know what device that shoud
 										//be displaying. SlaveAdr is global variable and by passing 
 										//this function will update the label text.
@@ -315,11 +315,11 @@ namespace DorriNex {
 								else	gBuffer[0] = 0x00;
 
 
-								Status = AlroTo.XpWrite(DevInfo1, targetDev, BriteTo.PMBUS_OPERATION, 1, gBuffer, 0, null);
+								Status = AlroTo.XpWrite(DevInfo1, targetDev, BriteTo.PMBUS_OPERATION, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 							}   
 							else if (GridMutliTable[e.RowIndex-2].Register == BriteTo.PMBUS_CLEAR_FAULTS) {
 								// CLEAR_FAULTS is a send-byte command with no data.
-								Status = AlroTo.XpWrite(DevInfo1, targetDev, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, 0, null);
+								Status = AlroTo.XpWrite(DevInfo1, targetDev, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, AlroTo.DATA_TYPE_NONE, null);
 							}
 						}
 						catch (Exception err_msg) {
@@ -373,7 +373,7 @@ namespace DorriNex {
 							dataGridMulti.Invalidate();
 							return;
 						}
-						Status = AlroTo.XpWrite(DevInfo1, targetDev, BriteTo.PMBUS_WRITE_PROTECT, 1, gBuffer, 0, null);
+						Status = AlroTo.XpWrite(DevInfo1, targetDev, BriteTo.PMBUS_WRITE_PROTECT, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 						dataGridMulti.Invalidate();
 					}
 				}
@@ -408,7 +408,7 @@ namespace DorriNex {
 				MessageBox.Show("Must be in 'Factory Mode'." );
 			}
 			else {
-				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_STORE_DEFAULT_ALL, 0, null, 0, null);
+				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_STORE_DEFAULT_ALL, 0, null, AlroTo.DATA_TYPE_NONE, null);
 				Thread.Sleep(250);
 			}
 
@@ -728,7 +728,7 @@ namespace DorriNex {
                 comboBoxMonSlaveAddress.BackColor = Color.White;
 				// The address is always updated, but only the SCPI protocol sends the select
 				// command.
-				if		(DeviceProtocol != (uint)ValvaDexConst.PROTOCOL_SCPI) return;
+				if		(DeviceProtocol != ValvaDexConst.PROTOCOL_SCPI) return;
 
 				// For example, address 0xB0 sends ":INSTrument:SELect #HB0" followed by CR LF.
 				textBoxScpiCmd.Text = ":INSTrument:SELect #H" + (SlaveAdr).ToString("X") + "\r\n";
@@ -744,7 +744,7 @@ namespace DorriNex {
                 SlaveAdr = Convert.ToByte(SelectAddrSCPI.Text, 16);
                 comboBoxMonSlaveAddress.BackColor = Color.White;
 				// As on a selection, only the SCPI protocol sends the select command.
-				if		(DeviceProtocol != (uint)ValvaDexConst.PROTOCOL_SCPI) return;
+				if		(DeviceProtocol != ValvaDexConst.PROTOCOL_SCPI) return;
 				textBoxScpiCmd.Text = ":INSTrument:SELect #H" + (SlaveAdr).ToString("X") + "\r\n";
 				btnScpiWrite_Click(sender, e);
 
@@ -795,7 +795,7 @@ namespace DorriNex {
 
 		// This is a read-modify-write of register 0xDE so that only bit 0 changes. If the read
 		// fails, nothing is written and the checkbox keeps its new state.
-		Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xDE, 1, 6, null, null);
+		Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, AlroTo.DATA_TYPE_HEX, null, null);
 			if(Status == 0) {
 				uint dval;
 				if (ModBusSCPIChkbox.Checked) dval = (AlroTo.gDataUint32 | 0x0001); 
@@ -805,7 +805,7 @@ namespace DorriNex {
 				// only one written.
 				Byte[] bytes = BitConverter.GetBytes(dval);
 
-				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, bytes, 0, null);
+				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, bytes, AlroTo.DATA_TYPE_NONE, null);
 				// Re-reading refreshes the controls from what the unit now holds.
 				btnReadAllConfig_Click(sender, e);
 			}
@@ -816,7 +816,7 @@ namespace DorriNex {
 		private void HwCfg485ChkBox_CheckedChanged(object sender, EventArgs e) {
 
 			// This follows the same read-modify-write pattern, on bit 1.
-			Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xDE, 1, 6, null, null);
+			Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, AlroTo.DATA_TYPE_HEX, null, null);
 
 
 			if (Status == 0) {
@@ -826,7 +826,7 @@ namespace DorriNex {
 
 				Byte[] bytes = BitConverter.GetBytes(dval);
 
-				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, bytes, 0, null);
+				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, bytes, AlroTo.DATA_TYPE_NONE, null);
 				btnReadAllConfig_Click(sender, e);
 
 			}
@@ -857,22 +857,22 @@ namespace DorriNex {
 						AlroTo.XpDisplayLogMsg("Value must even number & less than 0xFF");
 						// Reload the unit's current value so the box does not keep the rejected
 						// entry.
-						Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD3, 1, 6, NewAddrtxtbox, null);
+						Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_ID, 1, AlroTo.DATA_TYPE_HEX, NewAddrtxtbox, null);
 						return;
 					}
 				} catch (Exception err_msg) {
 					AlroTo.XpDisplayLogMsg("Err105: " + err_msg.Message);
-					Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD3, 1, 6, NewAddrtxtbox, null);
+					Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_ID, 1, AlroTo.DATA_TYPE_HEX, NewAddrtxtbox, null);
 					return;
 				}
 
 				bytes = BitConverter.GetBytes(dval);
 				// The write goes to the old address. Afterwards the unit answers at the new one,
 				// which is why the bus is rescanned.
-				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xD3, 1, bytes, 6, null);
+				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_ID, 1, bytes, AlroTo.DATA_TYPE_HEX, null);
 				if ( Status != 0 ) {
 					AlroTo.XpDisplayLogMsg("Set Actual Addr error: " + AlroTo.LookUpErrCode(Status));
-					Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD3, 1, 6, NewAddrtxtbox, null);
+					Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_ID, 1, AlroTo.DATA_TYPE_HEX, NewAddrtxtbox, null);
 				} else {
 					btnScanBus_Click(sender, e);
 
