@@ -75,7 +75,7 @@ namespace DorriNex
             }
 
             //Get VoutMode for VoutVal conversion
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
             AlroTo.VoutMode = AlroTo.gDataUint32;
 
             // The toggle loop runs only if the VOUT_MODE read succeeded. In every case the method
@@ -85,7 +85,7 @@ namespace DorriNex
                 while (VoutTransientBtn.Text == "Stop")
                 {
 
-                    Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, 1, EngrVout1TxtBox);
+                    Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, EngrVout1TxtBox);
                     // Aqua marks the value that was just written.
                     EngrVout1TxtBox.BackColor = Color.Aqua;
                     EngrVout2TxtBox.BackColor = Color.White;
@@ -93,14 +93,14 @@ namespace DorriNex
                     Thread.Sleep(DelayTime);
 
 
-                    Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, 1, EngrVout2TxtBox);
+                    Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, EngrVout2TxtBox);
                     EngrVout2TxtBox.BackColor = Color.Aqua;
                     EngrVout1TxtBox.BackColor = Color.White;
                     Application.DoEvents();
                     Thread.Sleep(DelayTime);
                 }
             }
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, 1, textBoxVout, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVout, null);
 
         }
 
@@ -134,13 +134,13 @@ namespace DorriNex
                 // BitConverter.GetBytes(0xFC) gives four little-endian bytes {0xFC, 0, 0, 0}. Only
                 // the first is sent, because the length is 1.
                 byte[] Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, AlroTo.DATA_TYPE_NONE, null);
 
                 //disable write-protect
                 gBuffer[0] = 0;
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, gBuffer, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
                 if (Status != 0)
                 {
                     AteMsgTxtBox.Text = "WRITE_PROTECT tx failed";
@@ -149,7 +149,7 @@ namespace DorriNex
 
                 // The tests run only when gBuffer[0] is 0 after this read-back. A failed write
                 // above shows a message but does not stop anything by itself.
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, 6, gBuffer, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, AlroTo.DATA_TYPE_HEX, gBuffer, null);
                 if (gBuffer[0] != 0)
                 {
                     AteMsgTxtBox.Text = "WRITE_PROTECT not disabled !";
@@ -176,14 +176,14 @@ namespace DorriNex
 
                         // A nonzero STATUS_CML is shown for 1.5 s and the faults are cleared. The
                         // sequence continues either way.
-                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_CML, 1, 8, AteMsgTxtBox, null);
+                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_CML, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, AteMsgTxtBox, null);
                         gStatusCml = AlroTo.gDataUint32;
                         if (gStatusCml != 0)
                         {
                             AteMsgTxtBox.Text = "ERROR: STATUS_CML: " + (Convert.ToString(gStatusCml));
                             UpdateScreenForHumanEyes(1500);
 
-                            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, 0, null);     // clear fault
+                            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, AlroTo.DATA_TYPE_NONE, null);     // clear fault
                         }
 
                         // Port 8 is passed explicitly here, before DevInfo1 is switched to it
@@ -202,7 +202,7 @@ namespace DorriNex
                         DevInfo1.Port = 8;
                         DevInfo1.Protocol = 2;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
-                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
                         if (TestComm(sender, e) == false)		//Test RS485 FD
                         {
                             RS485FD_TstResultTxtBox.Text = "FAILED";
@@ -219,7 +219,7 @@ namespace DorriNex
                         DevInfo1.Port = 0;
                         DevInfo1.Protocol = 1;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C 
-                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
                         DevicePort = 12;
                         DeviceProtocol = 4;
@@ -239,7 +239,7 @@ namespace DorriNex
                         DevInfo1.Port = 0;
                         DevInfo1.Protocol = 1;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
-                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
                         // Stage one ends here. Because the flag is set, the next click runs the
                         // else branch for half duplex.
@@ -265,7 +265,7 @@ namespace DorriNex
                         DevInfo1.Port = 4;
                         DevInfo1.Protocol = 2;
                         Value = BitConverter.GetBytes(0);
-                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
                         Status = AlroTo.XpSetConfigUART(DevInfo1, DevInfo1.Port, 19200, 0, 2, 0, 0);
 
@@ -283,14 +283,14 @@ namespace DorriNex
                         DevInfo1.Port = 0;
                         DevInfo1.Protocol = 1;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
-                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
                         DevicePort = 2;		//For UART
                         DeviceProtocol = 2;
                         DevInfo1.Port = 2;
                         DevInfo1.Protocol = 2;
                         Value = BitConverter.GetBytes(0);
-                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
                         Status = AlroTo.XpSetConfigUART(DevInfo1, DevInfo1.Port, 19200, 0, 2, 0, 0);
 
@@ -313,7 +313,7 @@ namespace DorriNex
             {
                 AteMsgTxtBox.BackColor = Color.White;
                 byte[] Value = BitConverter.GetBytes(0xfE);
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);		//Set port B RS485 HD
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);		//Set port B RS485 HD
                 Status = AlroTo.XpSetConfigUART(DevInfo1, 6, 19200, 0, 2, 0, 0);
 
                 // Port 6 is selected only after the 0xDE write and the serial settings above. The
@@ -337,7 +337,7 @@ namespace DorriNex
                 DevInfo1.Port = 0;
                 DevInfo1.Protocol = 1;
                 Value = BitConverter.GetBytes(0xFC);
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDE, 1, Value, 0, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
                 // Clearing the flag makes the next click start stage one again.
                 Globals.RS485_HD_Flag = false;
@@ -356,7 +356,7 @@ namespace DorriNex
         private bool TestComm(object sender, EventArgs e)
         {
             string ReadBackVout;
-            Status = AlroTo.XpRead(DevInfo1, 0xBE, BriteTo.PMBUS_VOUT_MODE, 1, 6, null, null);
+            Status = AlroTo.XpRead(DevInfo1, 0xBE, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
             // VoutMode is updated only on a good read; otherwise the previous value is kept.
             if (Status == 0)
             {
@@ -364,11 +364,11 @@ namespace DorriNex
             }
 
             AteMsgTxtBox.Text = "15.5";
-            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_VOUT_COMMAND, 2, null, 1, AteMsgTxtBox);
+            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_VOUT_COMMAND, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, AteMsgTxtBox);
             AteMsgTxtBox.Text = "Write Vout cmd = 15.5V";
             UpdateScreenForHumanEyes(800);
 
-            Status = AlroTo.XpRead(DevInfo1, 0xBE, BriteTo.PMBUS_VOUT_COMMAND, 2, 1, AteMsgTxtBox, null);
+            Status = AlroTo.XpRead(DevInfo1, 0xBE, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, AteMsgTxtBox, null);
             ReadBackVout = AteMsgTxtBox.Text;
             AteMsgTxtBox.Text = "Read Vout cmd: " + ReadBackVout;
             UpdateScreenForHumanEyes(800);
@@ -416,7 +416,7 @@ namespace DorriNex
             gBuffer[0] = 0x01;
             gBuffer[1] = 0x88;
             gBuffer[2] = 0x10;		    //CalDelay=2000uS
-            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 3, gBuffer, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 3, gBuffer, AlroTo.DATA_TYPE_BUFFER, null);
             if (Status != 0)
             {
                 str = "Err80: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
@@ -426,7 +426,7 @@ namespace DorriNex
 
             while (DoneFlg != 1)
             {
-                Status = AlroTo.XpRead(DevInfo1, 0xBE, 0xB9, 12, 7, null, null);
+                Status = AlroTo.XpRead(DevInfo1, 0xBE, 0xB9, 12, AlroTo.DATA_TYPE_BUFFER, null, null);
                 DoneFlg = Globals.g_DataArray[0];
 
                 TxBoxDcBusOffset1.Text = Convert.ToString(DoneFlg);
@@ -444,8 +444,8 @@ namespace DorriNex
                 // are read back for it.
                 Globals.g_DataArray[0] = DcBusADCs[i];
 
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 1, Globals.g_DataArray, 7, null);
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 2, 7, null, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 1, Globals.g_DataArray, AlroTo.DATA_TYPE_BUFFER, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 2, AlroTo.DATA_TYPE_BUFFER, null, null);
 
                 // The value is little-endian: [0] = 0x34 and [1] = 0x0A give 0x0A34 = 2612.
                 Adc12bitsPerformance = (Globals.g_DataArray[1] << 8) + Globals.g_DataArray[0];
@@ -468,7 +468,7 @@ namespace DorriNex
             gBuffer[2] = 0;
             gBuffer[3] = 0;
 
-            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_BUFFER, null);
             if (Status != 0)
             {
                 str = "Err81: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
@@ -487,7 +487,7 @@ namespace DorriNex
             gBuffer[2] = 0;
             gBuffer[3] = 0;
 
-            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_BUFFER, null);
             if (Status != 0)
             {
                 str = "Err82: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
@@ -506,7 +506,7 @@ namespace DorriNex
             gBuffer[2] = 0;
             gBuffer[3] = 0;
 
-            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, 7, null);
+            Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_BUFFER, null);
             if (Status != 0)
             {
                 str = "Err83: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
@@ -557,7 +557,7 @@ namespace DorriNex
         /// </summary>
         private void RdRetryNum_Click(object sender, EventArgs e)
         {
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xB9, 12, 7, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xB9, 12, AlroTo.DATA_TYPE_BUFFER, null, null);
 
             UvRetry.Text = Convert.ToString(Globals.g_DataArray[4]);
             OcpRetry.Text = Convert.ToString(Globals.g_DataArray[5]);
@@ -591,11 +591,11 @@ namespace DorriNex
         {
             try
             {
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_MODEL, 32, 3, txtbox, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_MODEL, 32, AlroTo.DATA_TYPE_ASCII, txtbox, null);
                 if (Status != 0)
                 {
 
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_MODEL, 16, 3, txtbox, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_MODEL, 16, AlroTo.DATA_TYPE_ASCII, txtbox, null);
                     if (Status == 0x2B && Globals.gSwitchingI2CAdapterFlag == true)
                     {
                         return;
@@ -635,9 +635,9 @@ namespace DorriNex
         {
             if (e.KeyChar == '\r')
             {
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_00, 16, null, 3, UserData0TxtBx);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_00, 16, null, AlroTo.DATA_TYPE_ASCII, UserData0TxtBx);
                 AlroTo.Chk_Status_Err(BriteTo.PMBUS_USER_DATA_00, Status, "");
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_00, 16, 3, UserData0TxtBx, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_00, 16, AlroTo.DATA_TYPE_ASCII, UserData0TxtBx, null);
                 AlroTo.Chk_Status_Err(BriteTo.PMBUS_USER_DATA_00, Status, "");
             }
 
@@ -647,9 +647,9 @@ namespace DorriNex
         {
             if (e.KeyChar == '\r')
             {
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_01, 16, null, 3, UserData1TxtBx);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_01, 16, null, AlroTo.DATA_TYPE_ASCII, UserData1TxtBx);
                 AlroTo.Chk_Status_Err(BriteTo.PMBUS_USER_DATA_00, Status, "");
-                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_01, 16, 3, UserData1TxtBx, null);
+                Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_DATA_01, 16, AlroTo.DATA_TYPE_ASCII, UserData1TxtBx, null);
                 AlroTo.Chk_Status_Err(BriteTo.PMBUS_USER_DATA_00, Status, "");
             }
         }
@@ -687,7 +687,7 @@ namespace DorriNex
                     if (OnEndPins < 0x10 || OnEndPins > 0xF0)
                     {
                         AlroTo.XpDisplayLogMsg("Value must be 0x10 to 0xF0");
-                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD4, 1, 6, BaseAddrTxtBx, null);
+                        Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_BASE_ADDR, 1, AlroTo.DATA_TYPE_HEX, BaseAddrTxtBx, null);
                         return;
                     }
                     else
@@ -700,13 +700,13 @@ namespace DorriNex
                 catch (Exception err)
                 {
                     AlroTo.XpDisplayLogMsg("Err3: Invalid Value, " + err.Message);
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD4, 1, 6, BaseAddrTxtBx, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_BASE_ADDR, 1, AlroTo.DATA_TYPE_HEX, BaseAddrTxtBx, null);
                     return;
                 }
 
                 // Four bytes come from the UInt32, and only the first, the base, is sent.
                 Value = BitConverter.GetBytes(OnEndPins);
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xD4, 1, Value, 6, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_BASE_ADDR, 1, Value, AlroTo.DATA_TYPE_HEX, null);
                 if (Status != 0)
                 {
                     AlroTo.XpDisplayLogMsg("Set Actual Addr error::" + AlroTo.LookUpErrCode(Status));
@@ -764,7 +764,7 @@ namespace DorriNex
                 catch (Exception err)
                 {
                     AlroTo.XpDisplayLogMsg("Err107: " + err.Message);
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xD2, 2, 2, TxtBxVoutRampUp, null);		//12Jul2021: bytes:1->2
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_RAMP_UP, 2, AlroTo.DATA_TYPE_LINEAR, TxtBxVoutRampUp, null);		//12Jul2021: bytes:1->2
                     return;
                 }
 
@@ -786,7 +786,7 @@ namespace DorriNex
 
                 Globals.g_DataArray[0] = (byte)LSB;
                 Globals.g_DataArray[1] = (byte)MSB;
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xD2, 2, Globals.g_DataArray, 2, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_RAMP_UP, 2, Globals.g_DataArray, AlroTo.DATA_TYPE_LINEAR, null);
                 if (Status != 0)
                 {
                     AlroTo.XpDisplayLogMsg("Vout Ramp Up error:" + AlroTo.LookUpErrCode(Status));
@@ -825,7 +825,7 @@ namespace DorriNex
                 catch (Exception err)
                 {
                     AlroTo.XpDisplayLogMsg("Err108: " + err.Message);
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xDF, 2, 2, TxBxVoutRampDn, null);		//12Jul2021: bytes:1->2
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_RAMP_DOWN, 2, AlroTo.DATA_TYPE_LINEAR, TxBxVoutRampDn, null);		//12Jul2021: bytes:1->2
                     return;
                 }
 
@@ -848,7 +848,7 @@ namespace DorriNex
 
                 Globals.g_DataArray[0] = (byte)LSB;
                 Globals.g_DataArray[1] = (byte)MSB;
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDF, 2, Globals.g_DataArray, 2, null);
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_RAMP_DOWN, 2, Globals.g_DataArray, AlroTo.DATA_TYPE_LINEAR, null);
                 if (Status != 0)
                 {
                     AlroTo.XpDisplayLogMsg("Vout Ramp Dn error:" + AlroTo.LookUpErrCode(Status));
@@ -875,10 +875,10 @@ namespace DorriNex
             {
                 gBuffer[0] = 0x80;
             }
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, gBuffer, 0, null);
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
             ChkStatusAndCML(BriteTo.PMBUS_OPERATION);
 
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, 6, null, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, AlroTo.DATA_TYPE_HEX, null, null);
             if (Status == 0)
             {
                 if ((AlroTo.gDataUint32 & 0x80) != gBuffer[0])		//!match
@@ -899,36 +899,37 @@ namespace DorriNex
         }
 
         /// <summary>
-        /// Restores one Monitor tab box from the device. Vout limits pass 1 as the fifth argument
-        /// and Iout limits pass 2, as in the other Vout and Iout reads here.
+        /// Restores one Monitor tab box from the device. Vout limits are read as
+        /// DATA_TYPE_LINEAR_VOLT and Iout limits as DATA_TYPE_LINEAR, as in the other Vout and Iout
+        /// reads here.
         /// </summary>
         private void Read_Back_Old_Value(OV_UV_CONST val_type)		//15Jul2021: for Monitor tab
         {
             switch (val_type)
             {
                 case OV_UV_CONST.OV_FAULT_VAL:
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_FAULT_LIMIT, 2, 1, textBoxVoutOVF, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutOVF, null);
                     break;
                 case OV_UV_CONST.OV_WARN_VAL:
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_WARN_LIMIT, 2, 1, textBoxVoutOVW, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_OV_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutOVW, null);
                     break;
                 case OV_UV_CONST.VOUT_VAL:
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, 1, textBoxVoutCmd, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutCmd, null);
                     break;
                 case OV_UV_CONST.UV_WARN_VAL:
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_WARN_LIMIT, 2, 1, textBoxVoutUVW, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutUVW, null);
                     break;
                 case OV_UV_CONST.UV_FAULT_VAL:
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_FAULT_LIMIT, 2, 1, textBoxVoutUVF, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutUVF, null);
                     break;
                 case OV_UV_CONST.OC_WARN_VAL:
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_WARN_LIMIT, 2, 2, textBoxIoutOCW, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_WARN_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIoutOCW, null);
                     break;
                 case OV_UV_CONST.OC_FAULT_VAL:
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, 2, textBoxIoutOCF, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIoutOCF, null);
                     break;
                 case OV_UV_CONST.OC_LV_FAULT_VAL:
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_LV_FAULT_LIMIT, 2, 2, textBoxIoutOCLV, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_IOUT_OC_LV_FAULT_LIMIT, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIoutOCLV, null);
                     break;
             }
         }
@@ -951,10 +952,10 @@ namespace DorriNex
                 return false;
             }
 
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xA5, 2, 1, lblVoutMax, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_VOUT_MAX, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, lblVoutMax, null);
             if (Status != 0)		//1st read might got 0x13: CMD Unsupported
             {
-                AlroTo.Chk_Status_Err(0xA5, Status, "Vmax Read Err");
+                AlroTo.Chk_Status_Err(BriteTo.PMBUS_MFR_VOUT_MAX, Status, "Vmax Read Err");
                 return false;
             }
             if (vtmp < decimal.Zero || vtmp > Convert.ToDecimal(lblVoutMax.Text))
