@@ -118,12 +118,12 @@ namespace DorriNex
                     if (GridMutliTable[i].CellAccess == DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY)
                         dataGridMulti.Rows[i + 2].Cells[j].ReadOnly = true;
 
-                    if (GridMutliTable[i].Register == 0x03)
+                    if (GridMutliTable[i].Register == BriteTo.PMBUS_CLEAR_FAULTS)
                         dataGridMulti.Rows[i + 2].Cells[j].Value = "Clear Fault";
 
                     // The cast needs this table entry to be CELL_COMBOBOX. Any other cell type
                     // throws InvalidCastException here.
-                    if (GridMutliTable[i].Register == 0x10)
+                    if (GridMutliTable[i].Register == BriteTo.PMBUS_WRITE_PROTECT)
                     {
                         System.Windows.Forms.DataGridViewComboBoxCell ComboBox = (System.Windows.Forms.DataGridViewComboBoxCell)dataGridMulti.Rows[i + 2].Cells[j];
                         ComboBox.Items.Add("Protect None");

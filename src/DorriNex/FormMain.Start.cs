@@ -39,16 +39,16 @@ namespace DorriNex
         public string[] PROTOCOL_NAME_STR = new string[] { "NONE", "PMBUS", "MODBUS", "SCPI", "CANOPEN", "TCPIP" };
 
 
-        private float[] VoutArray = new float[240];
-        private float[] IoutArray = new float[240];
+        private float[] VoutArray = new float[CHART_SIZE];
+        private float[] IoutArray = new float[CHART_SIZE];
 
-        private short[] SecTemp1Array = new short[240];
-        private short[] SecTemp2Array = new short[240];
-        private short[] SecTemp3Array = new short[240];
+        private short[] SecTemp1Array = new short[CHART_SIZE];
+        private short[] SecTemp2Array = new short[CHART_SIZE];
+        private short[] SecTemp3Array = new short[CHART_SIZE];
 
-        private short[] PfcTemp1Array = new short[240];
-        private short[] PfcTemp2Array = new short[240];
-        private short[] PfcTemp3Array = new short[240];
+        private short[] PfcTemp1Array = new short[CHART_SIZE];
+        private short[] PfcTemp2Array = new short[CHART_SIZE];
+        private short[] PfcTemp3Array = new short[CHART_SIZE];
 
         // controller variables
         public bool bReadLoop = false;
@@ -354,30 +354,30 @@ namespace DorriNex
               "PFC_RMT_OFF" };   // Bit[7]
 
         public GridMulti[] GridMutliTable = new GridMulti[] { 
-                  new GridMulti("MFR MODEL",    	154, 32,  3, DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
-                  new GridMulti("MFR SERIAL",    	158, 16,  3, DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
-                  new GridMulti("OPERATION",    	  1,  1,  14,  DATAGRID_CELL_TYPE.CELL_BUTTON,    DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR),        
-                  new GridMulti("WRITE PROTECT",  	16,  1,  13,  DATAGRID_CELL_TYPE.CELL_COMBOBOX,  DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR), 
-                  new GridMulti("VOUT MODE",     	 32,  1,   6,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
-                  new GridMulti("VOUT COMMAND",       33,  2,   1,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR),       
-                  new GridMulti("IOUT OCP LIMIT",     70,  2,   2,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR),           
-                  new GridMulti("POUT MAX",       	 49,  2,   2,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
-                  new GridMulti("FAN COMMAND",          59,  2,   2,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR),        
-                  new GridMulti("VIN PK",          	  136,  2,   2,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
-                  new GridMulti("VOUT",           	  139,  2,   1,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
-                  new GridMulti("IOUT",           	  140,  2,   2,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
-                  new GridMulti("POUT",           	  150,  2,   2,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
-                  new GridMulti("TEMP1",          	  141,  2,   2,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
-                  new GridMulti("FAN SPEED",          144,  2,   2,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),              
-                  new GridMulti("STATUS_WORD",        121,  2,   6,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
-                  new GridMulti("STATUS_VOUT",        122,  1,   6,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
-                  new GridMulti("STATUS_IOUT",        123,  1,   6,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
-                  new GridMulti("STATUS_INPUT",       124,  1,   6,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
-                  new GridMulti("STATUS_CML",         126,  1,   6,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
-                  new GridMulti("STATUS_TEMP",        125,  1,   6,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
-                  new GridMulti("STATUS_FAN12",       129,  1,   6,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
-                  new GridMulti("STATUS_MFR",         128,  1,   6,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
-                  new GridMulti("CLEAR FAULT",          3,  0,   0,  DATAGRID_CELL_TYPE.CELL_BUTTON,    DATAGRID_CELL_ACCESS.CELL_ACCESS_WRITEONLY)
+                  new GridMulti("MFR MODEL",    	BriteTo.PMBUS_MFR_MODEL, 32,  AlroTo.DATA_TYPE_ASCII, DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
+                  new GridMulti("MFR SERIAL",    	BriteTo.PMBUS_MFR_SERIAL, 16,  AlroTo.DATA_TYPE_ASCII, DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
+                  new GridMulti("OPERATION",    	  BriteTo.PMBUS_OPERATION,  1,  AlroTo.DATA_TYPE_CMD_OPERATION,  DATAGRID_CELL_TYPE.CELL_BUTTON,    DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR),        
+                  new GridMulti("WRITE PROTECT",  	BriteTo.PMBUS_WRITE_PROTECT,  1,  AlroTo.DATA_TYPE_CMD_WRITE_PROTECT,  DATAGRID_CELL_TYPE.CELL_COMBOBOX,  DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR), 
+                  new GridMulti("VOUT MODE",     	 BriteTo.PMBUS_VOUT_MODE,  1,   AlroTo.DATA_TYPE_HEX,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
+                  new GridMulti("VOUT COMMAND",       BriteTo.PMBUS_VOUT_COMMAND,  2,   AlroTo.DATA_TYPE_LINEAR_VOLT,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR),       
+                  new GridMulti("IOUT OCP LIMIT",     BriteTo.PMBUS_IOUT_OC_FAULT_LIMIT,  2,   AlroTo.DATA_TYPE_LINEAR,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR),           
+                  new GridMulti("POUT MAX",       	 BriteTo.PMBUS_POUT_MAX,  2,   AlroTo.DATA_TYPE_LINEAR,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
+                  new GridMulti("FAN COMMAND",          BriteTo.PMBUS_FAN_COMMAND_1,  2,   AlroTo.DATA_TYPE_LINEAR,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR),        
+                  new GridMulti("VIN PK",          	  BriteTo.PMBUS_READ_VIN,  2,   AlroTo.DATA_TYPE_LINEAR,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
+                  new GridMulti("VOUT",           	  BriteTo.PMBUS_READ_VOUT,  2,   AlroTo.DATA_TYPE_LINEAR_VOLT,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
+                  new GridMulti("IOUT",           	  BriteTo.PMBUS_READ_IOUT,  2,   AlroTo.DATA_TYPE_LINEAR,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
+                  new GridMulti("POUT",           	  BriteTo.PMBUS_READ_POUT,  2,   AlroTo.DATA_TYPE_LINEAR,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
+                  new GridMulti("TEMP1",          	  BriteTo.PMBUS_READ_TEMPERATURE_1,  2,   AlroTo.DATA_TYPE_LINEAR,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
+                  new GridMulti("FAN SPEED",          BriteTo.PMBUS_READ_FAN_SPEED_1,  2,   AlroTo.DATA_TYPE_LINEAR,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),              
+                  new GridMulti("STATUS_WORD",        BriteTo.PMBUS_STATUS_WORD,  2,   AlroTo.DATA_TYPE_HEX,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
+                  new GridMulti("STATUS_VOUT",        BriteTo.PMBUS_STATUS_VOUT,  1,   AlroTo.DATA_TYPE_HEX,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
+                  new GridMulti("STATUS_IOUT",        BriteTo.PMBUS_STATUS_IOUT,  1,   AlroTo.DATA_TYPE_HEX,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
+                  new GridMulti("STATUS_INPUT",       BriteTo.PMBUS_STATUS_INPUT,  1,   AlroTo.DATA_TYPE_HEX,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
+                  new GridMulti("STATUS_CML",         BriteTo.PMBUS_STATUS_CML,  1,   AlroTo.DATA_TYPE_HEX,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
+                  new GridMulti("STATUS_TEMP",        BriteTo.PMBUS_STATUS_TEMPERATURE,  1,   AlroTo.DATA_TYPE_HEX,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
+                  new GridMulti("STATUS_FAN12",       BriteTo.PMBUS_STATUS_FAN_1_2,  1,   AlroTo.DATA_TYPE_HEX,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
+                  new GridMulti("STATUS_MFR",         BriteTo.PMBUS_STATUS_MFR_SPECIFIC,  1,   AlroTo.DATA_TYPE_HEX,  DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),       
+                  new GridMulti("CLEAR FAULT",          BriteTo.PMBUS_CLEAR_FAULTS,  0,   AlroTo.DATA_TYPE_NONE,  DATAGRID_CELL_TYPE.CELL_BUTTON,    DATAGRID_CELL_ACCESS.CELL_ACCESS_WRITEONLY)
                };
         //////////////////////////////////////////////////////////////////////////////////
 
