@@ -16,7 +16,7 @@ namespace DorriNex
             // after it (DATA_TYPE_LINEAR_VOLT) decode with the device's current mode. They are
             // skipped if that read fails.
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, textBoxVoutMode, null);
-            if (Status == 0)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.VoutMode = AlroTo.gDataUint32;
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutCmd, null);
@@ -45,7 +45,7 @@ namespace DorriNex
                 DisplayFaultResponse(COMBOBOX_PMBUS_RESPONSE.COMBOX_VIN_UV_RESP, (byte)AlroTo.gDataUint32);
 
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, textBoxVoutMode, null);
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.VoutMode = AlroTo.gDataUint32;
                     Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutCmd, null);
@@ -94,7 +94,7 @@ namespace DorriNex
                 // Only the four values 0x00, 0x20, 0x40 and 0x80 map to combo entries 0 to 3. Any
                 // other value clears the selection and logs Err32.
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, AlroTo.DATA_TYPE_HEX, null, null);
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     switch (AlroTo.gDataUint32)
                     {
@@ -120,7 +120,7 @@ namespace DorriNex
 
                 // Zero shows "Off". Any nonzero value shows "On".
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, AlroTo.DATA_TYPE_HEX, null, null);
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     if (AlroTo.gDataUint32 == 0)
                     {
@@ -138,7 +138,7 @@ namespace DorriNex
                 // This is a two-byte value. Bit 0 drives the first user checkbox, bit 1 the
                 // second, and so on.
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_CONFIGURATION, 2, AlroTo.DATA_TYPE_HEX, textBoxUserConfig, null);
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     CheckBoxDisplayUserConfig((ushort)AlroTo.gDataUint32);
                 }
@@ -151,7 +151,7 @@ namespace DorriNex
                 // Bit 0 sets ModBusSCPIChkbox and bit 1 sets HwCfg485ChkBox. For example, 2 checks
                 // only the RS-485 box. Values above 3 leave both boxes as they were.
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, AlroTo.DATA_TYPE_HEX, textBoxHwConfig, null);
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     if (AlroTo.gDataUint32 == 00)
                     {
@@ -601,7 +601,7 @@ namespace DorriNex
                 // with the device's current mode. If that read fails, the write is skipped, but
                 // the read-back below still refreshes the box.
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.VoutMode = AlroTo.gDataUint32;
                     Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, textBoxVoutCmd);

@@ -782,7 +782,7 @@ namespace DorriNex
 
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SHUTDOWN_EVENT, 4, AlroTo.DATA_TYPE_BUFFER, null, null);
             // A failed read leaves the boxes cleared.
-            if (Status != 0) return;
+            if (Status != ValvaDexConst.ERR_SUCCESS) return;
             for (int i = 0; i < 8; i++)
             {
                 if (GetBits2(Globals.g_DataArray[0], BitMask[i]))

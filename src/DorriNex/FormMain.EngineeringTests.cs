@@ -80,7 +80,7 @@ namespace DorriNex
 
             // The toggle loop runs only if the VOUT_MODE read succeeded. In every case the method
             // ends by refreshing textBoxVout from the device.
-            if (Status == 0)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 while (VoutTransientBtn.Text == "Stop")
                 {
@@ -141,7 +141,7 @@ namespace DorriNex
                 //disable write-protect
                 gBuffer[0] = 0;
                 Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
-                if (Status != 0)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     AteMsgTxtBox.Text = "WRITE_PROTECT tx failed";
                     UpdateScreenForHumanEyes(3000);
@@ -191,7 +191,7 @@ namespace DorriNex
                         Status = AlroTo.XpSetConfigUART(DevInfo1, 8, Convert.ToUInt32(19200), 0, 2, 0, 0);
 
 
-                        if (Status != 0)
+                        if (Status != ValvaDexConst.ERR_SUCCESS)
                         {
                             AteMsgTxtBox.Text = "Set baud rate, parity & stop-bit failed";
                             UpdateScreenForHumanEyes(3000);
@@ -358,7 +358,7 @@ namespace DorriNex
             string ReadBackVout;
             Status = AlroTo.XpRead(DevInfo1, 0xBE, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
             // VoutMode is updated only on a good read; otherwise the previous value is kept.
-            if (Status == 0)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.VoutMode = AlroTo.gDataUint32;
             }
@@ -417,7 +417,7 @@ namespace DorriNex
             gBuffer[1] = 0x88;
             gBuffer[2] = 0x10;		    //CalDelay=2000uS
             Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 3, gBuffer, AlroTo.DATA_TYPE_BUFFER, null);
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 str = "Err80: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
                 AlroTo.XpDisplayLogMsg(str);
@@ -469,7 +469,7 @@ namespace DorriNex
             gBuffer[3] = 0;
 
             Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_BUFFER, null);
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 str = "Err81: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
                 AlroTo.XpDisplayLogMsg(str);
@@ -488,7 +488,7 @@ namespace DorriNex
             gBuffer[3] = 0;
 
             Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_BUFFER, null);
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 str = "Err82: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
                 AlroTo.XpDisplayLogMsg(str);
@@ -507,7 +507,7 @@ namespace DorriNex
             gBuffer[3] = 0;
 
             Status = AlroTo.XpWrite(DevInfo1, 0xBE, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_BUFFER, null);
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 str = "Err83: ObriVo() >> " + AlroTo.LookUpErrCode(Status) + "Cmd: 0xF0,0x01,0x88,10";
                 AlroTo.XpDisplayLogMsg(str);
@@ -584,23 +584,23 @@ namespace DorriNex
         }
 
         /// <summary>
-        /// Tries a 32-byte read first and falls back to 16 bytes. Status 0x2B is not logged while
-        /// the I2C adapter is being switched.
+        /// Tries a 32-byte read first and falls back to 16 bytes. Status ERR_DEVICE_NOT_FOUND is not
+        /// logged while the I2C adapter is being switched.
         /// </summary>
         public static void Read_ModelNum(Label txtbox)
         {
             try
             {
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_MODEL, 32, AlroTo.DATA_TYPE_ASCII, txtbox, null);
-                if (Status != 0)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
 
                     Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_MODEL, 16, AlroTo.DATA_TYPE_ASCII, txtbox, null);
-                    if (Status == 0x2B && Globals.gSwitchingI2CAdapterFlag == true)
+                    if (Status == ValvaDexConst.ERR_DEVICE_NOT_FOUND && Globals.gSwitchingI2CAdapterFlag == true)
                     {
                         return;
                     }
-                    else if (Status != 0)
+                    else if (Status != ValvaDexConst.ERR_SUCCESS)
                     {
                         AlroTo.XpDisplayLogMsg("Err25.2: addr:0X" + Convert.ToString(SlaveAdr, 16) + " " + AlroTo.LookUpErrCode(Status));
                     }
@@ -707,7 +707,7 @@ namespace DorriNex
                 // Four bytes come from the UInt32, and only the first, the base, is sent.
                 Value = BitConverter.GetBytes(OnEndPins);
                 Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_BASE_ADDR, 1, Value, AlroTo.DATA_TYPE_HEX, null);
-                if (Status != 0)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayLogMsg("Set Actual Addr error::" + AlroTo.LookUpErrCode(Status));
                 }
@@ -787,7 +787,7 @@ namespace DorriNex
                 Globals.g_DataArray[0] = (byte)LSB;
                 Globals.g_DataArray[1] = (byte)MSB;
                 Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_RAMP_UP, 2, Globals.g_DataArray, AlroTo.DATA_TYPE_LINEAR, null);
-                if (Status != 0)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayLogMsg("Vout Ramp Up error:" + AlroTo.LookUpErrCode(Status));
                 }
@@ -849,7 +849,7 @@ namespace DorriNex
                 Globals.g_DataArray[0] = (byte)LSB;
                 Globals.g_DataArray[1] = (byte)MSB;
                 Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_RAMP_DOWN, 2, Globals.g_DataArray, AlroTo.DATA_TYPE_LINEAR, null);
-                if (Status != 0)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayLogMsg("Vout Ramp Dn error:" + AlroTo.LookUpErrCode(Status));
                 }
@@ -879,7 +879,7 @@ namespace DorriNex
             ChkStatusAndCML(BriteTo.PMBUS_OPERATION);
 
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, AlroTo.DATA_TYPE_HEX, null, null);
-            if (Status == 0)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 if ((AlroTo.gDataUint32 & 0x80) != gBuffer[0])		//!match
                     AlroTo.XpDisplayLogMsg("Error No update, Write Protected!");
@@ -953,7 +953,7 @@ namespace DorriNex
             }
 
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_VOUT_MAX, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, lblVoutMax, null);
-            if (Status != 0)		//1st read might got 0x13: CMD Unsupported
+            if (Status != ValvaDexConst.ERR_SUCCESS)		//1st read might got 0x13: CMD Unsupported
             {
                 AlroTo.Chk_Status_Err(BriteTo.PMBUS_MFR_VOUT_MAX, Status, "Vmax Read Err");
                 return false;

@@ -85,7 +85,7 @@ namespace DorriNex
 
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, AlroTo.DATA_TYPE_HEX, null, null);
 
-            if (Status == 0)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 // Setting SelectedIndex to a different value raises this handler again and causes
                 // another write. This includes -1 for an unknown value, which falls into the
@@ -131,7 +131,7 @@ namespace DorriNex
             // Read current user config register value first
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_CONFIGURATION, 2, AlroTo.DATA_TYPE_HEX, textBoxUserConfig, null);
 
-            if (Status == 0)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 // Read-modify-write, so only the one bit changes. The 0xFFFF mask matters in the
                 // clear case, where ~bit sets all upper 16 bits. For example, 0x0012 with 0x400
@@ -148,7 +148,7 @@ namespace DorriNex
 
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_USER_CONFIGURATION, 2, AlroTo.DATA_TYPE_HEX, textBoxUserConfig, null);
 
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     // A read-back that differs from what was written means the device ignored the
                     // write. The checkboxes are then redrawn from the device value, not from the
@@ -315,7 +315,7 @@ namespace DorriNex
             // 1, so only the CR goes out.
             Status = GalmeBexLibrary.XP_WriteSerial(DevInfo1.hDevicehandle, DevInfo1.Port, 0x0000, (uint)ss.Length + 1, gBuffer);
 
-            if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 DisplayScpiErrorMsg("Err XP_WriteSerial: " + AlroTo.LookUpErrCode(Status));
                 DisplayScpiLogMsg("Err XP_WriteSerials: " + AlroTo.LookUpErrCode(Status));
@@ -330,7 +330,7 @@ namespace DorriNex
             Status = GalmeBexLibrary.XP_ReadSerial(DevInfo1.hDevicehandle, DevInfo1.Port, 0x0000, 254, gBuffer, ref pulRead);
 
             // A successful read that returns zero bytes also goes to the error branch.
-            if (Status == (uint)ValvaDexConst.ERR_SUCCESS && pulRead != 0)
+            if (Status == ValvaDexConst.ERR_SUCCESS && pulRead != 0)
             {
                 if (pulRead < 255)
                 {
@@ -545,9 +545,9 @@ namespace DorriNex
 
             Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 3, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 
-            // Status is forced back to 0 here whatever the write returned.
-            if (Status != 0)
-                Status = 0;
+            // Status is forced back to ERR_SUCCESS here whatever the write returned.
+            if (Status != ValvaDexConst.ERR_SUCCESS)
+                Status = ValvaDexConst.ERR_SUCCESS;
 
             System.Threading.Thread.Sleep(250);
 
@@ -567,7 +567,7 @@ namespace DorriNex
             Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_UV_FAULT_RESPONSE, 1, gBuffer, AlroTo.DATA_TYPE_HEX, null);
         
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 01, AlroTo.DATA_TYPE_HEX, null, null);
-            if (Status == 0)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.VoutMode = AlroTo.gDataUint32;
             }
@@ -589,7 +589,7 @@ namespace DorriNex
 
             Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 
-            if(Status != (uint)ValvaDexConst.ERR_SUCCESS)
+            if(Status != ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.XpDisplayLogMsg("Err: CalVout0, " + AlroTo.LookUpErrCode(Status));
             }
@@ -638,7 +638,7 @@ namespace DorriNex
                 gBuffer[1] = 0x01;
 
                 Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
-                if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayLogMsg("Err: CalVout1, " + AlroTo.LookUpErrCode(Status));
                 }
@@ -683,7 +683,7 @@ namespace DorriNex
 
                 Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 4, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 
-                if (Status != (uint)ValvaDexConst.ERR_SUCCESS)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayLogMsg("Err: CalVout2, " + AlroTo.LookUpErrCode(Status));
                 }

@@ -552,12 +552,12 @@ namespace DorriNex
         {
             // The comparisons are strict, so a reading exactly at a limit gets the lower colour.
             // For example, with warn 80 and fault 90, a reading of 90 shows yellow. Green also
-            // needs Status == 0 from the last interface call; otherwise the lamp is gray.
+            // needs Status == ERR_SUCCESS from the last interface call; otherwise the lamp is gray.
             if (Temperature > fault_limit)
                 Box.Image = imgRedLed;
             else if (Temperature > warn_limit)
                 Box.Image = imgYellowLed;
-            else if (Status == 0)
+            else if (Status == ValvaDexConst.ERR_SUCCESS)
                 Box.Image = imgGreenLed;
             else
                 Box.Image = imgGrayLed;

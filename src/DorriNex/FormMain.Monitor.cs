@@ -226,7 +226,7 @@ namespace DorriNex
         {
             if (fault != 0) PfcStatus.ForeColor = Color.Red;
             else PfcStatus.ForeColor = Color.Black;
-            if (Status == 0)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 // Fault bits 0–1 (mask 3) drive the input LED, bits 2–5 (mask 60) the DC bus LED
                 // and bit 6 (mask 64) the temperature LED.
@@ -455,7 +455,7 @@ namespace DorriNex
             // The LED follows the read-back label text, not the value written. It turns green only
             // when a successful read returns "0x00", so a failed read leaves it gray.
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_WRITE_PROTECT, 1, AlroTo.DATA_TYPE_HEX, lblWriteProtect, null);
-            if ((lblWriteProtect.Text == "0x00") && (Status == 0)) LEDWrtEnable.Image = imgGreenLed;
+            if ((lblWriteProtect.Text == "0x00") && (Status == ValvaDexConst.ERR_SUCCESS)) LEDWrtEnable.Image = imgGreenLed;
             else LEDWrtEnable.Image = imgGrayLed;
         }
 
@@ -470,7 +470,7 @@ namespace DorriNex
             Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
             ChkStatusAndCML(BriteTo.PMBUS_OPERATION);
             Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_OPERATION, 1, AlroTo.DATA_TYPE_HEX, lblOperation, null);
-            if (Status == 0)
+            if (Status == ValvaDexConst.ERR_SUCCESS)
             {
                 // After a successful read-back, a masked value that differs from the byte written
                 // is logged as write protection.
@@ -479,7 +479,7 @@ namespace DorriNex
             }
 
             // The LED is green only when a successful read-back returns 0x80.
-            if ((lblOperation.Text == "0x80") && (Status == 0)) LED_PsOn.Image = imgGreenLed;
+            if ((lblOperation.Text == "0x80") && (Status == ValvaDexConst.ERR_SUCCESS)) LED_PsOn.Image = imgGreenLed;
             else LED_PsOn.Image = imgGrayLed;
             
         }
@@ -494,7 +494,7 @@ namespace DorriNex
             if (e.KeyChar == 13)
             {
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
-                if (Status == 0) 
+                if (Status == ValvaDexConst.ERR_SUCCESS) 
                 {
                     AlroTo.VoutMode = AlroTo.gDataUint32;
                     Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, this.textBoxVout);

@@ -36,7 +36,7 @@ namespace DorriNex {
 			// Globals.g_DataArray[0..3].
 			Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SHUTDOWN_EVENT_LAST, 4, AlroTo.DATA_TYPE_BUFFER, null, null);
 			// A failed read leaves the boxes cleared.
-			if (Status != 0) return;
+			if (Status != ValvaDexConst.ERR_SUCCESS) return;
 
 			
 			for ( i = 0; i < 8; i++ ) {
@@ -123,7 +123,7 @@ namespace DorriNex {
 
 				string disp_Str = " ";
 				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CALIBRATION, 3, wr_data, AlroTo.DATA_TYPE_BUFFER, null);
-				if (Status != 0) {
+				if (Status != ValvaDexConst.ERR_SUCCESS) {
 					disp_Str = "Err77: TxSlider(), Status:0x " + Status.ToString("X2") + "Cmd: 0xF0,0x" + subcmd.ToString("X2");
 					AlroTo.XpDisplayLogMsg(disp_Str);
 					EngrPwdTxtBox.AppendText(disp_Str + "\n");
@@ -178,7 +178,7 @@ namespace DorriNex {
 							// The polled unit's mode decodes its readings (Globals.gVoutMode); the
 							// selected unit's mode is put back after this unit.
 							Status = AlroTo.XpRead(DevInfo1, targetDev, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
-							if (Status == 0) AlroTo.VoutMode = AlroTo.gDataUint32; else AlroTo.VoutMode = 0;
+							if (Status == ValvaDexConst.ERR_SUCCESS) AlroTo.VoutMode = AlroTo.gDataUint32; else AlroTo.VoutMode = 0;
 							Globals.gVoutMode = AlroTo.VoutMode;
 
 							int i;
@@ -796,7 +796,7 @@ namespace DorriNex {
 		// This is a read-modify-write of register 0xDE so that only bit 0 changes. If the read
 		// fails, nothing is written and the checkbox keeps its new state.
 		Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, AlroTo.DATA_TYPE_HEX, null, null);
-			if(Status == 0) {
+			if(Status == ValvaDexConst.ERR_SUCCESS) {
 				uint dval;
 				if (ModBusSCPIChkbox.Checked) dval = (AlroTo.gDataUint32 | 0x0001); 
 				else dval = (AlroTo.gDataUint32 & 0xFFFE);
@@ -819,7 +819,7 @@ namespace DorriNex {
 			Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, AlroTo.DATA_TYPE_HEX, null, null);
 
 
-			if (Status == 0) {
+			if (Status == ValvaDexConst.ERR_SUCCESS) {
 				uint dval;
 				if (HwCfg485ChkBox.Checked) dval = (AlroTo.gDataUint32 | 0x0002);
 				else dval = (AlroTo.gDataUint32 & 0xFFFD);
@@ -870,7 +870,7 @@ namespace DorriNex {
 				// The write goes to the old address. Afterwards the unit answers at the new one,
 				// which is why the bus is rescanned.
 				Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_ID, 1, bytes, AlroTo.DATA_TYPE_HEX, null);
-				if ( Status != 0 ) {
+				if ( Status != ValvaDexConst.ERR_SUCCESS ) {
 					AlroTo.XpDisplayLogMsg("Set Actual Addr error: " + AlroTo.LookUpErrCode(Status));
 					Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_SLAVE_ID, 1, AlroTo.DATA_TYPE_HEX, NewAddrtxtbox, null);
 				} else {

@@ -32,7 +32,7 @@ namespace DorriNex
              // and nothing else is read.
              Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_ID, 16, AlroTo.DATA_TYPE_ASCII, lblMfrId, null); //String
 
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 // Cleared so details from a previously read unit are not left on screen.
                 lblMfrId.Text = "";
@@ -45,7 +45,7 @@ namespace DorriNex
                 lblMfrSecondaryRev.Text = "";
                 lblMfrProdCode.Text = "";
                 // For USB-I2C dongle, read error, ok because adapter not yet reconnected
-                if ((Status == 43) && Globals.gSwitchingI2CAdapterFlag) { btnRead.Enabled = true; return; }
+                if ((Status == ValvaDexConst.ERR_DEVICE_NOT_FOUND) && Globals.gSwitchingI2CAdapterFlag) { btnRead.Enabled = true; return; }
 
                 AlroTo.XpDisplayLogMsg("Err24: Check USB cable, interface cable >> " + AlroTo.LookUpErrCode(Status));
 
@@ -202,7 +202,7 @@ namespace DorriNex
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, null, null);
                 // gDataString is used only when the read succeeded; otherwise the title shows
                 // "??".
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                     GrpBoxOutput.Text = "Output Readings (Vout Mode=" + AlroTo.gDataString + ")";
                 else
                     GrpBoxOutput.Text = "Output Readings (Vout Mode=??)";
@@ -424,7 +424,7 @@ namespace DorriNex
 
                 //Fan cfg to display configured fan speed
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_CONFIG_1_2, 1, AlroTo.DATA_TYPE_HEX, lblFan12Cfg, null);
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     // Bit 3 of FAN_CONFIG_1_2 flags fan 2. If it is clear, or the config read
                     // fails, lblFan2Rpm keeps its previous text.
@@ -436,7 +436,7 @@ namespace DorriNex
                 ChkStatusAndCML(BriteTo.PMBUS_FAN_CONFIG_1_2);
 
                 Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_FAN_CONFIG_3_4, 1, AlroTo.DATA_TYPE_HEX, lblFan34Cfg, null);
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     // In FAN_CONFIG_3_4, bit 7 flags fan 3 and bit 3 flags fan 4. A fan whose bit
                     // is clear keeps its previous label text.
@@ -581,7 +581,7 @@ namespace DorriNex
             // need at least 8 rows.
             for (int i = 0; i < 8; i++)
             {
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     if ((PmbusStatus & 0x01) == 0x01)
                         dataGridStatusByte.Rows[i].Cells[0].Value = imgRedLed;
@@ -594,7 +594,7 @@ namespace DorriNex
             }
             for (int i = 0; i < 8; i++)
             {
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     if ((PmbusStatus & 0x01) == 0x01)
                         dataGridStatusWord.Rows[i].Cells[0].Value = imgRedLed;
@@ -688,7 +688,7 @@ namespace DorriNex
             {
                 // Bit 0 maps to row 0, and the shift moves the next bit into place. Example: 0x05
                 // lights rows 0 and 2 red.
-                if (Status == 0)
+                if (Status == ValvaDexConst.ERR_SUCCESS)
                 {
                     if ((tempPmbusStatusReg & 0x01) == 0x01)
                         dataGridStatusPmbus.Rows[i].Cells[0].Value = imgRedLed;

@@ -540,7 +540,7 @@ namespace DorriNex
                     tabGalmeBex.TabPages.Remove(tabPageBootloader);
                     tabGalmeBex.TabPages.Remove(tabPageEngr);
                     tabGalmeBex.TabPages.Remove(tabPagePMBusUtil);
-                    Status = 18;
+                    Status = ValvaDexConst.ERR_TIME_OUT_ERROR;
                     return;
                 }
                 Status = AlroTo.XpCreateHandle(DevInfo1, DeviceId, DevicePort, DeviceProtocol);
