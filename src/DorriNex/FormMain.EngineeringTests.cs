@@ -127,10 +127,10 @@ namespace DorriNex
                 // Each bus is chosen by setting both DevicePort/DeviceProtocol and
                 // DevInfo1.Port/Protocol. The calls below only receive DevInfo1, so the two pairs
                 // are kept in step.
-                DevicePort = 0;		//For I2C testing
-                DeviceProtocol = 1;
-                DevInfo1.Port = 0;
-                DevInfo1.Protocol = 1;
+                DevicePort = ValvaDexConst.PORT_CYVADEX_I2C_0;		//For I2C testing
+                DeviceProtocol = ValvaDexConst.PROTOCOL_PMBUS;
+                DevInfo1.Port = ValvaDexConst.PORT_CYVADEX_I2C_0;
+                DevInfo1.Protocol = ValvaDexConst.PROTOCOL_PMBUS;
                 // BitConverter.GetBytes(0xFC) gives four little-endian bytes {0xFC, 0, 0, 0}. Only
                 // the first is sent, because the length is 1.
                 byte[] Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
@@ -188,7 +188,7 @@ namespace DorriNex
 
                         // Port 8 is passed explicitly here, before DevInfo1 is switched to it
                         // below.
-                        Status = AlroTo.XpSetConfigUART(DevInfo1, 8, Convert.ToUInt32(19200), 0, 2, 0, 0);
+                        Status = AlroTo.XpSetConfigUART(DevInfo1, ValvaDexConst.PORT_CYVADEX_RS485_FULL_0, 19200, 0, 2, 0, 0);
 
 
                         if (Status != ValvaDexConst.ERR_SUCCESS)
@@ -197,10 +197,10 @@ namespace DorriNex
                             UpdateScreenForHumanEyes(3000);
                         }
 
-                        DevicePort = 8;
-                        DeviceProtocol = 2;
-                        DevInfo1.Port = 8;
-                        DevInfo1.Protocol = 2;
+                        DevicePort = ValvaDexConst.PORT_CYVADEX_RS485_FULL_0;
+                        DeviceProtocol = ValvaDexConst.PROTOCOL_MODBUS;
+                        DevInfo1.Port = ValvaDexConst.PORT_CYVADEX_RS485_FULL_0;
+                        DevInfo1.Protocol = ValvaDexConst.PROTOCOL_MODBUS;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
                         Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
                         if (TestComm(sender, e) == false)		//Test RS485 FD
@@ -214,17 +214,17 @@ namespace DorriNex
 
                         // Every serial or CAN test is followed by a return to port 0 and a 0xFC
                         // write to 0xDE, so the next test starts from I2C.
-                        DevicePort = 0;		//For I2C testing
-                        DeviceProtocol = 1;
-                        DevInfo1.Port = 0;
-                        DevInfo1.Protocol = 1;
+                        DevicePort = ValvaDexConst.PORT_CYVADEX_I2C_0;		//For I2C testing
+                        DeviceProtocol = ValvaDexConst.PROTOCOL_PMBUS;
+                        DevInfo1.Port = ValvaDexConst.PORT_CYVADEX_I2C_0;
+                        DevInfo1.Protocol = ValvaDexConst.PROTOCOL_PMBUS;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C 
                         Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
-                        DevicePort = 12;
-                        DeviceProtocol = 4;
-                        DevInfo1.Port = 12;
-                        DevInfo1.Protocol = 4;
+                        DevicePort = ValvaDexConst.PORT_CYVADEX_CAN_0;
+                        DeviceProtocol = ValvaDexConst.PROTOCOL_CANOPEN;
+                        DevInfo1.Port = ValvaDexConst.PORT_CYVADEX_CAN_0;
+                        DevInfo1.Protocol = ValvaDexConst.PROTOCOL_CANOPEN;
                         if (TestComm(sender, e) == false)		//Test CAN
                         {
                             CAN_TstResultTxtBox.Text = "FAILED";
@@ -234,10 +234,10 @@ namespace DorriNex
                             CAN_TstResultTxtBox.Text = "PASSED";
                         }
 
-                        DevicePort = 0;		//For I2C testing
-                        DeviceProtocol = 1;
-                        DevInfo1.Port = 0;
-                        DevInfo1.Protocol = 1;
+                        DevicePort = ValvaDexConst.PORT_CYVADEX_I2C_0;		//For I2C testing
+                        DeviceProtocol = ValvaDexConst.PROTOCOL_PMBUS;
+                        DevInfo1.Port = ValvaDexConst.PORT_CYVADEX_I2C_0;
+                        DevInfo1.Protocol = ValvaDexConst.PROTOCOL_PMBUS;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
                         Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
@@ -260,10 +260,10 @@ namespace DorriNex
 
                         // For RS232 and UART the port is selected first, so the 0 written to 0xDE
                         // goes out over that port. GetBytes(0) sends a single 0 byte.
-                        DevicePort = 4;
-                        DeviceProtocol = 2;
-                        DevInfo1.Port = 4;
-                        DevInfo1.Protocol = 2;
+                        DevicePort = ValvaDexConst.PORT_CYVADEX_RS232_0;
+                        DeviceProtocol = ValvaDexConst.PROTOCOL_MODBUS;
+                        DevInfo1.Port = ValvaDexConst.PORT_CYVADEX_RS232_0;
+                        DevInfo1.Protocol = ValvaDexConst.PROTOCOL_MODBUS;
                         Value = BitConverter.GetBytes(0);
                         Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
@@ -278,17 +278,17 @@ namespace DorriNex
                             RS232_TstResultTxtBox.Text = "PASSED";
                         }
 
-                        DevicePort = 0;		//For I2C
-                        DeviceProtocol = 1;
-                        DevInfo1.Port = 0;
-                        DevInfo1.Protocol = 1;
+                        DevicePort = ValvaDexConst.PORT_CYVADEX_I2C_0;		//For I2C
+                        DeviceProtocol = ValvaDexConst.PROTOCOL_PMBUS;
+                        DevInfo1.Port = ValvaDexConst.PORT_CYVADEX_I2C_0;
+                        DevInfo1.Protocol = ValvaDexConst.PROTOCOL_PMBUS;
                         Value = BitConverter.GetBytes(0xFC);    //disalble I2C alert response
                         Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
-                        DevicePort = 2;		//For UART
-                        DeviceProtocol = 2;
-                        DevInfo1.Port = 2;
-                        DevInfo1.Protocol = 2;
+                        DevicePort = ValvaDexConst.PORT_CYVADEX_UART_0;		//For UART
+                        DeviceProtocol = ValvaDexConst.PROTOCOL_MODBUS;
+                        DevInfo1.Port = ValvaDexConst.PORT_CYVADEX_UART_0;
+                        DevInfo1.Protocol = ValvaDexConst.PROTOCOL_MODBUS;
                         Value = BitConverter.GetBytes(0);
                         Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
@@ -314,15 +314,15 @@ namespace DorriNex
                 AteMsgTxtBox.BackColor = Color.White;
                 byte[] Value = BitConverter.GetBytes(0xfE);
                 Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);		//Set port B RS485 HD
-                Status = AlroTo.XpSetConfigUART(DevInfo1, 6, 19200, 0, 2, 0, 0);
+                Status = AlroTo.XpSetConfigUART(DevInfo1, ValvaDexConst.PORT_CYVADEX_RS485_HALF_0, 19200, 0, 2, 0, 0);
 
                 // Port 6 is selected only after the 0xDE write and the serial settings above. The
                 // write goes out with DevInfo1 still on port 0, as left at the end of stage one;
                 // the serial settings name port 6, as the full-duplex step names port 8.
-                DevicePort = 6;
-                DeviceProtocol = 2;
-                DevInfo1.Port = 6;
-                DevInfo1.Protocol = 2;
+                DevicePort = ValvaDexConst.PORT_CYVADEX_RS485_HALF_0;
+                DeviceProtocol = ValvaDexConst.PROTOCOL_MODBUS;
+                DevInfo1.Port = ValvaDexConst.PORT_CYVADEX_RS485_HALF_0;
+                DevInfo1.Protocol = ValvaDexConst.PROTOCOL_MODBUS;
                 if (TestComm(sender, e) == false)		//Test RS485 HD
                 {
                     RS485HD_TstResultTxtBox.Text = "FAILED";
@@ -332,10 +332,10 @@ namespace DorriNex
                     RS485HD_TstResultTxtBox.Text = "PASSED";
                 }
 
-                DevicePort = 0;		//For I2C purpose
-                DeviceProtocol = 1;
-                DevInfo1.Port = 0;
-                DevInfo1.Protocol = 1;
+                DevicePort = ValvaDexConst.PORT_CYVADEX_I2C_0;		//For I2C purpose
+                DeviceProtocol = ValvaDexConst.PROTOCOL_PMBUS;
+                DevInfo1.Port = ValvaDexConst.PORT_CYVADEX_I2C_0;
+                DevInfo1.Protocol = ValvaDexConst.PROTOCOL_PMBUS;
                 Value = BitConverter.GetBytes(0xFC);
                 Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_HW_CONFIGURATION, 1, Value, AlroTo.DATA_TYPE_NONE, null);
 
