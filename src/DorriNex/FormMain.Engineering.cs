@@ -823,8 +823,7 @@ namespace DorriNex
         /// </summary>
         private bool GetBits2(Byte val, int mask)
         {
-            int val32 = val;
-            if ((val32 & mask) > 0)
+            if ((val & mask) > 0)
                 return true;
             else
                 return (false);

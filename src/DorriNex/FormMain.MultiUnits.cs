@@ -146,9 +146,9 @@ namespace DorriNex {
 				// A column is enabled only if its row 0 address matches a device found by the last
 				// bus scan.
 				for ( int j = 0 ; j < Globals.DevCount ; j++ ) {
-					int non_exist_psu = Globals.DevAddrArray[j];
-					uint existing_psu = Convert.ToUInt32( Convert.ToString(dataGridMulti.Rows[0].Cells[i+1].Value), 16);
-					if( non_exist_psu == existing_psu ) {
+					int scannedAdr = Globals.DevAddrArray[j];
+					uint columnAdr = Convert.ToUInt32( Convert.ToString(dataGridMulti.Rows[0].Cells[i+1].Value), 16);
+					if( scannedAdr == columnAdr ) {
 						dataGridMulti.Rows[1].Cells[i+1].Value = true;
 					}					
 				}
@@ -183,7 +183,6 @@ namespace DorriNex {
 
 							int i;
 							for ( i = 0 ; i < GridMutliTable.Length ; i++ ) {
-								string mylbl = GridMutliTable[i].lbl;
 								if (GridMutliTable[i].CellAccess != DATAGRID_CELL_ACCESS.CELL_ACCESS_WRITEONLY) {
 
 									if( GridMutliTable[i].Register == BriteTo.PMBUS_MFR_MODEL )	{
@@ -470,8 +469,6 @@ namespace DorriNex {
 
 			string stuslbl = " ";		
 			
-			int rIdx = 0;
-			int cIdx = 0;
 			int i = 0;
 			bool isModel = false;
 			int[] bitmask = new int[] { 0x0001, 0x0002, 0x0004, 0x0008, 0x0010, 0x0020, 0x0040, 0x0080, 0x0100, 0x0200, 0x0400, 0x0800, 0x1000, 0x2000, 0x4000, 0x8000 };
@@ -501,9 +498,6 @@ namespace DorriNex {
 			// Tooltips appear only for row 2 and for status rows 17 to 24 outside the label
 			// column. Every other cell returns here.
 			if ( !( e.RowIndex >= 17 && e.RowIndex <= 24 && e.ColumnIndex != 0 || e.RowIndex == 2 ) ) return;
-
-			rIdx = e.RowIndex;
-			cIdx = e.ColumnIndex;
 
 			if ( GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_WORD ) {
 				lbltbl = statuswordlbl;
@@ -592,11 +586,9 @@ namespace DorriNex {
 
 
 		private bool GetBits1(int val, int mask) {
-			int temp;
-			temp = val;
 			// This works only for masks below the sign bit, because bit 31 makes the AND negative.
 			// All masks used here are 0x8000 or less.
-			return (temp & mask) > 0;
+			return (val & mask) > 0;
 		}
 
 		//                   BTN_OPEN_FILE - OPEN FILE - SCPI
