@@ -161,7 +161,7 @@ namespace DorriNex
         /// Example: 0x8285 &amp; 0x0600 = 0x0200, which is MFR_PRODUCT_CODE_LINE_LOW. All four
         /// 2-bit values have a constant, so every code decodes to one of them.
         /// </summary>
-        public const uint MFR_RODUCT_CODE_LINE_MASK = 0x0600;
+        public const uint MFR_PRODUCT_CODE_LINE_MASK = 0x0600;
         /// <summary>
         /// LINE_HL is 0x0000, so a code with bits 9 and 10 both clear always reads as HL.
         /// </summary>
