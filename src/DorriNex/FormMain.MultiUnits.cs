@@ -630,8 +630,8 @@ namespace DorriNex {
 									// length sent.
 									for (i = 0; i < s.Length; i++) gBuffer[i] = bytes[i];
                                                 
-									gBuffer[s.Length] = (Byte)(0x0D);
-									gBuffer[s.Length + 1] = (Byte)(0x0A);
+									gBuffer[s.Length] = 0x0D;
+									gBuffer[s.Length + 1] = 0x0A;
 
 									// skip empty lines or comments.
 									if ( s.Length == 0 || gBuffer[0] == '#' ) {
