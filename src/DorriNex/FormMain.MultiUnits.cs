@@ -484,7 +484,7 @@ namespace DorriNex {
 												"IOUT_UC_FAULT",		"IOUT_OC_WARNING",		"IOUT_OC_FAULT_LV_SHTDN",	"IOUT_OC_FAULT"};
 			string[] inputlbl = new string[] {  "PIN_OP_WARNING",		"IIN_OC_WARNING",	"IIN_OC_FAULT",		"OFF_LOW_VIN",
 												"VIN_UV_FAULT",				"VIN_UV_WARNING",	"VIN_OV_WARNING",	"VIN_OV_FAULT"};
-			string[] cmdlbl = new string[] {	"OTHER_MEM OR_LOGIC_FLT",	"OTHER_COMM_FAULT",	"RESERVED",			"PROCESSOR_FAULT",
+			string[] cmllbl = new string[] {	"OTHER_MEM OR_LOGIC_FLT",	"OTHER_COMM_FAULT",	"RESERVED",			"PROCESSOR_FAULT",
 												"MEMORY_FAULT",				"PEC_FAILED",		"INVALID_DATA",		"INVALID_COMMAND"};
 			string[] tempelbl = new string[] {	"RESERVED",					"RESERVED",			"RESERVED",			"RESERVED",
 												"UT_FAULT",					"UT_WARNING",		"OT_WARNING",		"OT_FAULT"};
@@ -512,7 +512,7 @@ namespace DorriNex {
 				lbltbl = inputlbl;
 			}
 			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_CML) {
-				lbltbl = cmdlbl;
+				lbltbl = cmllbl;
 			}
 			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_TEMPERATURE) {
 				lbltbl = tempelbl;
