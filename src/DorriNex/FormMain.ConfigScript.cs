@@ -29,10 +29,10 @@ namespace DorriNex
             }
             // The limit is read fresh from the unit into lblIoutMax and then parsed from that
             // label's text, so the read must come first.
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_MFR_IOUT_MAX, 2, 2, lblIoutMax, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_IOUT_MAX, 2, AlroTo.DATA_TYPE_LINEAR, lblIoutMax, null);
             if (Status != ValvaDexConst.ERR_SUCCESS)
             {
-                AlroTo.Chk_Status_Err((uint)BriteTo.PMBUS_MFR_IOUT_MAX, Status, "Imax Read Err");
+                AlroTo.Chk_Status_Err(BriteTo.PMBUS_MFR_IOUT_MAX, Status, "Imax Read Err");
                 return false;
             }
             y = Convert.ToDecimal(lblIoutMax.Text);
@@ -231,11 +231,11 @@ namespace DorriNex
                 DisplayScpiErrorMsg("Please enter 'Base Addr' in 'Configure' tap page\r\n");
                 return;
             }
-            uint baseAdrr = Convert.ToUInt32(BaseAddrTxtBx.Text, 16);
+            uint baseAddr = Convert.ToUInt32(BaseAddrTxtBx.Text, 16);
             SelectAddrSCPI.Items.Clear();
             // SlaveAdr is the loop variable, so eight even addresses are probed. With base 0x10
             // these are 0x10, 0x12 … 0x1E. SlaveAdr is left at base + 16 afterwards.
-            for (SlaveAdr = baseAdrr; SlaveAdr < baseAdrr + 16; SlaveAdr += 2)
+            for (SlaveAdr = baseAddr; SlaveAdr < baseAddr + 16; SlaveAdr += 2)
             {
                 // Select the device address first
                 sTemp = ":INSTrument:SELect #H" + SlaveAdr.ToString("X") + "\r\n";
@@ -431,7 +431,7 @@ namespace DorriNex
                     PageTxBx.Text = Convert.ToString(Globals.Nanoflex_Page);
                 }
                 else
-                    if (AlroTo.gCmdVal == 0x21)
+                    if (AlroTo.gCmdVal == BriteTo.PMBUS_VOUT_COMMAND)
                     {
 
                         // With page 0 nothing is written for command 0x21.
@@ -445,10 +445,10 @@ namespace DorriNex
                             // The 20 ms pause gives the unit time after the prefetch before
                             // VOUT_MODE is read.
                             System.Threading.Thread.Sleep(20);
-                            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_VOUT_MODE, 1, 6, VoutModeTxBx, null);	// sends to function XpDisplaySysMsg that update VoutModeTxBx
+                            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, VoutModeTxBx, null);	// sends to function XpDisplaySysMsg that update VoutModeTxBx
                             AlroTo.VoutMode = AlroTo.gDataUint32;	// AlroTo.gDataUint32 was updated in XpDisplaySysMsg()
                             VoutModeTxBx.Text = Convert.ToString(AlroTo.VoutMode);
-                            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x21, 0x02, null, 0x01, DataTxBx);
+                            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 0x02, null, AlroTo.DATA_TYPE_LINEAR_VOLT, DataTxBx);
                             if (Status != ValvaDexConst.ERR_SUCCESS)
                             {
                                 PmbUtilStatusTxtBx.AppendText("VOUT_COMMAND write error: " + AlroTo.LookUpErrCode(Status) + "\r\n");
@@ -466,15 +466,15 @@ namespace DorriNex
             {
                 // VOUT_COMMAND is encoded using the exponent held in VOUT_MODE, so VoutMode is
                 // refreshed before the voltage is written.
-                if (AlroTo.gCmdVal == (int)BriteTo.PMBUS_VOUT_COMMAND)
+                if (AlroTo.gCmdVal == BriteTo.PMBUS_VOUT_COMMAND)
                 {
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_VOUT_MODE, 1, 6, VoutModeTxBx, null);	// sends to function XpDisplaySysMsg that update VoutModeTxBx
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, VoutModeTxBx, null);	// sends to function XpDisplaySysMsg that update VoutModeTxBx
                     if (Status == ValvaDexConst.ERR_SUCCESS)
                     {
                         AlroTo.VoutMode = AlroTo.gDataUint32;	// AlroTo.gDataUint32 was updated in XpDisplaySysMsg()
                         VoutModeTxBx.Text = "0x" + Convert.ToString((long)AlroTo.VoutMode, 16);
 
-                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_VOUT_COMMAND, 2, null, 1, DataTxBx);
+                        Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, null, AlroTo.DATA_TYPE_LINEAR_VOLT, DataTxBx);
                         if (Status != ValvaDexConst.ERR_SUCCESS)
                         {
                             PmbUtilStatusTxtBx.AppendText("VOUT_COMMAND write error: " + AlroTo.LookUpErrCode(Status) + "\r\n");
@@ -487,7 +487,7 @@ namespace DorriNex
                         return;
                     }
                     // Reading back into DataTxBx shows the value the unit actually stored.
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, (uint)BriteTo.PMBUS_VOUT_COMMAND, 2, 1, DataTxBx, null);
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_VOUT_COMMAND, 2, AlroTo.DATA_TYPE_LINEAR_VOLT, DataTxBx, null);
                     PmbUtilStatusTxtBx.AppendText("VOUT_COMMAND read: " + AlroTo.LookUpErrCode(Status) + "\r\n");
 
                 }
