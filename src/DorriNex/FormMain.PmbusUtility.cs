@@ -40,7 +40,7 @@ namespace DorriNex
                         // is not hex, or is above FF, throws; the catch below logs it and the
                         // break ends the handler without reading. The bytes box is checked here
                         // too, as a decimal 0..65535.
-                        SlaveAdr = (byte)System.Convert.ToByte(this.DeviceAddrCboBx.Text, 0x10);
+                        SlaveAdr = System.Convert.ToByte(this.DeviceAddrCboBx.Text, 0x10);
                         cnt = System.Convert.ToUInt16(BytesBox.Text);
                     }
                     catch (System.Exception exc)
@@ -54,7 +54,7 @@ namespace DorriNex
                     try
                     {
                         if (MsgReadDelay.TextLength > 0)
-                            Globals.NxtReadDelay = (ushort)System.Convert.ToUInt16(MsgReadDelay.Text);
+                            Globals.NxtReadDelay = System.Convert.ToUInt16(MsgReadDelay.Text);
                         else Globals.NxtReadDelay = 0;
                     }
                     catch (System.Exception exc)
@@ -65,7 +65,7 @@ namespace DorriNex
                     // The delay is slept here before the read and again at the loop tail. With 100
                     // in MsgReadDelay, looped reads are therefore about 200 ms apart. The text
                     // must parse as a decimal 0..65535, or the read is not made.
-                    System.Threading.Thread.Sleep((int)Globals.NxtReadDelay);
+                    System.Threading.Thread.Sleep(Globals.NxtReadDelay);
 
                     // Clear the read-data buffer
                     Array.Clear(gBuffer, 0, gBuffer.Length);
@@ -91,8 +91,8 @@ namespace DorriNex
                         // gCmdVal.
                         AlroTo.gCmdVal = (UInt16)myCmd;
                         cnt = System.Convert.ToUInt16(BytesBox.Text);
-                        AlroTo.gDataType = 7;
-                        if (myCmd == 0x97 || myCmd == 0x98) // MFR_STATUS
+                        AlroTo.gDataType = AlroTo.DATA_TYPE_BUFFER;
+                        if (myCmd == BriteTo.PMBUS_READ_STAT_LOG || myCmd == BriteTo.PMBUS_READ_SHTDN_LOG) // MFR_STATUS
                         {
                             try
                             {
@@ -105,8 +105,8 @@ namespace DorriNex
                                 break;
                             }
                             Status = GalmeBexLibrary.XP_ProcessDevice(DevInfo1.hDevicehandle, DevInfo1.Port, DevInfo1.Protocol, 0, SlaveAdr,
-                                                      (uint)AlroTo.gCmdVal, 1, BuffVal, 66, Globals.g_DataArray, ref pulRead);
-                            if (Status != 0)
+                                                      AlroTo.gCmdVal, 1, BuffVal, 66, Globals.g_DataArray, ref pulRead);
+                            if (Status != ValvaDexConst.ERR_SUCCESS)
                             {
                                  PmbUtilStatusTxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + " \r\n Read Error: " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                                 break;
@@ -133,8 +133,8 @@ namespace DorriNex
                         }
                         else
                         {
-                            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, (UInt16)AlroTo.gCmdVal, cnt, AlroTo.gDataType, this.DataTxBx, null);
-                            if (Status != 0)
+                            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, AlroTo.gCmdVal, cnt, AlroTo.gDataType, this.DataTxBx, null);
+                            if (Status != ValvaDexConst.ERR_SUCCESS)
                             {
                                 PmbUtilStatusTxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + "\r\n Read Error: " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                                 break; // Exit while loop
@@ -176,7 +176,7 @@ namespace DorriNex
                         // check. Other handlers, including a new ReadBtn_Click, can also run
                         // inside this call.
                         Application.DoEvents();
-                        System.Threading.Thread.Sleep((int)Globals.NxtReadDelay);
+                        System.Threading.Thread.Sleep(Globals.NxtReadDelay);
                         // continue starts the next pass and skips the GFR, nanoFlex and regular
                         // branches.
                         continue;
@@ -200,20 +200,20 @@ namespace DorriNex
                             // handler, so the loop tail below is skipped.
                             if (AlroTo.gCmdVal != BriteTo.PMBUS_READ_IOUT &&
                                AlroTo.gCmdVal != BriteTo.PMBUS_READ_VOUT &&
-                               AlroTo.gCmdVal != 0x9A)
+                               AlroTo.gCmdVal != BriteTo.PMBUS_MFR_MODEL)
                             {
                                 tmpuint = System.Convert.ToUInt16(BytesBox.Text);
                                 // For DeviceId 2, reads longer than 4 bytes ask for one extra
                                 // byte, so a count of 6 becomes 7. Counts of 4 or less are passed
                                 // unchanged.
                                 if (tmpuint > 4)
-                                    if (DeviceId == 2)
+                                    if (DeviceId == ValvaDexConst.DEVICE_PICKIT)
                                     {
                                         tmpuint = tmpuint + 1;
                                     }
 
-                                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, (UInt16) AlroTo.gCmdVal, tmpuint, AlroTo.gDataType, this.DataTxBx, null);
-                                if (Status != 0)
+                                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, AlroTo.gCmdVal, tmpuint, AlroTo.gDataType, this.DataTxBx, null);
+                                if (Status != ValvaDexConst.ERR_SUCCESS)
                                 {
                                     PmbUtilStatusTxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + ": " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                                     DataTxBx.Clear();
@@ -227,16 +227,16 @@ namespace DorriNex
                             else
                             {
                                 // Read the model name (MFR_MODEL)
-                                tmpuint = MFR_PRODUCT_CODE_VOLTAGE_100V;
-                                if (DeviceId == 2)
+                                tmpuint = 10;
+                                if (DeviceId == ValvaDexConst.DEVICE_PICKIT)
                                 {
                                     tmpuint = 11;
                                 }
                                 // The model name is read with data type 3 into DataTxBx. The
                                 // switch below compares the whole text, so it must match a case
                                 // exactly for the scaling values to be set.
-                                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, 0x9A, tmpuint, 3, this.DataTxBx, null);
-                                if (Status != 0)
+                                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, BriteTo.PMBUS_MFR_MODEL, tmpuint, AlroTo.DATA_TYPE_ASCII, this.DataTxBx, null);
+                                if (Status != ValvaDexConst.ERR_SUCCESS)
                                 {
                                     PmbUtilStatusTxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + ": " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                                     DataTxBx.Clear();
@@ -328,8 +328,8 @@ namespace DorriNex
 
                                 if (AlroTo.gCmdVal == BriteTo.PMBUS_READ_IOUT)
                                 {
-                                    Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, BriteTo.PMBUS_READ_IOUT, 2, 2, null, null);
-                                    if (Status != 0)
+                                    Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, BriteTo.PMBUS_READ_IOUT, 2, AlroTo.DATA_TYPE_LINEAR, null, null);
+                                    if (Status != ValvaDexConst.ERR_SUCCESS)
                                     {
                                         PmbUtilStatusTxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + ": " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                                         DataTxBx.Clear();
@@ -340,15 +340,15 @@ namespace DorriNex
                                     }
 
                                     // The two bytes come low byte first; the second byte is scaled
-                                    // by MFR_PRODUCT_CODE_PHASE_1 before adding.
-                                    AlroTo.gDataUint32 = (UInt32)System.Convert.ToUInt32(AlroTo.gBuffer[0]) +
-                                                      (UInt32)System.Convert.ToUInt32(AlroTo.gBuffer[1]) * MFR_PRODUCT_CODE_PHASE_1;
+                                    // by 0x100 before adding.
+                                    AlroTo.gDataUint32 = System.Convert.ToUInt32(AlroTo.gBuffer[0]) +
+                                                      System.Convert.ToUInt32(AlroTo.gBuffer[1]) * 0x100;
 
                                     // The offset is removed before masking, e.g. 0x9064 - 0x9000 =
                                     // 0x064. A word below the offset wraps in unchecked UInt32
                                     // arithmetic, and the mask then keeps only the low 11 bits:
                                     // 0x8FFF - 0x9000 gives 0x7FF.
-                                    AlroTo.gDataUint32 -= (UInt32)Globals.GFR_IoutOffset;
+                                    AlroTo.gDataUint32 -= Globals.GFR_IoutOffset;
                                     AlroTo.gDataUint32 &= 0x7FF;
 
                                     AlroTo.gDataFloat = GalmeBexLibrary.PmbusLinearVoutToFloat(AlroTo.gDataUint32, Globals.GFR_IoutMode);
@@ -360,9 +360,9 @@ namespace DorriNex
                                 }
                                 else if (AlroTo.gCmdVal == BriteTo.PMBUS_READ_VOUT)
                                 {
-                                    Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, (UInt16) AlroTo.gCmdVal,
-                                                                (UInt16)System.Convert.ToUInt16(BytesBox.Text), 1, null, null);
-                                    if (Status != 0)
+                                    Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, AlroTo.gCmdVal,
+                                                                System.Convert.ToUInt16(BytesBox.Text), AlroTo.DATA_TYPE_LINEAR_VOLT, null, null);
+                                    if (Status != ValvaDexConst.ERR_SUCCESS)
                                     {
                                         PmbUtilStatusTxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + ": " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                                         DataTxBx.Clear();
@@ -378,7 +378,7 @@ namespace DorriNex
                                     AlroTo.gDataUint32 -= tmpVoutOffset;
                                     AlroTo.gDataUint32 &= 0x7FF;
 
-                                    AlroTo.gDataFloat = GalmeBexLibrary.PmbusLinearVoutToFloat((UInt32)AlroTo.gDataUint32, Globals.GFR_VoutMode); //adjustedValue
+                                    AlroTo.gDataFloat = GalmeBexLibrary.PmbusLinearVoutToFloat(AlroTo.gDataUint32, Globals.GFR_VoutMode); //adjustedValue
                                     // create string and load the data
 
                                     // convert to a string
@@ -391,14 +391,14 @@ namespace DorriNex
                             }
                         }   // while(true)
 
-                        if (Status != 0)
+                        if (Status != ValvaDexConst.ERR_SUCCESS)
                         {
                             PmbUtilStatusTxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + ": " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                         }
 
                         if (Globals.PBUReadLoopFlag == false) break;
                         Application.DoEvents();
-                        System.Threading.Thread.Sleep((int)Globals.NxtReadDelay);
+                        System.Threading.Thread.Sleep(Globals.NxtReadDelay);
                         DataTxBx.Clear();
                         Application.DoEvents();
                     }       // GFR() end
@@ -412,7 +412,7 @@ namespace DorriNex
                         // directly.
                         if ((Globals.Nanoflex_Page != 0) && (AlroTo.gCmdVal != 0))
                         {
-                            if (AlroTo.gCmdVal == 0x21 ||
+                            if (AlroTo.gCmdVal == BriteTo.PMBUS_VOUT_COMMAND ||
                                 AlroTo.gCmdVal == BriteTo.PMBUS_READ_VOUT)
                             {
                                 // VOUT_MODE is fetched from the device only while its box is
@@ -429,7 +429,7 @@ namespace DorriNex
                                     Status = GalmeBexLibrary.XP_ProcessDevice(DevInfo1.hDevicehandle, DevInfo1.Port, DevInfo1.Protocol, 0, SlaveAdr,
                                                               NANOFLEX_PREFETCH, 2, gBuffer, 0, null, ref pulRead);
                                     System.Threading.Thread.Sleep(20);
-                                    Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, 0x20, 1, 6, this.VoutModeTxBx, null);
+                                    Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, BriteTo.PMBUS_VOUT_MODE, 1, AlroTo.DATA_TYPE_HEX, this.VoutModeTxBx, null);
 
                                     AlroTo.VoutMode = AlroTo.gDataUint32;
                                     VoutModeTxBx.Text = "0x" + System.Convert.ToString((int)AlroTo.VoutMode, 16);
@@ -458,7 +458,7 @@ namespace DorriNex
 
                                 // Status here is that of the last transfer only, and it is checked
                                 // after the value has been displayed.
-                                if (Status != 0) PmbUtilStatusTxtBx.AppendText("VOUT COMMAND/READ error: " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
+                                if (Status != ValvaDexConst.ERR_SUCCESS) PmbUtilStatusTxtBx.AppendText("VOUT COMMAND/READ error: " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                             }
                             else
                             {
@@ -471,16 +471,16 @@ namespace DorriNex
                                                 AlroTo.LookUpErrCode(Status) + "\r\n");
                                 System.Threading.Thread.Sleep(20);
 
-                                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, (UInt16) AlroTo.gCmdVal,
+                                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, AlroTo.gCmdVal,
                                         (UInt16)AlroTo.gDataSize, AlroTo.gDataType, this.DataTxBx, null);
                             }
                         }
                         else    // Non-Paged operations
                         {
-                            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, (UInt16)AlroTo.gCmdVal,
+                            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, AlroTo.gCmdVal,
                                 System.Convert.ToUInt16(BytesBox.Text), AlroTo.gDataType, this.DataTxBx, null);
                         }
-                        if (Status != 0)
+                        if (Status != ValvaDexConst.ERR_SUCCESS)
                         {
                             PmbUtilStatusTxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + ": " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                         }
@@ -488,7 +488,7 @@ namespace DorriNex
                         // Stay in the while loop ony if Loop button is pressed
                         if (Globals.PBUReadLoopFlag == false) break;
                         Application.DoEvents();
-                        System.Threading.Thread.Sleep((int)Globals.NxtReadDelay);
+                        System.Threading.Thread.Sleep(Globals.NxtReadDelay);
                         DataTxBx.Clear();
                         Application.DoEvents();
 
@@ -498,29 +498,29 @@ namespace DorriNex
                         if (AlroTo.gCmdVal == BriteTo.PMBUS_VOUT_MODE)
                         {
                             Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, BriteTo.PMBUS_VOUT_MODE,
-                                (UInt16)1, 6, this.VoutModeTxBx, null);
+                                1, AlroTo.DATA_TYPE_HEX, this.VoutModeTxBx, null);
 
-                            if (Status != 0)
+                            if (Status != ValvaDexConst.ERR_SUCCESS)
                             {
                                 PmbUtilStatusTxtBx.AppendText("\r\nVOUT_MODE read error: " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                             }
                             else this.DataTxBx.Text = "0x" + System.Convert.ToString((int)AlroTo.VoutMode, 16);
                         }
-                        else if (AlroTo.gCmdVal == 0x21 || AlroTo.gCmdVal == BriteTo.PMBUS_READ_VOUT)
+                        else if (AlroTo.gCmdVal == BriteTo.PMBUS_VOUT_COMMAND || AlroTo.gCmdVal == BriteTo.PMBUS_READ_VOUT)
                         {
                             // VOUT_MODE is read again before every VOUT-type read. A zero mode
                             // byte is handled like a failed read and reported through the same
                             // message.
                             Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, BriteTo.PMBUS_VOUT_MODE,
-                                (UInt16)1, 6, this.VoutModeTxBx, null);
-                            if (Status == 0 && AlroTo.gDataUint32 != 0)
+                                1, AlroTo.DATA_TYPE_HEX, this.VoutModeTxBx, null);
+                            if (Status == ValvaDexConst.ERR_SUCCESS && AlroTo.gDataUint32 != 0)
                             {
-                                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, (UInt16) AlroTo.gCmdVal,
-                                        (UInt16)System.Convert.ToUInt16(BytesBox.Text), 1, this.DataTxBx, null);
+                                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, AlroTo.gCmdVal,
+                                        System.Convert.ToUInt16(BytesBox.Text), AlroTo.DATA_TYPE_LINEAR_VOLT, this.DataTxBx, null);
 
 
                                 // create string and load the data; a failed read shows nothing
-                                if (Status == 0)
+                                if (Status == ValvaDexConst.ERR_SUCCESS)
                                 {
                                     // convert to a string
                                     AlroTo.gDataString = AlroTo.gDataFloat.ToString("0.0#");
@@ -540,7 +540,7 @@ namespace DorriNex
                             tmpuint = System.Convert.ToUInt16(BytesBox.Text);
                             if (tmpuint > 4)
                             {
-                                if (DeviceId == 2)
+                                if (DeviceId == ValvaDexConst.DEVICE_PICKIT)
                                 {
                                     tmpuint = tmpuint + 1;
                                 }
@@ -549,7 +549,7 @@ namespace DorriNex
                             // are logged, and the loop continues to the status check.
                             try
                             {
-                                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, (UInt16) AlroTo.gCmdVal,
+                                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, AlroTo.gCmdVal,
                                         tmpuint, AlroTo.gDataType, this.DataTxBx, null);
 
                                 // Convert READ_IOUT to DataTxBox to Amps, ==> 
@@ -567,14 +567,14 @@ namespace DorriNex
                                 PmbUtilStatusTxtBx.AppendText(exc.Message + "\r\n");
                             }
                         }
-                        if (Status != 0)
+                        if (Status != ValvaDexConst.ERR_SUCCESS)
                         {
                             PmbUtilStatusTxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + ": " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                         }
 
                         if (Globals.PBUReadLoopFlag == false) break;
                         Application.DoEvents();
-                        System.Threading.Thread.Sleep((int)Globals.NxtReadDelay);
+                        System.Threading.Thread.Sleep(Globals.NxtReadDelay);
                         DataTxBx.Clear();
                         Application.DoEvents();
                     }   //Non-nanoflex & non-GFR device operations
@@ -611,11 +611,11 @@ namespace DorriNex
          // failing box keep their new values: a bad read delay still leaves ToutDelay updated.
          try 
          {
-            Globals.ToutDelay = (uint) System.Convert.ToUInt32(TimeOutTxBx.Text);
-            Globals.RdDelay = (uint) System.Convert.ToUInt32(ReadDlayTxBx.Text);
-            Globals.WrDelay = (uint) System.Convert.ToUInt32(WrtDelayTxBx.Text);
-            Globals.RetryDelay = (uint) System.Convert.ToUInt32(RetriesTxBx.Text);
-            Globals.MaxRetries = (uint) System.Convert.ToUInt32(MaxRetriesTxBx.Text);
+            Globals.ToutDelay = System.Convert.ToUInt32(TimeOutTxBx.Text);
+            Globals.RdDelay = System.Convert.ToUInt32(ReadDlayTxBx.Text);
+            Globals.WrDelay = System.Convert.ToUInt32(WrtDelayTxBx.Text);
+            Globals.RetryDelay = System.Convert.ToUInt32(RetriesTxBx.Text);
+            Globals.MaxRetries = System.Convert.ToUInt32(MaxRetriesTxBx.Text);
          }
          catch (System.Exception exc)
          {
@@ -656,7 +656,7 @@ namespace DorriNex
 
                 Status = AlroTo.XpSetConfigI2c(FormMain.DevInfo1, DevInfo1.Port, speed, I2cPEC, 0);
 
-                if (Status != 0)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     PmbUtilStatusTxtBx.Text = "Error: XpSetConfigI2c " + AlroTo.LookUpErrCode(Status);
                 }
@@ -753,8 +753,8 @@ namespace DorriNex
                 this.nanoCmdLabel.Location = new System.Drawing.Point(445, 10);
 
                 // Read PAGE register
-                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, 0, 1, 0, null, null);
-                if (Status != 0)
+                Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, 0, 1, AlroTo.DATA_TYPE_NONE, null, null);
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     PmbUtilStatusTxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + "\r\n PAGE read error: " + AlroTo.LookUpErrCode(FormMain.Status) + "\r\n");
                 }
@@ -812,8 +812,8 @@ namespace DorriNex
         private void BlkBoxData_Clicked(object sender, System.EventArgs e)
         {
             // On error the message is logged in place of that log's line.
-            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, 0x94, 2, 7, null, null);
-            if (Status != 0)
+            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, BriteTo.PMBUS_READ_STAT_LOG_VER, 2, AlroTo.DATA_TYPE_BUFFER, null, null);
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.XpDisplayLogMsg("Error:" + AlroTo.LookUpErrCode(FormMain.Status));
             }
@@ -824,8 +824,8 @@ namespace DorriNex
                 EngrPwdTxtBox.AppendText("   Number of Data Bucket: " + Globals.g_DataArray[0].ToString("X2") + "\r\n");
             }
 
-            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, 0x95, 2, 7, null, null);
-            if (Status != 0)
+            Status = AlroTo.XpRead(FormMain.DevInfo1, FormMain.SlaveAdr, BriteTo.PMBUS_READ_SHTDN_LOG_VER, 2, AlroTo.DATA_TYPE_BUFFER, null, null);
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 AlroTo.XpDisplayLogMsg("Error:" + AlroTo.LookUpErrCode(FormMain.Status));
             }
@@ -853,7 +853,7 @@ namespace DorriNex
                 return;
             }
             // Only the first byte of BuffVal carries the index; the other three stay 0.
-            Read_BB_Log(0x98, BuffVal);
+            Read_BB_Log(BriteTo.PMBUS_READ_SHTDN_LOG, BuffVal);
 
 
         }
