@@ -58,7 +58,7 @@ namespace DorriNex
             // selector. A nonzero Status leaves every box untouched.
             Status = GalmeBexLibrary.XP_ProcessDevice(DevInfo1.hDevicehandle, DevInfo1.Port, DevInfo1.Protocol, 0, SlaveAdr, cmd, 0x01, BB_Data, 64, Globals.g_DataArray, ref pulRead);
 
-            if (Status != 0)
+            if (Status != ValvaDexConst.ERR_SUCCESS)
             {
                 BB_Data_TxtBx.AppendText(AlroTo.LookUpCmdCode(AlroTo.gCmdVal) + " \r\n Read Error: " + AlroTo.LookUpErrCode(Status) + "\r\n");
             }
@@ -74,7 +74,7 @@ namespace DorriNex
                 LongStr += Globals.g_DataArray[3].ToString("X").PadLeft(2, '0');
                 BB_Data_TxtBx.AppendText(LongStr + " ");
                 
-                if( (cmd == 0x97) && (BB_Data[0] == 0x02))
+                if( (cmd == BriteTo.PMBUS_READ_STAT_LOG) && (BB_Data[0] == 0x02))
                 {   // Pri communication error is a 24 bit value
                     // Worked example: bytes 01 02 03 give 65536 + 512 + 3 = 66051. dispBx[15] is
                     // written only here, because the loop for this block starts at 16.
@@ -98,17 +98,17 @@ namespace DorriNex
                     
                     // lx is built most significant byte first: bytes 12 34 56 78 give 0x12345678,
                     // which is 305419896.
-                    if ((cmd == 0x97) && (BB_Data[0] == 0x01))
+                    if ((cmd == BriteTo.PMBUS_READ_STAT_LOG) && (BB_Data[0] == 0x01))
                     {   //black box 16 32 bit values
                         dispBx[index].Text = Convert.ToString(lx);
                     }
-                    else if ((cmd == 0x97) && (BB_Data[0] == 0x02)&&((index+16) < 30))
+                    else if ((cmd == BriteTo.PMBUS_READ_STAT_LOG) && (BB_Data[0] == 0x02)&&((index+16) < 30))
                     {   //black box 16 32 bit values
                         // Subcommand 2 fills dispBx[16..29]. The (index+16) < 30 test stops at
                         // index 13, so the 15th group appears only in the raw hex dump.
                         dispBx[index+16].Text = Convert.ToString(lx);
                     }
-                    else if (cmd == 0x98)
+                    else if (cmd == BriteTo.PMBUS_READ_SHTDN_LOG)
                     {   //supervisory data
                         // Every supervisory word first goes into its box as a raw decimal. The
                         // index cases below then overwrite selected boxes with decoded values.
@@ -163,12 +163,12 @@ namespace DorriNex
         private void RdStatLogBtn_Click(object sender, EventArgs e)
         {
             byte[] BBData = new byte[4];
-            BBData[0] = (byte)0x01;
+            BBData[0] = 0x01;
             // BBData[0] selects the block: 0x01 fills dispBx[0..14] and 0x02 fills the rest. Both
             // dumps append to the same text box in this order.
-            Read_BB_Log(0x97, BBData);
-            BBData[0] = (byte)0x02;
-            Read_BB_Log(0x97, BBData);
+            Read_BB_Log(BriteTo.PMBUS_READ_STAT_LOG, BBData);
+            BBData[0] = 0x02;
+            Read_BB_Log(BriteTo.PMBUS_READ_STAT_LOG, BBData);
         }
         // Black Box data drop-down box slave addresse changed
         private void comboBoxBlkBoxAddr_SelectedIndexChanged(object sender, EventArgs e)
@@ -270,9 +270,8 @@ namespace DorriNex
 
         private bool GetBits32(UInt32 val, UInt32 mask)
         {
-            UInt32 holder = val;
             // True if any bit of mask is set in val.
-            return ((holder & mask) != 0 ? true : false);
+            return ((val & mask) != 0 ? true : false);
         }
 
         private void btnEnterBootloading_Click(object sender, EventArgs e)
@@ -376,20 +375,20 @@ namespace DorriNex
         private void btnSelectFile_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            String FileName = "";
+            String FilePath = "";
             long dataBytes = 0;
-            String Fwfilename2 = "";
+            String senderText = "";
             
             // ButtonBase.ToString includes the button text, so "Select Firmware File" identifies
             // the auto-update button.
-            Fwfilename2 = sender.ToString();
+            senderText = sender.ToString();
             // Cleared first, so every early return leaves the update blocked. Only the checks
             // below set it again.
             Globals.OK2Update = false;
 
             if (textTargetLevel.Text == "00") // main
             {
-                if (Fwfilename2.Contains("Select Firmware File")) // auto update section
+                if (senderText.Contains("Select Firmware File")) // auto update section
                 {
                     UpdateFwStatus.AppendText("\r\n Please select 'Operation' first. \r\n");
                 }
@@ -401,14 +400,14 @@ namespace DorriNex
                 return;
             }
 
-            FileName = Properties.Settings.Default.FwFilePath;
+            FilePath = Properties.Settings.Default.FwFilePath;
 
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 Globals.Fwfilename = Path.GetFileName(openFileDialog1.FileName);
-                FileName = Path.GetDirectoryName(openFileDialog1.FileName) + Path.DirectorySeparatorChar;
+                FilePath = Path.GetDirectoryName(openFileDialog1.FileName) + Path.DirectorySeparatorChar;
 
-                TboxFwFile.Text = FileName + Globals.Fwfilename;
+                TboxFwFile.Text = FilePath + Globals.Fwfilename;
                 tbImageFile.Text = TboxFwFile.Text;
 
                 // File size is used below to tell secondary images from primary ones.
@@ -438,7 +437,7 @@ namespace DorriNex
             }
 
             // Secondary selected from the auto update section: file must match the model
-            if (((textTargetLevel.Text == "10") || (textTargetLevel.Text == "0x10")) && Fwfilename2.Contains("Select Firmware File"))
+            if (((textTargetLevel.Text == "10") || (textTargetLevel.Text == "0x10")) && senderText.Contains("Select Firmware File"))
             {
                 // From the auto-update button, the file name must also contain the model text in
                 // lblMfrModel.
@@ -531,8 +530,8 @@ namespace DorriNex
         }
         private void btnCreateHexFile_Click(object sender, EventArgs e)
         {
-            // 0x9A is PMBus MFR_MODEL. This refreshes lblMfrModel before the image is built.
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x9a, 16, 0x03, lblMfrModel, null);
+            // This refreshes lblMfrModel before the image is built.
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_MODEL, 16, AlroTo.DATA_TYPE_ASCII, lblMfrModel, null);
             
             // The record size must be a multiple of 8 bytes; the 32 set by the project list
             // passes. Addresses are parsed as hex, matching the format cmbProjectListHex writes.
@@ -561,18 +560,17 @@ namespace DorriNex
 
         private void btnReadBlStatus_Click(object sender, EventArgs e)
         {
-            // 0xF3 is read back as two bytes into lblMfrBoot. 0x7E is PMBus STATUS_CML.
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xf3, 2, 0x0f, lblMfrBoot, null);
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x7e, 1, 0x08, lblCml, null);
+            // The bootloader status is read back as two bytes into lblMfrBoot.
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_BOOTLOADER_STATUS, 2, AlroTo.DATA_TYPE_BOOT_STATUS, lblMfrBoot, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_CML, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, lblCml, null);
         }
 
         private void btnClearFlt_Click(object sender, EventArgs e)
         {
-            // 0x03 is PMBus CLEAR_FAULTS. The 20 ms pause gives the device time before STATUS_CML
-            // is read back.
-            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0x03, 0, null, 0, null);
+            // The 20 ms pause gives the device time before STATUS_CML is read back.
+            Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, AlroTo.DATA_TYPE_NONE, null);
             Thread.Sleep(20);
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x7e, 1, 0x08, lblCml, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_STATUS_CML, 1, AlroTo.DATA_TYPE_PMBUS_STATUS, lblCml, null);
         }
 
         // Convert Hex File tab: select target project from list
@@ -646,15 +644,15 @@ namespace DorriNex
                 // DoEvents lets the loop checkbox be cleared, which ends the do-while after the
                 // current pass.
                 Application.DoEvents();
-                Thread.Sleep((int)Globals.NxtReadDelay);
+                Thread.Sleep(Globals.NxtReadDelay);
             } while (Globals.GFRReadLoopFlag);
         }
         
         private void checkBoxPEC_1_CheckedChanged(object sender, EventArgs e)
         {
-            UInt32 configflags = 0;
             UInt32 I2cbitRate = 0;
-            UInt32 low_Vdd_alarm = 0;
+            UInt32 configflags = 0;
+            UInt32 pullUps = 0;
 
 
             // Without an interface device, the checkbox changes state but nothing is sent.
@@ -665,24 +663,24 @@ namespace DorriNex
             }
             //2.38 - flags only required to be readable on a port change.  Was local in nature and inconsistent, 
             //       however this code is here to 'look' that way - all commands use same DLL call now.
-            Status = AlroTo.XpGetConfigI2c(DevInfo1, 0, ref configflags, ref I2cbitRate, ref low_Vdd_alarm);
+            Status = AlroTo.XpGetConfigI2c(DevInfo1, 0, ref I2cbitRate, ref configflags, ref pullUps);
 
             try
             {
-                // configflags was read just above and is written back unchanged with the new PEC
+                // I2cbitRate was read just above and is written back unchanged with the new PEC
                 // setting.
                 if (checkBoxPEC_1.Checked)
                 {
                     I2cPEC = 1;
-                    Status = AlroTo.XpSetConfigI2c(DevInfo1, DevInfo1.Port, configflags, I2cPEC, 0);
+                    Status = AlroTo.XpSetConfigI2c(DevInfo1, DevInfo1.Port, I2cbitRate, I2cPEC, 0);
                 }
                 else
                 {
                     I2cPEC = 0;
-                    Status = AlroTo.XpSetConfigI2c(DevInfo1, DevInfo1.Port, configflags, I2cPEC, 0);
+                    Status = AlroTo.XpSetConfigI2c(DevInfo1, DevInfo1.Port, I2cbitRate, I2cPEC, 0);
                 }
 
-                if (Status != 0)
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayLogMsg("Err12: I2cPEC flag: " + AlroTo.LookUpErrCode(Status));
                 }
@@ -722,7 +720,7 @@ namespace DorriNex
         private void BtnPgmFw_Click(object sender, EventArgs e)
         {
             // Reads MFR_MODEL, then Read_ModelNum refreshes the same label.
-            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0x9a, 16, 0x03, lblMfrModel, null);
+            Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_MFR_MODEL, 16, AlroTo.DATA_TYPE_ASCII, lblMfrModel, null);
 						 
 			Read_ModelNum(lblMfrModel);
 
@@ -873,7 +871,7 @@ namespace DorriNex
             // are bracketed by checksum reads.
             switch (Comm_Test_State)
             {
-                case 1: //CHECKSUM_CMD
+                case CHECKSUM_CMD:
                     // timer1 is stopped for the step, so no tick starts the next state before this
                     // one returns.
                     timer1.Enabled = false;
@@ -883,7 +881,7 @@ namespace DorriNex
                     CHECKSUM_CMD_Count++;
                     timer1.Enabled = true;
                     break;
-                case 2: //ERASE_ALL_CMD
+                case ERASE_ALL_CMD:
                     timer1.Enabled = false;
                     // timer2 is stopped as well. It only counts while timer1 is enabled anyway.
                     timer2.Enabled = false;
@@ -901,7 +899,7 @@ namespace DorriNex
                     timer1.Enabled = true;
                     timer2.Enabled = true;
                     break;
-                case 4: //ERASE_APP_CMD
+                case ERASE_APP_CMD:
                     timer1.Enabled = false;
                     timer2.Enabled = false;
 
@@ -918,7 +916,7 @@ namespace DorriNex
                     timer1.Enabled = true;
                     timer2.Enabled = true;
                     break;
-                case 3: //PROGRAM_CMD
+                case PROGRAM_CMD:
                     timer1.Enabled = false;
                     timer2.Enabled = false;
 
@@ -941,7 +939,7 @@ namespace DorriNex
                     timer1.Enabled = true;
                     timer2.Enabled = true;
                     break;
-                case 0: //ENTER_BL_CMD
+                case ENTER_BL_CMD:
                     timer1.Enabled = false;
 
                     ENTER_BL_CMD_Count++;
