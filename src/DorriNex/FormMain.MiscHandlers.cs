@@ -67,7 +67,7 @@ namespace DorriNex
                     AlroTo.XpDisplayLogMsg("Err107: " + ex.Message);
                     // If the text is not a number, the value held in the device is read back into
                     // the box, so the screen shows the device value again.
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xDB, 2, 2, textBoxIRampUp, null);   // read back 2 bytes
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_CURRENT_RAMP_UP, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIRampUp, null);   // read back 2 bytes
                     return;                                                 // not a valid number
                 }
                 // Values above 1023 are sent in PMBus Linear format, and 0 to 1023 are sent as a
@@ -96,8 +96,8 @@ namespace DorriNex
                 // This global buffer is shared, so both bytes are set right before each write.
                 Globals.g_DataArray[0] = (Byte)temp;
                 Globals.g_DataArray[1] = (Byte)temp2;
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDB, 2, Globals.g_DataArray, 2, null);   // write only 2 bytes
-                if (Status != 0)
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CURRENT_RAMP_UP, 2, Globals.g_DataArray, AlroTo.DATA_TYPE_LINEAR, null);   // write only 2 bytes
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayLogMsg("Iout Ramp Up error:" + AlroTo.LookUpErrCode(Status));
                 }
@@ -123,7 +123,7 @@ namespace DorriNex
                 catch (Exception ex)
                 {
                     AlroTo.XpDisplayLogMsg("Err107: " + ex.Message);
-                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, 0xDD, 2, 2, textBoxIRampDown, null);   // read back 2 bytes
+                    Status = AlroTo.XpRead(DevInfo1, SlaveAdr, BriteTo.PMBUS_CURRENT_RAMP_DOWN, 2, AlroTo.DATA_TYPE_LINEAR, textBoxIRampDown, null);   // read back 2 bytes
                     return;                                                 // not a valid number
                 }
                 if (set_value > 1023)
@@ -147,8 +147,8 @@ namespace DorriNex
 
                 Globals.g_DataArray[0] = (Byte)temp;
                 Globals.g_DataArray[1] = (Byte)temp2;
-                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, 0xDD, 2, Globals.g_DataArray, 2, null);   // write only 2 bytes
-                if (Status != 0)
+                Status = AlroTo.XpWrite(DevInfo1, SlaveAdr, BriteTo.PMBUS_CURRENT_RAMP_DOWN, 2, Globals.g_DataArray, AlroTo.DATA_TYPE_LINEAR, null);   // write only 2 bytes
+                if (Status != ValvaDexConst.ERR_SUCCESS)
                 {
                     AlroTo.XpDisplayLogMsg("Iout Ramp Down error:" + AlroTo.LookUpErrCode(Status));
                 }
