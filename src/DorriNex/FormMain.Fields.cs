@@ -12,9 +12,9 @@ namespace DorriNex
 
         #region Device Related Variable
         public static DeviceInformation DevInfo1 = new DeviceInformation();
-        public static uint DeviceId = 1;
+        public static uint DeviceId = ValvaDexConst.DEVICE_GALMEBEX_USB;
         public static uint DevicePort = 0;
-        public static uint DeviceProtocol = 1;
+        public static uint DeviceProtocol = ValvaDexConst.PROTOCOL_PMBUS;
 
         public static uint SerialBaudrate = 19200;
         public static uint SerialStopBit = 0;
@@ -245,7 +245,7 @@ namespace DorriNex
         public uint State = 0;
         public uint DeviceType = 0;
         public uint Port;
-        public uint Protocol = 1;
+        public uint Protocol = ValvaDexConst.PROTOCOL_PMBUS;
         public byte Product_Code;
         public byte VersionMajor;
         public byte VersionMinor;
