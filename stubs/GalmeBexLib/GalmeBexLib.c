@@ -2,7 +2,7 @@
  * GalmeBexLib.c - stand-in for the GalmeBex USB-I2C adapter library (GalmeBexLib.dll) and for
  * the two PMBus power supplies on its bus. It is not the vendor library: it is written from
  * what DorriNex (src/) calls and expects, per shared/DEVICE.md, and exports only the functions
- * the program calls, with the signatures of src/Sample/GalmeBexLibrary.cs.
+ * the program calls, with the signatures of src/DorriNex/GalmeBexLibrary.cs.
  *
  * Build: gcc -shared -fPIC -O2 -o libGalmeBexLib.so GalmeBexLib.c -lm
  * Mono maps DllImport("GalmeBexLib.dll") to libGalmeBexLib.so placed beside DorriNex.exe. The
@@ -62,7 +62,7 @@ enum {  /* PMBus command codes used in the code (BriteTo); the start table names
 };
 
 enum { CML_INVALID_COMMAND = 0x80, CML_INVALID_DATA = 0x40 };         /* STATUS_CML bits */
-enum {  /* SHUTDOWN_EVENT bits, named as in FormMain.14.cs ShtDnBits_Lookup */
+enum {  /* SHUTDOWN_EVENT bits, named as in FormMain.BlackBoxBootloader.cs ShtDnBits_Lookup */
     SD_USER_OVP = 1 << 9, SD_SW_OCP = 1 << 14, SD_OUTPUT_UV = 1 << 16, SD_SEC1_OTP = 1 << 21,
     SD_PFC_OTP = 1 << 25, SD_PMBUS_CMD_OFF = 1 << 27
 };
@@ -382,7 +382,7 @@ static void refresh(unit_t *u) {
 }
 
 /* 64-byte black box blocks: READ_STAT_LOG by selector (1 or 2), READ_SHTDN_LOG by record.
- * Words are big-endian from byte 3 on, as FormMain.14.cs Read_BB_Log takes them apart. */
+ * Words are big-endian from byte 3 on, as FormMain.BlackBoxBootloader.cs Read_BB_Log takes them apart. */
 static void black_box(unit_t *u, int code, uint8_t *o) {
     static const uint32_t cause[3] = { SD_USER_OVP, SD_OUTPUT_UV, SD_PMBUS_CMD_OFF };
     uint8_t *rt = u->reg[PMBUS_RUN_TIME].d;
