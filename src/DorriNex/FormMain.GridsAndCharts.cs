@@ -88,16 +88,16 @@ namespace DorriNex
             }
 
             // Table rows start at grid row 2, after the address and monitor rows.
-            for (int i = 0; i < GridMutliTable.Length; i++)
+            for (int i = 0; i < GridMultiTable.Length; i++)
             {
 
                 dataGridMulti.Rows.Add();
-                dataGridMulti.Rows[i + 2].Cells[0].Value = GridMutliTable[i].lbl;
+                dataGridMulti.Rows[i + 2].Cells[0].Value = GridMultiTable[i].lbl;
                 dataGridMulti.Rows[i + 2].Cells[0].ReadOnly = true;
           
                 for (int j = 1; j <= 8; j++)
                 {
-                    switch (GridMutliTable[i].CellType)
+                    switch (GridMultiTable[i].CellType)
                     {
                         case DATAGRID_CELL_TYPE.CELL_TEXTBOX:
                             dataGridMulti.Rows[i + 2].Cells[j] = new DataGridViewTextBoxCell();
@@ -115,15 +115,15 @@ namespace DorriNex
 
                     // ReadOnly is set after the cell is replaced, since the new cell would not
                     // keep it.
-                    if (GridMutliTable[i].CellAccess == DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY)
+                    if (GridMultiTable[i].CellAccess == DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY)
                         dataGridMulti.Rows[i + 2].Cells[j].ReadOnly = true;
 
-                    if (GridMutliTable[i].Register == BriteTo.PMBUS_CLEAR_FAULTS)
+                    if (GridMultiTable[i].Register == BriteTo.PMBUS_CLEAR_FAULTS)
                         dataGridMulti.Rows[i + 2].Cells[j].Value = "Clear Fault";
 
                     // The cast needs this table entry to be CELL_COMBOBOX. Any other cell type
                     // throws InvalidCastException here.
-                    if (GridMutliTable[i].Register == BriteTo.PMBUS_WRITE_PROTECT)
+                    if (GridMultiTable[i].Register == BriteTo.PMBUS_WRITE_PROTECT)
                     {
                         System.Windows.Forms.DataGridViewComboBoxCell ComboBox = (System.Windows.Forms.DataGridViewComboBoxCell)dataGridMulti.Rows[i + 2].Cells[j];
                         ComboBox.Items.Add("Protect None");

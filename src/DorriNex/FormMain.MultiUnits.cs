@@ -182,10 +182,10 @@ namespace DorriNex {
 							Globals.gVoutMode = AlroTo.VoutMode;
 
 							int i;
-							for ( i = 0 ; i < GridMutliTable.Length ; i++ ) {
-								if (GridMutliTable[i].CellAccess != DATAGRID_CELL_ACCESS.CELL_ACCESS_WRITEONLY) {
+							for ( i = 0 ; i < GridMultiTable.Length ; i++ ) {
+								if (GridMultiTable[i].CellAccess != DATAGRID_CELL_ACCESS.CELL_ACCESS_WRITEONLY) {
 
-									if( GridMutliTable[i].Register == BriteTo.PMBUS_MFR_MODEL )	{
+									if( GridMultiTable[i].Register == BriteTo.PMBUS_MFR_MODEL )	{
 										//MfrModel need to know what device that shoud
 										//be displaying. SlaveAdr is global variable and by passing 
 										//this function will update the label text.
@@ -197,7 +197,7 @@ namespace DorriNex {
 										SlaveAdr = selAdr;
 										dataGridMulti.Rows[i+2].Cells[j].Value = lblMfrModel.Text;
 									} else {
-										Status = AlroTo.XpRead(DevInfo1, targetDev, GridMutliTable[i].Register, GridMutliTable[i].Size, GridMutliTable[i].DataType, dataGridMulti[j,i+2], null);
+										Status = AlroTo.XpRead(DevInfo1, targetDev, GridMultiTable[i].Register, GridMultiTable[i].Size, GridMultiTable[i].DataType, dataGridMulti[j,i+2], null);
 									}								
 
 									// Entries 15 to 24 are status registers. Entry 15 is a word
@@ -261,19 +261,19 @@ namespace DorriNex {
 			if (dataGridMulti.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell) return;
 			// Table entry n appears in grid row n+2, because row 0 holds unit addresses and row 1
 			// the enable checkboxes. Only read-write entries in editable cells are written.
-			if ((e.RowIndex >= 2) && ((GridMutliTable[e.RowIndex-2].CellAccess == DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR)) && (dataGridMulti[e.ColumnIndex, e.RowIndex].ReadOnly == false)) {
+			if ((e.RowIndex >= 2) && ((GridMultiTable[e.RowIndex-2].CellAccess == DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR)) && (dataGridMulti[e.ColumnIndex, e.RowIndex].ReadOnly == false)) {
 				try {
 					uint targetDev = Convert.ToUInt32( Convert.ToString(dataGridMulti.Rows[0].Cells[e.ColumnIndex].Value), 16);					
 					string DataStr = Convert.ToString(dataGridMulti.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
 
 				//Update the VOUT_COMMAND text box with the value entered.
-					if( GridMutliTable[e.RowIndex-2].Register == BriteTo.PMBUS_VOUT_COMMAND) {
+					if( GridMultiTable[e.RowIndex-2].Register == BriteTo.PMBUS_VOUT_COMMAND) {
 						textBoxVoutCmd.Text = DataStr;
 						dataGridMulti.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = DataStr;
 					}
 					// The text is passed as entered, and XpWrite converts it using the entry's
 					// data type.
-					Status = AlroTo.XpWrite(DevInfo1, targetDev, GridMutliTable[e.RowIndex-2].Register, GridMutliTable[e.RowIndex-2].Size, null, GridMutliTable[e.RowIndex-2].DataType, DataStr);
+					Status = AlroTo.XpWrite(DevInfo1, targetDev, GridMultiTable[e.RowIndex-2].Register, GridMultiTable[e.RowIndex-2].Size, null, GridMultiTable[e.RowIndex-2].DataType, DataStr);
 
 					
 				}
@@ -299,12 +299,12 @@ namespace DorriNex {
 			}
 			else {
 				if (e.RowIndex >= 2) {
-					if (GridMutliTable[e.RowIndex-2].CellAccess == DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY) return;
+					if (GridMultiTable[e.RowIndex-2].CellAccess == DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY) return;
 					if (dataGridMulti[e.ColumnIndex, e.RowIndex] is DataGridViewButtonCell) {
 						try {
 							uint targetDev = Convert.ToUInt32( Convert.ToString(dataGridMulti.Rows[0].Cells[e.ColumnIndex].Value), 16);
                                            
-							if (GridMutliTable[e.RowIndex-2].Register == BriteTo.PMBUS_OPERATION) {
+							if (GridMultiTable[e.RowIndex-2].Register == BriteTo.PMBUS_OPERATION) {
 								
 								// The button color reflects the unit state. A Window-colored
 								// button sends 0x80 (PMBus on), and any other color sends 0x00
@@ -316,7 +316,7 @@ namespace DorriNex {
 
 								Status = AlroTo.XpWrite(DevInfo1, targetDev, BriteTo.PMBUS_OPERATION, 1, gBuffer, AlroTo.DATA_TYPE_NONE, null);
 							}   
-							else if (GridMutliTable[e.RowIndex-2].Register == BriteTo.PMBUS_CLEAR_FAULTS) {
+							else if (GridMultiTable[e.RowIndex-2].Register == BriteTo.PMBUS_CLEAR_FAULTS) {
 								// CLEAR_FAULTS is a send-byte command with no data.
 								Status = AlroTo.XpWrite(DevInfo1, targetDev, BriteTo.PMBUS_CLEAR_FAULTS, 0, null, AlroTo.DATA_TYPE_NONE, null);
 							}
@@ -499,31 +499,31 @@ namespace DorriNex {
 			// column. Every other cell returns here.
 			if ( !( e.RowIndex >= 17 && e.RowIndex <= 24 && e.ColumnIndex != 0 || e.RowIndex == 2 ) ) return;
 
-			if ( GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_WORD ) {
+			if ( GridMultiTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_WORD ) {
 				lbltbl = statuswordlbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_VOUT) {
+			else if (GridMultiTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_VOUT) {
 				lbltbl = voutlbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_IOUT) {
+			else if (GridMultiTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_IOUT) {
 				lbltbl = ioutlbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_INPUT) {
+			else if (GridMultiTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_INPUT) {
 				lbltbl = inputlbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_CML) {
+			else if (GridMultiTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_CML) {
 				lbltbl = cmllbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_TEMPERATURE) {
+			else if (GridMultiTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_TEMPERATURE) {
 				lbltbl = tempelbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_FAN_1_2) {
+			else if (GridMultiTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_FAN_1_2) {
 				lbltbl = fanlbl;
 			}
-			else if (GridMutliTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_MFR_SPECIFIC) {
+			else if (GridMultiTable[e.RowIndex - 2].Register == BriteTo.PMBUS_STATUS_MFR_SPECIFIC) {
 				lbltbl = mfrlbl;
 			}
-			else if( GridMutliTable[e.RowIndex-2].Register == BriteTo.PMBUS_MFR_MODEL		) {
+			else if( GridMultiTable[e.RowIndex-2].Register == BriteTo.PMBUS_MFR_MODEL		) {
 				// Get MFR_MODEL name. This is read in the nterface dll
 				// due to the way the "model" values are stored in a 
 				// sting of bytes. VisualStudio doesn't supposrt string

@@ -353,7 +353,7 @@ namespace DorriNex
               "PFC_OT_FLT",      // Bit[6]
               "PFC_RMT_OFF" };   // Bit[7]
 
-        public GridMulti[] GridMutliTable = new GridMulti[] { 
+        public GridMulti[] GridMultiTable = new GridMulti[] { 
                   new GridMulti("MFR MODEL",    	BriteTo.PMBUS_MFR_MODEL, 32,  AlroTo.DATA_TYPE_ASCII, DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
                   new GridMulti("MFR SERIAL",    	BriteTo.PMBUS_MFR_SERIAL, 16,  AlroTo.DATA_TYPE_ASCII, DATAGRID_CELL_TYPE.CELL_TEXTBOX,   DATAGRID_CELL_ACCESS.CELL_ACCESS_READONLY),    
                   new GridMulti("OPERATION",    	  BriteTo.PMBUS_OPERATION,  1,  AlroTo.DATA_TYPE_CMD_OPERATION,  DATAGRID_CELL_TYPE.CELL_BUTTON,    DATAGRID_CELL_ACCESS.CELL_ACCESS_RDWR),        

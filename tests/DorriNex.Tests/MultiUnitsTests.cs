@@ -9,7 +9,7 @@ namespace DorriNex.Tests
     /// <summary>Job 18: the MultiUnits tab reads every found unit into dataGridMulti until Stop.</summary>
     public class MultiUnitsTests
     {
-        // Grid rows: table entry n sits in row n + 2 (FormMain.2.cs GridMutliTable).
+        // Grid rows: table entry n sits in row n + 2 (FormMain.Start.cs GridMultiTable).
         const int Serial = 3, Operation = 4, WriteProtect = 5, VoutCmd = 7, PoutMax = 9, Vout = 12, StatusWord = 17, StatusCml = 21, ClearFault = 25;
         const uint B0 = 0xB0, BE = 0xBE;
 
