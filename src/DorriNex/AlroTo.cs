@@ -1056,10 +1056,10 @@ namespace DorriNex
                             ConditionBuffer[i] = gBuffer[i];
 
                         pmbus_condition_temp.Hottest_Sec_Temp = (ushort)(gBuffer[1] << 8);
-                        pmbus_condition_temp.Hottest_Sec_Temp += (ushort)(gBuffer[0]);
+                        pmbus_condition_temp.Hottest_Sec_Temp += gBuffer[0];
 
                         pmbus_condition_temp.Hottest_Pri_Temp = (ushort)(gBuffer[3] << 8);
-                        pmbus_condition_temp.Hottest_Pri_Temp += (ushort)(gBuffer[2]);
+                        pmbus_condition_temp.Hottest_Pri_Temp += gBuffer[2];
 
                         gDataUint32 = Convert.ToUInt32(ConditionBuffer[5] << 8) + Convert.ToUInt32(ConditionBuffer[4]);
                         gDataInt16 = (Int16)gDataUint32;
@@ -1076,7 +1076,7 @@ namespace DorriNex
                         pmbus_condition_temp.Vin_RMS = gDataFloat;
 
                         pmbus_condition_temp.Vin_RMS = (ushort)((gBuffer[7] << 8));
-                        pmbus_condition_temp.Vin_RMS += (ushort)gBuffer[6];
+                        pmbus_condition_temp.Vin_RMS += gBuffer[6];
                     }
                     break;
 
